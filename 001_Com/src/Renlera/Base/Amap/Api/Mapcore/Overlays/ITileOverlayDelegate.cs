@@ -1,0 +1,27 @@
+namespace Com.Renlera.Base.Amap.Api.Mapcore.Overlays {
+
+	[global::Android.Runtime.Register ("com/renlera/base/amap/api/mapcore/overlays/ITileOverlayDelegate", "", "Com.Renlera.Base.Amap.Api.Mapcore.Overlays.ITileOverlayDelegateInvoker")]
+	public partial interface ITileOverlayDelegate : global::Com.Renlera.Amap.Mapcore.Interfaces.ITileOverlay {
+
+		/// <summary>
+		/// All methods here return void; OnFling and Refresh take one Java boolean, "(Z)V".
+		/// </summary>
+		[global::Android.Runtime.Register ("drawTiles", "()V", "GetDrawTilesHandler:Com.Renlera.Base.Amap.Api.Mapcore.Overlays.ITileOverlayDelegateInvoker, amap")]
+		void DrawTiles ();
+
+		[global::Android.Runtime.Register ("onFling", "(Z)V", "GetOnFling_ZHandler:Com.Renlera.Base.Amap.Api.Mapcore.Overlays.ITileOverlayDelegateInvoker, amap")]
+		void OnFling (bool p0);
+
+		[global::Android.Runtime.Register ("onPause", "()V", "GetOnPauseHandler:Com.Renlera.Base.Amap.Api.Mapcore.Overlays.ITileOverlayDelegateInvoker, amap")]
+		void OnPause ();
+
+		[global::Android.Runtime.Register ("onResume", "()V", "GetOnResumeHandler:Com.Renlera.Base.Amap.Api.Mapcore.Overlays.ITileOverlayDelegateInvoker, amap")]
+		void OnResume ();
+
+		[global::Android.Runtime.Register ("reLoadTexture", "()V", "GetReLoadTextureHandler:Com.Renlera.Base.Amap.Api.Mapcore.Overlays.ITileOverlayDelegateInvoker, amap")]
+		void ReLoadTexture ();
+
+		[global::Android.Runtime.Register ("refresh", "(Z)V", "GetRefresh_ZHandler:Com.Renlera.Base.Amap.Api.Mapcore.Overlays.ITileOverlayDelegateInvoker, amap")]
+		void Refresh (bool p0);
+	}
+}

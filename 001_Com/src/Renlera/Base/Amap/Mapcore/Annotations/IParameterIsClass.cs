@@ -1,0 +1,12 @@
+namespace Com.Renlera.Base.Amap.Mapcore.Annotations {
+
+	[global::Android.Runtime.Register ("com/renlera/base/amap/mapcore/annotations/ParameterIsClass", "", "Com.Renlera.Base.Amap.Mapcore.Annotations.IParameterIsClassInvoker")]
+	public partial interface IParameterIsClass : global::Java.Lang.Annotation.IAnnotation {
+
+		/// <summary>
+		/// Returns a Java boolean per "()Z".
+		/// </summary>
+		[global::Android.Runtime.Register ("required", "()Z", "GetRequiredHandler:Com.Renlera.Base.Amap.Mapcore.Annotations.IParameterIsClassInvoker, amap")]
+		bool Required ();
+	}
+}

@@ -1,0 +1,11 @@
+namespace tourism_android
+{
+    public enum DataTypeOfComment
+    {
+        CheckPoint,
+        ScenicArea,
+        Comment,
+        Tips,
+        Intangible
+    }
+}

@@ -1,0 +1,31 @@
+using AndroidX.Fragment.App;
+using AndroidX.ViewPager.Widget;
+using Java.IO;
+using MultiplePlatform.Tool;
+using System;
+using Tourism.STD.Attributes;
+using Tourism.STD.Entity.ParseModel;
+using Tourism.STD.Helper;
+using tourism_android.Entity.ViewModel;
+
+namespace tourism_android.Tool
+{
+    public static class PublicFragmentSerializableMode
+    {
+
+
+        /// <summary>
+        /// Wraps any managed object in a Java serializable so it can be placed in a Bundle; Model
+        /// itself is not serialized by Java.
+        /// </summary>
+        public class SerializableModel<T>:Java.Lang.Object, ISerializable
+        {
+            public SerializableModel(T model)
+            {
+                Model = model;
+            }
+
+            public T Model { get; set; }
+        }
+    }
+}

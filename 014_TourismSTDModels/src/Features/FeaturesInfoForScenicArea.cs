@@ -1,0 +1,3 @@
+namespace Tourism.STD.Models.Features
+{
+}

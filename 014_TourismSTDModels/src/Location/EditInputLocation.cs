@@ -1,0 +1,12 @@
+using System.ComponentModel.DataAnnotations;
+using Tourism.STD.Models.Restaurant;
+
+namespace Tourism.STD.Models.Location
+{
+    /// <summary>
+    /// 编辑输入对象
+    /// </summary>
+    public class EditInputLocation : LocationInfoBase
+    {
+    }
+}

@@ -1,0 +1,29 @@
+namespace Tourism.STD
+{
+    /// <summary>
+    /// 打卡点场所类型
+    /// </summary>
+    public enum EnumClockPointPlaceType
+    {
+        /// <summary>
+        /// 未知
+        /// </summary>
+        UnKnow = 0,
+        /// <summary>
+        /// 餐饮服务
+        /// </summary>
+        Food = 50000,
+        /// <summary>
+        /// 住宿服务
+        /// </summary>
+        Hotel = 100000,
+        /// <summary>
+        /// 风景名胜
+        /// </summary>
+        ScenicArea = 110000,
+        /// <summary>
+        /// 商务住宅
+        /// </summary>
+        Building = 190600
+    }
+}
