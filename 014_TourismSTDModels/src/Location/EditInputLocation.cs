@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using Tourism.STD.Models.Restaurant;
 
 namespace Tourism.STD.Models.Location
 {

@@ -1,4 +1,3 @@
-using Tourism.STD.Models.Restaurant;
 
 namespace Tourism.STD.Models.Location
 {

@@ -1,5 +1,4 @@
 using NetCore;
-using Tourism.STD.Models.Restaurant;
 using System.ComponentModel.DataAnnotations;
 
 namespace Tourism.STD.Models.Location
