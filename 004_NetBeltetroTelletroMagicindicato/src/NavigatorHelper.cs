@@ -448,7 +448,7 @@ namespace Net.Beltetro.Telletro.Magicindicator {
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Parameter name must match Java base type.")]
 		[Register (".ctor", "()V", "")]
-		public NavigatorHelper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NavigatorHelper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is already set when Java created this object and the runtime is wrapping it.
 			// Returning here keeps a second Java instance from being created.

@@ -1,6 +1,5 @@
 using System;
 using AndroidX.Core.View;
-using AndroidX.Core.Widget;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
@@ -12,7 +11,6 @@ using Android.Content;
 using Android.Util;
 using Android.Graphics;
 using Android.Views;
-using Android.Graphics.Drawables;
 using Android.Views.Animations;
 using Android.OS;
 

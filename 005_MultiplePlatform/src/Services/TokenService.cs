@@ -120,6 +120,8 @@ namespace MultiplePlatform.Services
                             _lastException = T.Exception.InnerException;
 						AppBase.Logger<TokenService>().LogError(_lastException, _lastException.Message);
                     }
+                    else//成功,清除上次的异常
+                        _lastException = null;
                 })
                .Wait();//同步等待,为了方便循环判定
                 #region 主线程通知自己的观察者
@@ -147,8 +149,7 @@ namespace MultiplePlatform.Services
         {
             var observers = _observers.ToArray();
 			_observers.Clear();
-            // Once any pass has failed, _lastException is never reset here, so every later waiter
-            // gets OnError even after a good refresh.
+            // _lastException holds the failure of the last pass only; a good pass clears it.
             if (!_lastException.IsNull())
             {
                 for (int i = 0; i < observers.Length; i++)

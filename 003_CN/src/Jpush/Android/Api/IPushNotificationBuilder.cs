@@ -1,7 +1,6 @@
 using Android.Runtime;
 using System.Collections.Generic;
 using Android.OS;
-using Java.Net;
 using Android.Content;
 using System;
 using Java.Interop;

@@ -48,7 +48,7 @@ namespace Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Indicato
             // A non-zero handle means this object is being built around an existing Java instance.
             // Creating a second Java object here would leave two peers for one view, so
             // construction stops.
-            if (((IJavaPeerable) this).Handle != IntPtr.Zero)
+            if (((IJavaObject) this).Handle != IntPtr.Zero)
                 return;
 
             var __args = stackalloc JniArgumentValue [1];

@@ -1,0 +1,44 @@
+namespace System
+{
+    /// <summary>
+    /// 扩展方法: the maker's null, empty and dispose helpers. Callers reach it through
+    /// `using System;` (extension form) or as System.ExtSystem.IsNull(x).
+    /// </summary>
+    public static partial class ExtSystem
+    {
+        /// <summary>
+        /// 是否为空
+        /// </summary>
+        public static bool IsNull(this object obj)
+        {
+            return obj == null;
+        }
+
+        /// <summary>
+        /// 是否为空字符串; with isTrim, whitespace alone also counts as empty.
+        /// </summary>
+        public static bool IsNullOrEmpty(this string str, bool isTrim = false)
+        {
+            return isTrim ? string.IsNullOrWhiteSpace(str) : string.IsNullOrEmpty(str);
+        }
+
+        /// <summary>
+        /// 释放; a null object is skipped.
+        /// </summary>
+        public static void DisposeEx<T>(this T obj) where T : IDisposable
+        {
+            obj?.Dispose();
+        }
+
+        /// <summary>
+        /// 释放: runs the closing action first, then disposes; a null object is skipped.
+        /// </summary>
+        public static void DisposeEx<T>(this T obj, Action<T> action) where T : IDisposable
+        {
+            if (obj == null)
+                return;
+            action?.Invoke(obj);
+            obj.Dispose();
+        }
+    }
+}
