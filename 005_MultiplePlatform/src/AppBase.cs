@@ -6,9 +6,9 @@ namespace MultiplePlatform
 {
     /// <summary>
     /// The app's services (Microsoft.Extensions.DependencyInjection): filled once at start by Init,
-    /// read through GetService and Logger.
+    /// read through GetService and Logger. The app's MvvmCross application derives from it.
     /// </summary>
-    public class AppBase
+    public class AppBase : MvvmCross.ViewModels.MvxApplication
     {
         private static IServiceProvider _services;
 

@@ -2,16 +2,44 @@ namespace System
 {
     /// <summary>
     /// 扩展方法: the maker's null, empty and dispose helpers. Callers reach it through
-    /// `using System;` (extension form) or as System.ExtSystem.IsNull(x).
+    /// `using System;` or `using static System.ExtSystem;` (extension form) or as System.ExtSystem.IsNull(x).
     /// </summary>
     public static partial class ExtSystem
     {
         /// <summary>
         /// 是否为空
         /// </summary>
-        public static bool IsNull(this object obj)
+        public static bool IsNull<T>(this T obj)
         {
             return obj == null;
+        }
+
+        /// <summary>
+        /// 是否为空, for plain calls IsNull(x) under `using static System.ExtSystem;` (an extension
+        /// method is not reachable that way).
+        /// </summary>
+        public static bool IsNull(object obj)
+        {
+            return obj == null;
+        }
+
+        /// <summary>
+        /// 类型判断: the same check for files that import it with `using static System.ExtSystem.TypeEx;`.
+        /// </summary>
+        public static class TypeEx
+        {
+            public static bool IsNull(object obj)
+            {
+                return obj == null;
+            }
+        }
+
+        /// <summary>
+        /// 是否不为空
+        /// </summary>
+        public static bool IsNotNull(this object obj)
+        {
+            return obj != null;
         }
 
         /// <summary>

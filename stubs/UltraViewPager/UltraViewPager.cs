@@ -1,13 +1,40 @@
 // Stand-in for the UltraViewPager library's own types (com.britetor.ultraviewpager) that the binding names and
-// does not hold: the UltraViewPager view with its Orientation and ScrollMode enums, and UltraViewPagerAdapter.
+// does not hold: the UltraViewPager view (a layout holding the pager view it makes) with its Orientation and
+// ScrollMode enums, and UltraViewPagerAdapter.
 using System;
 using Android.Content;
 using Android.Runtime;
+using Android.Util;
 
 namespace Com.Britetor.Ultraviewpager {
 	[Register ("com/britetor/ultraviewpager/UltraViewPager", DoNotGenerateAcw = true)]
 	public class UltraViewPager : Android.Widget.RelativeLayout {
-		public UltraViewPager (Context context) : base (context) {}
+		AndroidX.ViewPager.Widget.ViewPager viewPager;
+		ScrollMode scrollMode;
+
+		public UltraViewPager (Context context) : base (context) { InitView (); }
+		public UltraViewPager (Context context, IAttributeSet attrs) : base (context, attrs) { InitView (); }
+		public UltraViewPager (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { InitView (); }
+		protected UltraViewPager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		/// <summary>The pager view the layout holds, made by CreateViewPager (the bound UltraViewPagerView in the library).</summary>
+		void InitView ()
+		{
+			viewPager = CreateViewPager ();
+			AddView (viewPager);
+		}
+
+		protected virtual AndroidX.ViewPager.Widget.ViewPager CreateViewPager () => new AndroidX.ViewPager.Widget.ViewPager (Context);
+
+		public virtual void SetScrollMode (ScrollMode scrollMode) => this.scrollMode = scrollMode;
+
+		public AndroidX.ViewPager.Widget.PagerAdapter Adapter {
+			get => viewPager.Adapter;
+			set => viewPager.Adapter = value;
+		}
+
+		/// <summary>Redraws the pages from the adapter.</summary>
+		public void Refresh () => viewPager.Adapter?.NotifyDataSetChanged ();
 
 		[Register ("com/britetor/ultraviewpager/UltraViewPager$Orientation", DoNotGenerateAcw = true)]
 		public sealed class Orientation : Java.Lang.Enum {
@@ -17,6 +44,12 @@ namespace Com.Britetor.Ultraviewpager {
 		[Register ("com/britetor/ultraviewpager/UltraViewPager$ScrollMode", DoNotGenerateAcw = true)]
 		public sealed class ScrollMode : Java.Lang.Enum {
 			ScrollMode (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+			ScrollMode (string name) { Name = name; }
+
+			public string Name { get; }
+			public static ScrollMode Horizontal { get; } = new ScrollMode ("HORIZONTAL");
+			public static ScrollMode Vertical { get; } = new ScrollMode ("VERTICAL");
+			public override string ToString () => Name;
 		}
 	}
 

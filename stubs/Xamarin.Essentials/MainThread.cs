@@ -18,6 +18,15 @@ namespace Xamarin.Essentials
                 new Handler(Looper.MainLooper).Post(action);
         }
 
+        public static Task InvokeOnMainThreadAsync(Func<Task> funcTask)
+        {
+            return InvokeOnMainThreadAsync<object>(async () =>
+            {
+                await funcTask();
+                return null;
+            });
+        }
+
         public static Task<T> InvokeOnMainThreadAsync<T>(Func<Task<T>> funcTask)
         {
             var result = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);

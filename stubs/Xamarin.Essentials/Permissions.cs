@@ -66,5 +66,14 @@ namespace Xamarin.Essentials
                 return CheckStatusAsync();
             }
         }
+
+        public class LocationWhenInUse : BasePlatformPermission
+        {
+            public override (string androidPermission, bool isRuntime)[] RequiredPermissions => new[]
+            {
+                (Android.Manifest.Permission.AccessCoarseLocation, true),
+                (Android.Manifest.Permission.AccessFineLocation, true)
+            };
+        }
     }
 }

@@ -13,6 +13,12 @@ namespace MultiplePlatform.Services
         private Exception lastException;
         public SqliteService()
         {
+            // An activity's Destroyed state closes the shared connection; the next CreateConnection reopens it.
+            Xamarin.Essentials.Platform.ActivityStateChanged += (sender, e) =>
+            {
+                if (e.State == ActivityState.Destroyed)
+                    Destroy();
+            };
         }
 
         public void Destroy()

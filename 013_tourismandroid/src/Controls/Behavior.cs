@@ -10,6 +10,7 @@ using Microsoft.Extensions.Logging;
 
 namespace tourism_android.Controls
 {
+    using View = Android.Views.View; // Android's View, not the screens' namespace tourism_android.View
     [Register("tourism_android.Controls/Behavior")]
     public class Behavior : Com.Drasalio.Qmui.BehaviorOfXamarin
     {

@@ -1,5 +1,4 @@
 using System;
-using System.ExtSystem;
 using Android.Content;
 using Android.Runtime;
 using Android.Util;

@@ -7,6 +7,7 @@ using Android.Views;
 
 namespace tourism_android.Controls
 {
+    using View = Android.Views.View; // Android's View, not the screens' namespace tourism_android.View
     /// <summary>
     /// 自定义 虚线
     /// </summary>

@@ -6,13 +6,10 @@ using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using Com.Davemorrissey.Labs.Subscaleview;
 using Com.Github.Iielse.Imageviewer;
-using Com.Github.Iielse.Imageviewer.Adapters;
 using Com.Github.Iielse.Imageviewer.Core;
-using Com.Github.Iielse.Imageviewer.Utils;
 using Com.Github.Iielse.Imageviewer.Viewholders;
 using Com.Github.Iielse.Imageviewer.Widgets;
 using Com.Github.Iielse.Imageviewer.Widgets.Video;
-using Com.Google.Android.Exoplayer2.Source;
 using Com.Google.Android.Exoplayer2.UI;
 using Java.Lang;
 using Java.Util.Concurrent;
@@ -24,6 +21,7 @@ using MvvmCross.Platforms.Android.Views;
 
 namespace tourism_android.Controls
 {
+    using View = Android.Views.View; // Android's View, not the screens' namespace tourism_android.View
     /// <summary>
     /// Adapts the viewer library's callbacks into OnLoad/OnBind events typed on T, and into
     /// MvvmCross item templates.

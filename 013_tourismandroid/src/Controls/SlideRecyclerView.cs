@@ -10,6 +10,7 @@ using Xamarin.Essentials;
 
 namespace tourism_android.Controls
 {
+    using View = Android.Views.View; // Android's View, not the screens' namespace tourism_android.View
 
     public class SlideRecyclerView : RecyclerView
     {

@@ -9,6 +9,7 @@ using MvvmCross.Platforms.Android.Views;
 
 namespace tourism_android.Mvvm
 {
+    using View = Android.Views.View; // Android's View, not the screens' namespace tourism_android.View
     /// <summary>
     /// Drives a TextureMapView from the hosting fragment's lifecycle events. Until
     /// SetCreateInstance runs, there is no view and every handler does nothing.

@@ -11,6 +11,7 @@ using AndroidX.Fragment.App;
 
 namespace tourism_android.Mvvm
 {
+    using View = Android.Views.View; // Android's View, not the screens' namespace tourism_android.View
     // MMP..androidx.fragment.app傻傻分不清楚，注意引入nuget包
     public abstract class MvxEventSourceQMUIFragment : QMUIFragment, IMvxEventSourceFragment
     {

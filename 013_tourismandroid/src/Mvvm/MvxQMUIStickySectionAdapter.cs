@@ -21,6 +21,7 @@ using tourism_android.Mvvm.Model;
 
 namespace tourism_android.Mvvm
 {
+    using View = Android.Views.View; // Android's View, not the screens' namespace tourism_android.View
     /// <summary>
     /// Bridges QMUI's sticky-section adapter to MvvmCross binding. Each ItemsSource element that
     /// implements IQMUIStickySectionDataModel becomes one section: its Header binds the header row

@@ -11,6 +11,7 @@ using MvvmCross.WeakSubscription;
 
 namespace tourism_android.Mvvm
 {
+    using View = Android.Views.View; // Android's View, not the screens' namespace tourism_android.View
     /// <summary>
     /// Owns a private binding context per row. It re-raises item view taps as Click and LongClick
     /// with itself as sender, so the adapter can read its DataContext.

@@ -4,6 +4,7 @@ using Java.Lang;
 
 namespace tourism_android.Mvvm
 {
+    using View = Android.Views.View; // Android's View, not the screens' namespace tourism_android.View
     /// <summary>
     /// Derives from Java.Lang.Object so it can be stored with View.SetTag.
     /// </summary>

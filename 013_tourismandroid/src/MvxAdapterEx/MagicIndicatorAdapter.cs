@@ -3,7 +3,6 @@ using Android.Runtime;
 using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs;
 using System;
 using System.Collections.Generic;
-using System.ExtSystem;
 using System.Linq;
 using Java.Lang;
 

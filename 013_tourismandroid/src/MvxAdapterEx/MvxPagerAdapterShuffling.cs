@@ -1,5 +1,4 @@
 using System.Collections;
-using System.ExtSystem;
 using Android.Content;
 using Android.Views;
 using Com.Amap.Api.Location;
@@ -22,6 +21,7 @@ using tourism_android.Services;
 
 namespace tourism_android.MvxAdapterEx
 {
+    using View = Android.Views.View; // Android's View, not the screens' namespace tourism_android.View
     /// <summary>
     /// 图片轮播适配器
     /// </summary>

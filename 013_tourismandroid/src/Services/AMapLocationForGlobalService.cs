@@ -1,5 +1,4 @@
 using System;
-using System.ExtSystem;
 using System.Threading.Tasks;
 using Com.Amap.Api.Location;
 using Microsoft.Extensions.Logging;

@@ -1,5 +1,4 @@
 using System;
-using System.ExtSystem;
 using Android.App;
 using Android.Content;
 using Android.Hardware;

@@ -1,11 +1,9 @@
 using System;
-using System.ExtSystem;
 using Android.App;
 using Android.Content;
 using Android.Runtime;
 using Com.Tencent.MM.Opensdk.Modelbase;
 using Com.Tencent.MM.Opensdk.Openapi;
-using Com.Tencent.MM.Opensdk.Utils;
 using Java.Lang;
 
 namespace tourism_android.Services

@@ -8,11 +8,8 @@ using TourismEmbedded;
 using TourismEmbedded.TourismWeb;
 using Xamarin.Essentials;
 
-using System.ExtSystem;
 using Tourism.STD.Models.Phone.Public;
 using NetStd.Interface.Entity;
-using Tourism.STD.Models.Phone.Home;
-using IEntitys = NetStd.Interface.Entity.IEntity;
 using tourism_android.Mvvm;
 
 namespace tourism_android.Tool

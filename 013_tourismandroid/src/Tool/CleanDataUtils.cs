@@ -1,7 +1,6 @@
 using Android.Content;
 using Java.IO;
 using Java.Math;
-using Java.Security.Interfaces;
 
 namespace tourism_android.Tool
 {

@@ -1,7 +1,6 @@
 using System;
 using Android.Graphics;
 using AndroidX.RecyclerView.Widget;
-using SubsamplingScaleImageViewExtension.GlideInstanceExtension;
 
 namespace tourism_android.Tool
 {

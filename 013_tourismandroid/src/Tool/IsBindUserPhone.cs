@@ -8,11 +8,8 @@ using MultiplePlatform.Entity;
 using System;
 using Android.Runtime;
 using Tourism.STD.Models;
-using Tourism.STD.Models.Mian;
-using System.ExtSystem;
 using TourismEmbedded.TourismWeb;
 using tourism_android.Mvvm;
-using static Com.Drasalio.Qmui.Widget.QMUITopBar;
 using Android.Views;
 
 namespace tourism_android.Tool

@@ -13,10 +13,10 @@ using Newtonsoft.Json;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ExtSystem;
 
 namespace tourism_android.Tool
 {
+    using View = Android.Views.View; // Android's View, not the screens' namespace tourism_android.View
     /// <summary>
     /// Carries the three selected column indexes and the view passed by the picker's select
     /// callback.

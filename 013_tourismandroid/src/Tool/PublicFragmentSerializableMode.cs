@@ -3,10 +3,6 @@ using AndroidX.ViewPager.Widget;
 using Java.IO;
 using MultiplePlatform.Tool;
 using System;
-using Tourism.STD.Attributes;
-using Tourism.STD.Entity.ParseModel;
-using Tourism.STD.Helper;
-using tourism_android.Entity.ViewModel;
 
 namespace tourism_android.Tool
 {

@@ -6,7 +6,6 @@ using MvvmCross.ViewModels;
 using NetCore;
 using System;
 using System.Collections.Generic;
-using System.ExtSystem;
 using TourismEmbedded;
 using tourism_android.Mvvm;
 using tourism_android.View;

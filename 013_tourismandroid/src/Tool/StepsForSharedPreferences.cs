@@ -1,4 +1,3 @@
-using System.ExtSystem;
 using System;
 using Java.Lang;
 using Android.Hardware;

@@ -10,7 +10,6 @@ using Android.Views;
 using Android.Widget;
 using Microsoft.Extensions.DependencyInjection;
 using MvvmCross.ViewModels;
-using tourism_android.Entity;
 
 namespace tourism_android.Tool
 {

@@ -16,10 +16,8 @@ using Tourism.STD.Models.Phone.Scenice;
 
 using tourism_android.Controls;
 using tourism_android.MvxAdapterEx;
-using tourism_android.Toolbar;
 using tourism_android.Tool;
 using tourism_android.Mvvm;
-using tourism_android.Controls.MagicIndicator;
 using tourism_android.Controls.ViewPager;
 using MultiplePlatform;
 using MultiplePlatform.Tool;

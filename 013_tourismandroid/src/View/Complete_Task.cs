@@ -5,10 +5,8 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 
-using tourism_android.Toolbar;
 using tourism_android.Tool;
 using tourism_android.Mvvm;
-using tourism_android.Controls.MagicIndicator;
 using AndroidX.CoordinatorLayout.Widget;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;

@@ -36,7 +36,6 @@ using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Tool;
 using TourismEmbedded.TourismWeb;
-using System.ExtSystem;
 using MultiplePlatform.Services;
 using MultiplePlatform.Services.AMap;
 using MultiplePlatform;

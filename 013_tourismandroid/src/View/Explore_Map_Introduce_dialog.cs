@@ -38,7 +38,6 @@ using NetStd;
 
 using tourism_android.Mvvm;
 using tourism_android.Tool;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 using NetCore;
 using AndroidX.AppCompat.Widget;
 using MvvmCross.Platforms.Android.Binding;

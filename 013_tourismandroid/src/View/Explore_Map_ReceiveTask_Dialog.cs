@@ -13,7 +13,6 @@ using MvvmCross.ViewModels;
 using Tourism.STD.Models.Phone.SceniceMap;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 using AndroidX.AppCompat.Widget;
 using Com.Drasalio.Qmui.Util;
 

@@ -21,7 +21,6 @@ using TourismEmbedded.TourismWeb;
 using tourism_android.Tool.SubviewExtension;
 using tourism_android.Services;
 using tourism_android.Tool;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 using tourism_android.Tool.Ability.ViewSlidingConflict;
 using MvvmCross;
 using NetStd.ServiceForm;

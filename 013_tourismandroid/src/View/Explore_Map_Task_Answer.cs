@@ -19,7 +19,6 @@ using System;
 using System.Collections.Generic;
 using Tourism.STD.CacheManager;
 using Tourism.STD.Models.Phone.SceniceMap;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 using Tourism.STD;
 using MultiplePlatform.Entity;
 using Tourism.STD.Helpers;

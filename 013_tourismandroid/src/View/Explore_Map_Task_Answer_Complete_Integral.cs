@@ -20,7 +20,6 @@ using Tourism.STD.Models.Phone.SceniceMap;
 using TourismEmbedded.TourismWeb;
 using tourism_android.Tool.SubviewExtension;
 using tourism_android.Adapter;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 using Tourism.STD.Models.Phone.SceniceMap.Enums;
 using tourism_android.Services;
 using Java.Interop;

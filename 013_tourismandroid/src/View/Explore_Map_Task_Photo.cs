@@ -27,7 +27,6 @@ using tourism_android.Controls;
 using tourism_android.Mvvm;
 using tourism_android.Services;
 using tourism_android.Tool;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 using Tourism.STD.Models;
 using Tourism.STD.Models.Phone.SceniceMap;
 using TourismEmbedded;

@@ -18,7 +18,6 @@ using Tourism.STD.Models.Phone.ClockPoint;
 using tourism_android.MvxAdapterEx;
 using TourismEmbedded.TourismWeb;
 using tourism_android.Tool;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 using MultiplePlatform.Entity;
 using MultiplePlatform.Services.AMap;
 using Android.Content;

@@ -10,7 +10,6 @@ using MvvmCross.Binding.BindingContext;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.Commands;
 using Tourism.STD.Models.Phone.ClockPoint;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 
 namespace tourism_android.View {
     /// <summary>

@@ -33,7 +33,6 @@ using tourism_android.MvxAdapterEx;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
 using NetCore.IO;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 
 namespace tourism_android.View
 {

@@ -12,7 +12,6 @@ using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Tool;
 using Com.Drasalio.Qmui.Widget.Roundwidget;
-using System.ExtSystem;
 using ViewGroup = Android.Views.ViewGroup;
 using Android.Views;
 using Android.Widget;

@@ -30,7 +30,6 @@ using MultiplePlatform;
 using Tourism.STD;
 using MultiplePlatform.Entity;
 using MultiplePlatform.Tool;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 using TourismEmbedded.TourismWeb;
 using tourism_android.Mvvm;
 

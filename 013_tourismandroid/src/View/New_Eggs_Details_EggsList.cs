@@ -13,7 +13,6 @@ using Com.Vallevio.Smart.Refresh.Layout.Api;
 using NetCore;
 using MultiplePlatform;
 using MultiplePlatform.Tool;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 using AndroidX.Fragment.App;
 using Com.Drasalio.Qmui.Util;
 using Com.Drasalio.Qmui.Widget.Popup;

@@ -11,8 +11,6 @@ using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Tool;
 using Tourism.STD.Models.Phone.IntangibleCulturaHeritage;
-using System.ExtSystem;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 using Com.Drasalio.Qmui.Arch;
 using Tourism.STD.Models.Phone.Public;
 using static System.ExtSystem.TypeEx;

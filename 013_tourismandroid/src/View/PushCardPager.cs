@@ -1,5 +1,4 @@
 using System;
-using System.ExtSystem;
 using System.Collections.Generic;
 using System.Linq;
 using Android.App;

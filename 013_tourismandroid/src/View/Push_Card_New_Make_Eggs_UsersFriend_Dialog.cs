@@ -4,7 +4,6 @@ using MvvmCross.Binding.BindingContext;
 using NetCore;
 using System;
 using System.Collections.Generic;
-using System.ExtSystem;
 using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Resources;

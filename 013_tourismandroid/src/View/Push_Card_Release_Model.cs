@@ -4,7 +4,6 @@ using MvvmCross.ViewModels;
 using MvvmCross.Commands;
 using NetCore;
 using tourism_android.Mvvm;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 using Tourism.STD.Models.Phone.ClockPoint;
 using Android.Graphics;
 using Com.Github.Iielse.Imageviewer.Core;

@@ -13,7 +13,6 @@ using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using MultiplePlatform;
 using MultiplePlatform.Services.AMap;
-using System.ExtSystem;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
 

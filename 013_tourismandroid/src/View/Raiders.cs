@@ -11,7 +11,6 @@ using MultiplePlatform.Tool;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using NetCore;
 using System;
-using System.ExtSystem;
 using tourism_android.Controls;
 using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;

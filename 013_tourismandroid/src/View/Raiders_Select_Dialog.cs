@@ -8,7 +8,6 @@ using MultiplePlatform.Tool;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using System;
 using System.Collections.Generic;
-using System.ExtSystem;
 using System.Linq;
 using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;

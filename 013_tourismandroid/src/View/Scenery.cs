@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ExtSystem;
 using System.Windows.Input;
 using Android.Animation;
 using Android.App;

@@ -22,7 +22,6 @@ using System;
 using System.Collections.Generic;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 using Tourism.STD.Models;
 using Tourism.STD.Models.Phone.Public;
 using TourismEmbedded.TourismWeb;

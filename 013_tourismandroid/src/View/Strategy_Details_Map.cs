@@ -10,7 +10,6 @@ using Com.Britetor.Ultraviewpager.Transformer;
 using Com.Britetor.Ultraviewpager;
 using System;
 using System.Collections.Generic;
-using System.ExtSystem;
 using Tourism.STD.Models.Phone.Tips;
 using Tourism.STD.Models;
 using tourism_android.Mvvm;

@@ -29,7 +29,6 @@ using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs;
 using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Tool;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 using tourism_android.Tool.RefreshControl;
 using tourism_android.ViewModel;
 using TourismEmbedded.TourismWeb;

@@ -22,7 +22,6 @@ using MvvmCross.ViewModels;
 using NetStd.Interface.Entity;
 using System;
 using System.Collections.Generic;
-using System.ExtSystem;
 using System.Linq;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Mvvm;

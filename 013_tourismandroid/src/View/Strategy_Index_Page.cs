@@ -51,7 +51,6 @@ using AndroidX.Fragment.App;
 using static MultiplePlatform.Services.InformationLocationManager;
 using static MultiplePlatform.Services.LoginManager;
 
-using tourism_android.Tool.PublicFragmentSerializableMode;
 
 using Android.Graphics;
 using System.Diagnostics;

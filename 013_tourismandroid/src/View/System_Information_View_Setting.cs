@@ -14,7 +14,6 @@ using NetCore.Model;
 using System;
 using System.Collections.Generic;
 using Tourism.STD.Models.Phone.User;
-using tourism_android.Entity;
 using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Tool;

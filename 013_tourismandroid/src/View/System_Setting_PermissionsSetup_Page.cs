@@ -15,7 +15,6 @@ using AndroidX.AppCompat.App;
 using Com.Drasalio.Qmui.Widget.Dialog;
 using Java.Lang;
 using MultiplePlatform;
-using tourism_android.Entity;
 using tourism_android.Tool;
 using MvvmCross.ViewModels;
 using MvvmCross.Plugin.Messenger;

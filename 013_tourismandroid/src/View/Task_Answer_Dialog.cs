@@ -3,7 +3,6 @@ using Android.Views;
 using NetStd.Interface.Entity;
 using System;
 using System.Collections.Generic;
-using System.ExtSystem;
 using System.Linq;
 using Tourism.STD.Models.Phone.SceniceMap;
 using tourism_android.Models.Phone.SceniceMap;

@@ -10,7 +10,6 @@ using MvvmCross.Droid.Support.V4;
 using NetCore;
 using System;
 using System.Collections.Generic;
-using System.ExtSystem;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
 using TourismEmbedded;

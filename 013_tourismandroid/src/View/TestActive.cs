@@ -10,7 +10,6 @@ using MultiplePlatform;
 using MultiplePlatform.Tool;
 using MvvmCross.ViewModels;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
-using System.ExtSystem;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
 using Com.Drasalio.Qmui.Widget;

@@ -18,7 +18,6 @@ using Com.Drasalio.Qmui.Util;
 using Com.Drasalio.Qmui.Widget.Dialog;
 using Java.Lang;
 using MultiplePlatform;
-using tourism_android.Entity;
 using tourism_android.Tool;
 using MvvmCross.ViewModels;
 using MvvmCross.Plugin.Messenger;

@@ -11,10 +11,8 @@ using NetStd.Interface.Entity;
 
 using Tourism.STD.Models.Phone.Battle;
 
-using tourism_android.Toolbar;
 using tourism_android.Tool;
 using tourism_android.Mvvm;
-using tourism_android.Controls.MagicIndicator;
 using MultiplePlatform;
 using TourismEmbedded.TourismWeb;
 

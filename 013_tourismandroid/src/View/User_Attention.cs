@@ -39,7 +39,6 @@ using System.Linq.Expressions;
 using NetStd.JSonResult;
 using Google.Android.Material.Tabs;
 using Com.Vallevio.Smart.Refresh.Layout;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 
 namespace tourism_android.View
 {

@@ -23,7 +23,6 @@ using TourismEmbedded.TourismWeb;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
-using tourism_android.Tool.PublicFragmentSerializableMode;
 using Java.IO;
 using MvvmCross.ViewModels;
 using MultiplePlatform.Tool;

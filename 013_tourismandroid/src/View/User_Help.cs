@@ -14,7 +14,6 @@ using TourismEmbedded.TourismWeb;
 using Android.Views;
 using Android.OS;
 using MultiplePlatform.Tool;
-using System.ExtSystem;
 
 namespace tourism_android.View
 {

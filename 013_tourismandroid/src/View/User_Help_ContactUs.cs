@@ -4,7 +4,6 @@ using Android.Views;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using Com.Drasalio.Qmui.Arch;
-using System.ExtSystem;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
 

@@ -7,7 +7,6 @@ using MvvmCross.ViewModels;
 using MultiplePlatform.Tool;
 using NetStd.Interface.Entity;
 using System;
-using System.ExtSystem;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
 using Tourism.STD.Models;

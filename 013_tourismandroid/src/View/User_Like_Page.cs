@@ -6,7 +6,6 @@ using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator;
 using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs;
 using System;
 using System.Collections.Generic;
-using System.ExtSystem;
 using tourism_android.Tool;
 using tourism_android.Mvvm;
 using Android.Views;

@@ -3,7 +3,6 @@ using Com.Vallevio.Smart.Refresh.Layout.Api;
 using Com.Vallevio.Smart.Refresh.Layout.Listener;
 using System;
 using System.Collections.Generic;
-using System.ExtSystem;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;

@@ -10,7 +10,6 @@ using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using System;
-using System.ExtSystem;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
 using Com.Drasalio.Qmui.Widget;

@@ -4,10 +4,8 @@ namespace tourism_android.Controls.Zoom
     using Android.Graphics.Drawables;
     using Android.Util;
     using Android.Views;
-    using QMUI.Utils;
     using Android.Views.Animations;
     using Android.Content;
-    using Android.Transitions;
 
     /// <summary>
     /// ZoomView的偏移

@@ -10,7 +10,6 @@ namespace tourism_android.Controls.Zoom
     using Android.Widget;
     using Com.Britetor.Ultraviewpager;
     using Newtonsoft.Json.Linq;
-    using QMUI.Utils;
 
     /// <summary>
     /// Child of a zoom root that hands vertical drags to the root through SetChild.
@@ -92,7 +91,7 @@ namespace tourism_android.Controls.Zoom
             // Direction is classified only while still undecided; once decided the event goes to
             // the base handler.
             if (e.Action == MotionEventActions.Move &&
-                zoomViewDirectionWithMotion.ZoomViewDirectionWithMotionType == ZoomViewDirectionWithMotionType.Nothing)
+                zoomViewDirectionWithMotion.ZoomViewDirectionWithMotionType == ZoomViewDirectionWithMotionType.UnKnow)
             {
                 var zoomViewDirectionWithMotionType =
                     zoomViewDirectionWithMotion.CalculationOfDirection(new PointF(e.GetX(), e.GetY()));

@@ -10,7 +10,6 @@ namespace tourism_android.Controls.Zoom
     using Android.Widget;
     using Com.Britetor.Ultraviewpager;
     using Newtonsoft.Json.Linq;
-    using QMUI.Utils;
 
     /// <summary>
     /// Child holding an UltraViewPager; horizontal swipes stay with the pager, vertical drags go to
@@ -127,7 +126,7 @@ namespace tourism_android.Controls.Zoom
         {
             // Reached when no child consumed the gesture; same vertical handoff as the intercept
             // path.
-            if (e.Action == MotionEventActions.Move&&zoomViewDirectionWithMotion.ZoomViewDirectionWithMotionType== ZoomViewDirectionWithMotionType.Nothing)
+            if (e.Action == MotionEventActions.Move&&zoomViewDirectionWithMotion.ZoomViewDirectionWithMotionType== ZoomViewDirectionWithMotionType.UnKnow)
             {
                 var direction =
                     zoomViewDirectionWithMotion.CalculationOfDirection(new PointF(e.GetX(), e.GetY()));

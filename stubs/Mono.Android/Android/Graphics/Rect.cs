@@ -1,8 +1,19 @@
-// Stand-in for Android's android.graphics.Rect.
+// Stand-in for Android's android.graphics.Rect: a rectangle of int coordinates.
 using Android.Runtime;
 
 namespace Android.Graphics {
 	[Register ("android/graphics/Rect", DoNotGenerateAcw = true)]
 	public class Rect : Java.Lang.Object {
+		public Rect () {}
+		public Rect (int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
+
+		public int Left { get; set; }
+		public int Top { get; set; }
+		public int Right { get; set; }
+		public int Bottom { get; set; }
+
+		public int Width () => Right - Left;
+		public int Height () => Bottom - Top;
+		public bool Contains (int x, int y) => Left < Right && Top < Bottom && x >= Left && x < Right && y >= Top && y < Bottom;
 	}
 }

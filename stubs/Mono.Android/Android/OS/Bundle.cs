@@ -1,5 +1,6 @@
 // Stand-in for Android's android.os.Bundle: a plain managed class.
 namespace Android.OS {
-	public partial class Bundle : Java.Lang.Object {
+	[Android.Runtime.Register ("android/os/Bundle", DoNotGenerateAcw = true)]
+	public partial class Bundle : Java.Lang.Object, IParcelable {
 	}
 }

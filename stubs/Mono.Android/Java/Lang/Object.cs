@@ -21,6 +21,7 @@ namespace Java.Lang {
 		}
 
 		public IntPtr Handle => handle;
+		public Class Class => Class.FromType (GetType ());
 		public JniObjectReference PeerReference => new JniObjectReference (handle);
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => JniPeerMembers.JniPeerType.PeerReference.Handle;
@@ -42,6 +43,10 @@ namespace Java.Lang {
 
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> JavaSide.GetObject<T> (handle, transfer);
+
+		public static implicit operator Object (int value) => new Integer (value);
+		public static implicit operator Object (long value) => new Long (value);
+		public static implicit operator Object (string value) => value == null ? null : new String (value);
 
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> JavaSide.GetObject<T> (handle, transfer);
@@ -76,6 +81,9 @@ namespace Java.Lang {
 
 		public void Dispose () => Dispose (true);
 		protected virtual void Dispose (bool disposing) {}
+
+		/// <summary>Writes the exception to standard error, as Java does.</summary>
+		public void PrintStackTrace () => Console.Error.WriteLine (ToString ());
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
@@ -103,7 +111,21 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public sealed class Class : Object {
+		static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, Class> classes = new ();
 		internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		Class (Type type) { Type = type; }
+
+		/// <summary>The managed type this class stands for (null for one the Java side made).</summary>
+		public Type Type { get; }
+		public string Name => Type?.FullName;
+		public string SimpleName => Type?.Name;
+		public Class Superclass => Type?.BaseType == null ? null : FromType (Type.BaseType);
+
+		public static Class FromType (Type type) => classes.GetOrAdd (type, t => new Class (t));
+
+		public Reflect.Field GetDeclaredField (string name)
+			=> Type?.GetField (name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly) is System.Reflection.FieldInfo f
+				? new Reflect.Field (f) : throw new NoSuchFieldException (name);
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]

@@ -1,0 +1,73 @@
+// Stand-in for AMap's location SDK (com.amap.api.location): the client reports the device's position, which
+// here is the setting TOURISM_LOCATION, "lat,lng[,city,adCode[,poiName,address]]" (default: the map's starting
+// point in the app, 26.653325,106.636577, with no place names). StartLocation delivers one fix to the Location handlers
+// on the main looper; a malformed setting delivers a failed fix (ErrorCode 1, ErrorInfo set).
+using System;
+using System.Globalization;
+using Android.Content;
+using Android.OS;
+
+namespace Com.Amap.Api.Location {
+	public class AMapLocation : Android.Locations.Location {
+		public double Latitude { get; set; }
+		public double Longitude { get; set; }
+		public int ErrorCode { get; set; }
+		public string ErrorInfo { get; set; } = "success";
+		public string City { get; set; }
+		public string AdCode { get; set; }
+		public string PoiName { get; set; }
+		public string Address { get; set; }
+	}
+
+	public class AMapLocationEventArgs : EventArgs {
+		public AMapLocationEventArgs (AMapLocation p0) { P0 = p0; }
+		public AMapLocation P0 { get; }
+	}
+
+	public class AMapLocationClientOption : Java.Lang.Object {
+		public long Interval { get; private set; } = 2000;
+
+		public AMapLocationClientOption SetInterval (long interval) { Interval = interval; return this; }
+	}
+
+	public class AMapLocationClient : Java.Lang.Object {
+		public AMapLocationClient (Context context) { Context = context; }
+
+		public Context Context { get; }
+		public AMapLocationClientOption Option { get; private set; } = new AMapLocationClientOption ();
+		public bool IsStarted { get; private set; }
+
+		public event EventHandler<AMapLocationEventArgs> Location;
+
+		public void SetLocationOption (AMapLocationClientOption option) => Option = option;
+
+		public void StartLocation ()
+		{
+			IsStarted = true;
+			new Handler (Looper.MainLooper).Post (() => {
+				if (!IsStarted)
+					return;
+				var fix = Read (System.Environment.GetEnvironmentVariable ("TOURISM_LOCATION") ?? "26.653325,106.636577");
+				Location?.Invoke (this, new AMapLocationEventArgs (fix));
+			});
+		}
+
+		public void StopLocation () => IsStarted = false;
+
+		public void OnDestroy ()
+		{
+			StopLocation ();
+			Location = null;
+		}
+
+		static AMapLocation Read (string setting)
+		{
+			var parts = setting.Split (',');
+			string part (int i) => i < parts.Length && parts [i].Trim ().Length > 0 ? parts [i].Trim () : null;
+			if (parts.Length < 2 || !double.TryParse (parts [0], NumberStyles.Float, CultureInfo.InvariantCulture, out var lat)
+				|| !double.TryParse (parts [1], NumberStyles.Float, CultureInfo.InvariantCulture, out var lng))
+				return new AMapLocation { ErrorCode = 1, ErrorInfo = "TOURISM_LOCATION is not \"lat,lng\": " + setting };
+			return new AMapLocation { Latitude = lat, Longitude = lng, City = part (2), AdCode = part (3), PoiName = part (4), Address = part (5) };
+		}
+	}
+}

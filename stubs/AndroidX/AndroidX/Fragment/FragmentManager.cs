@@ -1,0 +1,264 @@
+// Stand-in for AndroidX Fragment (androidx.fragment.app.FragmentManager and FragmentTransaction): a transaction runs
+// at Commit, in order; adding a fragment runs its lifecycle up to resumed and puts its view into the container view
+// (found by id in the host's view tree), removing it runs the lifecycle down and takes the view out. A transaction
+// added to the back stack is undone by PopBackStack.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Runtime;
+using Android.Views;
+
+namespace AndroidX.Fragment.App {
+	[Register ("androidx/fragment/app/FragmentManager", DoNotGenerateAcw = true)]
+	public class FragmentManager : Java.Lang.Object {
+		readonly List<Fragment> added = new List<Fragment> ();
+		readonly List<Fragment> detached = new List<Fragment> ();
+		readonly List<FragmentTransaction> backStack = new List<FragmentTransaction> ();
+		readonly FragmentActivity activity;
+
+		internal FragmentManager (FragmentActivity activity, Fragment parent)
+		{
+			this.activity = activity;
+			ParentFragment = parent;
+		}
+
+		internal Fragment ParentFragment { get; }
+		internal FragmentActivity HostActivity => activity ?? ParentFragment?.Activity;
+
+		public IList<Fragment> Fragments => added.ToList ();
+		public int BackStackEntryCount => backStack.Count;
+
+		public FragmentTransaction BeginTransaction () => new FragmentTransaction (this);
+		public Fragment FindFragmentByTag (string tag) => added.Concat (detached).LastOrDefault (f => f.Tag == tag);
+
+		/// <summary>Undoes the last transaction that was added to the back stack.</summary>
+		public void PopBackStack () => PopBackStackImmediate ();
+
+		public bool PopBackStackImmediate ()
+		{
+			if (backStack.Count == 0)
+				return false;
+			var last = backStack [backStack.Count - 1];
+			backStack.RemoveAt (backStack.Count - 1);
+			last.Undo ();
+			return true;
+		}
+
+		internal void Committed (FragmentTransaction transaction)
+		{
+			if (transaction.AddedToBackStack)
+				backStack.Add (transaction);
+		}
+
+		internal IEnumerable<Fragment> InContainer (int containerViewId) => added.Where (f => f.Id == containerViewId).ToList ();
+
+		internal void Add (Fragment fragment, int containerViewId, string tag, ViewGroup container = null)
+		{
+			if (added.Contains (fragment))
+				throw new Java.Lang.IllegalStateException ("Fragment already added: " + fragment);
+			added.Add (fragment);
+			fragment.ParentFragmentManager = this;
+			fragment.Id = containerViewId;
+			if (tag != null)
+				fragment.Tag = tag;
+			fragment.IsAdded = true;
+			fragment.IsRemoving = false;
+			if (!fragment.Created) {
+				fragment.OnAttach (HostActivity);
+				fragment.OnCreate (null);
+				fragment.Created = true;
+			}
+			CreateViewAndResume (fragment, container ?? (containerViewId == 0 ? null : ContainerView (containerViewId)));
+		}
+
+		/// <summary>Detach keeps the fragment created (and findable by tag) without its view; Attach gives it a view again in its container.</summary>
+		internal void Detach (Fragment fragment)
+		{
+			if (!added.Remove (fragment))
+				return;
+			detached.Add (fragment);
+			fragment.IsAdded = false;
+			StopAndDestroyView (fragment);
+		}
+
+		internal void Attach (Fragment fragment)
+		{
+			if (!detached.Remove (fragment))
+				return;
+			added.Add (fragment);
+			fragment.IsAdded = true;
+			CreateViewAndResume (fragment, fragment.ContainerView);
+		}
+
+		void CreateViewAndResume (Fragment fragment, ViewGroup container)
+		{
+			fragment.ContainerView = container;
+			fragment.OnCreatingView ();
+			var view = fragment.OnCreateView (Android.Views.LayoutInflater.From (HostActivity), container, null);
+			fragment.View = view;
+			if (view != null) {
+				container?.AddView (view);
+				fragment.OnViewCreated (view, null);
+			}
+			fragment.OnActivityCreated (null);
+			if (view != null)
+				fragment.OnViewStateRestored (null);
+			// Children kept while this fragment had no view get theirs again.
+			if (fragment.ChildManagerIfAny is FragmentManager children)
+				foreach (var child in children.added.Where (c => c.View == null && c.Id != 0).ToList ())
+					children.CreateViewAndResume (child, children.ContainerView (child.Id));
+			fragment.OnStart ();
+			fragment.OnResume ();
+			fragment.IsResumed = true;
+		}
+
+		/// <summary>The fragment stops and loses its view (its children first); it stays created.</summary>
+		void StopAndDestroyView (Fragment fragment)
+		{
+			if (fragment.ChildManagerIfAny is FragmentManager children)
+				foreach (var child in children.added.ToList ())
+					children.StopAndDestroyView (child);
+			if (fragment.IsResumed) {
+				fragment.OnPause ();
+				fragment.OnStop ();
+				fragment.IsResumed = false;
+			}
+			if (fragment.View != null) {
+				fragment.OnDestroyView ();
+				(fragment.View.Parent as ViewGroup)?.RemoveView (fragment.View);
+				fragment.View = null;
+			}
+		}
+
+		/// <summary>Takes the fragment out; kept for the back stack, it only loses its view, else it is destroyed.</summary>
+		internal void Remove (Fragment fragment, bool keep)
+		{
+			if (!added.Remove (fragment) && !detached.Remove (fragment))
+				return;
+			fragment.IsRemoving = true;
+			fragment.IsAdded = false;
+			StopAndDestroyView (fragment);
+			if (keep)
+				return;
+			if (fragment.ChildManagerIfAny is FragmentManager children)
+				foreach (var child in children.added.ToList ())
+					children.Remove (child, false);
+			fragment.OnDestroy ();
+			fragment.OnDetach ();
+			fragment.Created = false;
+			fragment.ParentFragmentManager = null;
+		}
+
+		ViewGroup ContainerView (int id)
+		{
+			var view = ParentFragment != null ? ParentFragment.View?.FindViewById (id) : activity?.FindViewById<View> (id);
+			return view as ViewGroup ?? throw new Java.Lang.IllegalArgumentException ($"No view found for id 0x{id:x} for fragment");
+		}
+	}
+
+	[Register ("androidx/fragment/app/FragmentTransaction", DoNotGenerateAcw = true)]
+	public class FragmentTransaction : Java.Lang.Object {
+		enum Op { Add, Replace, Remove, Detach, Attach }
+		sealed class Step { public Op Op; public Fragment Fragment; public int ContainerViewId; public ViewGroup Container; public string Tag; public List<Fragment> Replaced; }
+
+		readonly FragmentManager manager;
+		readonly List<Step> steps = new List<Step> ();
+		bool committed;
+
+		internal FragmentTransaction (FragmentManager manager) { this.manager = manager; }
+
+		internal bool AddedToBackStack { get; private set; }
+
+		public FragmentTransaction Add (Fragment fragment, string tag) => Then (Op.Add, fragment, 0, tag);
+		public FragmentTransaction Add (int containerViewId, Fragment fragment) => Then (Op.Add, fragment, containerViewId, null);
+		public FragmentTransaction Add (int containerViewId, Fragment fragment, string tag) => Then (Op.Add, fragment, containerViewId, tag);
+		public FragmentTransaction Replace (int containerViewId, Fragment fragment) => Then (Op.Replace, fragment, containerViewId, null);
+		public FragmentTransaction Replace (int containerViewId, Fragment fragment, string tag) => Then (Op.Replace, fragment, containerViewId, tag);
+		public FragmentTransaction Remove (Fragment fragment) => Then (Op.Remove, fragment, 0, null);
+		public FragmentTransaction Detach (Fragment fragment) => Then (Op.Detach, fragment, 0, null);
+		public FragmentTransaction Attach (Fragment fragment) => Then (Op.Attach, fragment, 0, null);
+
+		/// <summary>Nothing animates: the animations are not kept.</summary>
+		public FragmentTransaction SetCustomAnimations (int enter, int exit, int popEnter, int popExit) => this;
+
+		public FragmentTransaction AddToBackStack (string name)
+		{
+			AddedToBackStack = true;
+			return this;
+		}
+
+		public int Commit () => Run ();
+
+		/// <summary>Adds into a container view given as such (a pager's page), not looked up by id.</summary>
+		internal FragmentTransaction Add (ViewGroup container, Fragment fragment, string tag)
+		{
+			steps.Add (new Step { Op = Op.Add, Fragment = fragment, ContainerViewId = container.Id, Container = container, Tag = tag });
+			return this;
+		}
+
+		FragmentTransaction Then (Op op, Fragment fragment, int containerViewId, string tag)
+		{
+			steps.Add (new Step { Op = op, Fragment = fragment, ContainerViewId = containerViewId, Tag = tag });
+			return this;
+		}
+
+		int Run ()
+		{
+			if (committed)
+				throw new Java.Lang.IllegalStateException ("commit already called");
+			committed = true;
+			foreach (var s in steps) {
+				switch (s.Op) {
+				case Op.Add:
+					manager.Add (s.Fragment, s.ContainerViewId, s.Tag, s.Container);
+					break;
+				case Op.Replace:
+					s.Replaced = manager.InContainer (s.ContainerViewId).Where (f => f != s.Fragment).ToList ();
+					foreach (var old in s.Replaced)
+						manager.Remove (old, AddedToBackStack);
+					manager.Add (s.Fragment, s.ContainerViewId, s.Tag);
+					break;
+				case Op.Remove:
+					s.ContainerViewId = s.Fragment.Id;
+					manager.Remove (s.Fragment, AddedToBackStack);
+					break;
+				case Op.Detach:
+					manager.Detach (s.Fragment);
+					break;
+				case Op.Attach:
+					manager.Attach (s.Fragment);
+					break;
+				}
+			}
+			manager.Committed (this);
+			return AddedToBackStack ? manager.BackStackEntryCount - 1 : -1;
+		}
+
+		/// <summary>Runs the steps backwards, each reversed (PopBackStack).</summary>
+		internal void Undo ()
+		{
+			for (int i = steps.Count - 1; i >= 0; i--) {
+				var s = steps [i];
+				switch (s.Op) {
+				case Op.Add:
+					manager.Remove (s.Fragment, false);
+					break;
+				case Op.Replace:
+					manager.Remove (s.Fragment, false);
+					foreach (var old in s.Replaced)
+						manager.Add (old, s.ContainerViewId, null);
+					break;
+				case Op.Remove:
+					manager.Add (s.Fragment, s.ContainerViewId, null);
+					break;
+				case Op.Detach:
+					manager.Attach (s.Fragment);
+					break;
+				case Op.Attach:
+					manager.Detach (s.Fragment);
+					break;
+				}
+			}
+		}
+	}
+}

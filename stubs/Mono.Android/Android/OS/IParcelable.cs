@@ -1,0 +1,8 @@
+// Stand-in for Android's android.os.Parcelable.
+using Android.Runtime;
+
+namespace Android.OS {
+	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]
+	public interface IParcelable : IJavaObject {
+	}
+}

@@ -1,0 +1,16 @@
+// Stand-in for Android's android.widget.AbsoluteLayout: a plain managed view group (the base of WebView).
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Widget {
+	[Register ("android/widget/AbsoluteLayout", DoNotGenerateAcw = true)]
+	public class AbsoluteLayout : ViewGroup {
+		public AbsoluteLayout (Context context) : base (context) {}
+		public AbsoluteLayout (Context context, IAttributeSet attrs) : base (context, attrs) {}
+		public AbsoluteLayout (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) {}
+		protected AbsoluteLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,12 @@
+// Stand-in for java.io.IOException.
+using System;
+using Android.Runtime;
+
+namespace Java.IO {
+	[Register ("java/io/IOException", DoNotGenerateAcw = true)]
+	public class IOException : Java.Lang.Exception {
+		public IOException () {}
+		public IOException (string message) : base (message) {}
+		public IOException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}

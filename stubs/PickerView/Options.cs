@@ -1,0 +1,85 @@
+// Stand-in for PickerView's options picker (com.ixvarex.pickerview: builder.OptionsPickerBuilder,
+// view.OptionsPickerView, listener.OnOptionsSelectListener): the builder keeps the texts and sizes, the picker
+// keeps its lists and selection; Show and Dismiss set IsShowing (nothing draws), and ReturnData (the submit
+// button) reports the selection to the listener and dismisses.
+using Android.Content;
+using Android.Runtime;
+using Com.Ixvarex.Pickerview.Listener;
+using Com.Ixvarex.Pickerview.View;
+
+namespace Com.Ixvarex.Pickerview.Listener {
+	[Register ("com/ixvarex/pickerview/listener/OnOptionsSelectListener", DoNotGenerateAcw = true)]
+	public interface IOnOptionsSelectListener : IJavaObject {
+		void OnOptionsSelect (int p0, int p1, int p2, Android.Views.View p3);
+	}
+}
+
+namespace Com.Ixvarex.Pickerview.Builder {
+	public class OptionsPickerBuilder : Java.Lang.Object {
+		readonly Context context;
+		readonly IOnOptionsSelectListener listener;
+		string title, submitText, cancelText;
+		int textColorCenter, contentTextSize;
+
+		public OptionsPickerBuilder (Context context, IOnOptionsSelectListener listener) { this.context = context; this.listener = listener; }
+
+		public OptionsPickerBuilder SetTitleText (string text) { title = text; return this; }
+		public OptionsPickerBuilder SetTextColorCenter (int color) { textColorCenter = color; return this; }
+		public OptionsPickerBuilder SetSubmitText (string text) { submitText = text; return this; }
+		public OptionsPickerBuilder SetCancelText (string text) { cancelText = text; return this; }
+		public OptionsPickerBuilder SetContentTextSize (int size) { contentTextSize = size; return this; }
+
+		public OptionsPickerView Build () => new OptionsPickerView (context, listener) {
+			Title = title, SubmitText = submitText, CancelText = cancelText, TextColorCenter = textColorCenter, ContentTextSize = contentTextSize,
+		};
+	}
+}
+
+namespace Com.Ixvarex.Pickerview.View {
+	public class OptionsPickerView : Java.Lang.Object {
+		readonly IOnOptionsSelectListener listener;
+
+		public OptionsPickerView (Context context, IOnOptionsSelectListener listener) { Context = context; this.listener = listener; }
+
+		public Context Context { get; }
+		public string Title { get; set; }
+		public string SubmitText { get; set; }
+		public string CancelText { get; set; }
+		public int TextColorCenter { get; set; }
+		public int ContentTextSize { get; set; }
+		public System.Collections.IList Options1 { get; private set; }
+		public System.Collections.IList Options2 { get; private set; }
+		public System.Collections.IList Options3 { get; private set; }
+		public int Option1 { get; private set; }
+		public int Option2 { get; private set; }
+		public int Option3 { get; private set; }
+		public bool IsShowing { get; private set; }
+
+		public void SetPicker (System.Collections.IList options1) => SetPicker (options1, null, null);
+		public void SetPicker (System.Collections.IList options1, System.Collections.IList options2) => SetPicker (options1, options2, null);
+		public void SetPicker (System.Collections.IList options1, System.Collections.IList options2, System.Collections.IList options3)
+		{
+			Options1 = options1;
+			Options2 = options2;
+			Options3 = options3;
+		}
+
+		public void SetSelectOptions (int option1) => SetSelectOptions (option1, 0, 0);
+		public void SetSelectOptions (int option1, int option2) => SetSelectOptions (option1, option2, 0);
+		public void SetSelectOptions (int option1, int option2, int option3)
+		{
+			Option1 = option1;
+			Option2 = option2;
+			Option3 = option3;
+		}
+
+		public void Show () => IsShowing = true;
+		public void Dismiss () => IsShowing = false;
+
+		public void ReturnData ()
+		{
+			listener?.OnOptionsSelect (Option1, Option2, Option3, null);
+			Dismiss ();
+		}
+	}
+}

@@ -1,0 +1,82 @@
+// Stand-in for the WeChat open SDK's com.tencent.mm.opensdk.openapi: the API object made by WXAPIFactory and the
+// event handler. It stands in for the WeChat app too: the app counts as installed, and a sign-in request is
+// answered the way WeChat answers it, by starting the app's "<package>.wxapi.WXEntryActivity" with the response
+// in the intent; HandleIntent there reads it back and calls OnResp. The user's answer is the setting
+// TOURISM_WX_CODE: the auth code handed back; unset, the user denies the sign-in (-4).
+using System;
+using System.Linq;
+using Android.App;
+using Android.Content;
+using Com.Tencent.MM.Opensdk.Modelbase;
+using Com.Tencent.MM.Opensdk.Modelmsg;
+
+namespace Com.Tencent.MM.Opensdk.Openapi {
+	public interface IWXAPIEventHandler {
+		void OnReq (BaseReq p0);
+		void OnResp (BaseResp p0);
+	}
+
+	public interface IWXAPI : Android.Runtime.IJavaObject, IDisposable {
+		bool IsWXAppInstalled { get; }
+		bool RegisterApp (string appId);
+		bool SendReq (BaseReq req);
+		bool HandleIntent (Intent intent, IWXAPIEventHandler handler);
+	}
+
+	public static class WXAPIFactory {
+		public static IWXAPI CreateWXAPI (Context context, string appId, bool checkSignature) => new WXApi (context, appId);
+	}
+
+	class WXApi : Java.Lang.Object, IWXAPI {
+		const string CommandType = "_wxapi_command_type", ErrCode = "_wxapi_baseresp_errcode", Transaction = "_wxapi_baseresp_transaction",
+			Code = "_wxapi_sendauth_resp_token", State = "_wxapi_sendauth_resp_state";
+		const int CommandSendAuth = 1;
+		readonly Context context;
+		string appId;
+
+		public WXApi (Context context, string appId) { this.context = context; this.appId = appId; }
+
+		public bool IsWXAppInstalled => true;
+
+		public bool RegisterApp (string appId) { this.appId = appId ?? this.appId; return true; }
+
+		public bool SendReq (BaseReq req)
+		{
+			if (req is not SendAuth.Req auth)
+				return true;
+			var code = Environment.GetEnvironmentVariable ("TOURISM_WX_CODE");
+			var entry = FindEntryActivity (context.PackageName + ".wxapi.WXEntryActivity");
+			if (entry == null)
+				return false;
+			var intent = new Intent (context, entry);
+			intent.PutExtra (CommandType, CommandSendAuth);
+			intent.PutExtra (ErrCode, string.IsNullOrEmpty (code) ? -4 : 0);
+			intent.PutExtra (Transaction, auth.Transaction);
+			intent.PutExtra (Code, code);
+			intent.PutExtra (State, auth.State);
+			context.StartActivity (intent);
+			return true;
+		}
+
+		public bool HandleIntent (Intent intent, IWXAPIEventHandler handler)
+		{
+			if (intent == null || Int (intent, CommandType) != CommandSendAuth)
+				return false;
+			handler.OnResp (new SendAuth.Resp {
+				ErrCodeValue = Int (intent, ErrCode),
+				Transaction = intent.GetStringExtra (Transaction),
+				Code = intent.GetStringExtra (Code),
+				State = intent.GetStringExtra (State),
+			});
+			return true;
+		}
+
+		static int Int (Intent intent, string name) => intent.Extras.TryGetValue (name, out var value) && value is int i ? i : 0;
+
+		// WeChat answers at <package>.wxapi.WXEntryActivity: the activity declared under that name.
+		static Type FindEntryActivity (string name) => AppDomain.CurrentDomain.GetAssemblies ()
+			.SelectMany (a => { try { return a.GetTypes (); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where (t => t != null).ToArray (); } })
+			.FirstOrDefault (t => t.GetCustomAttributes (typeof (ActivityAttribute), false).Cast<ActivityAttribute> ()
+				.Any (a => a.Name == name));
+	}
+}
