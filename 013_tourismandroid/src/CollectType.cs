@@ -37,6 +37,15 @@ namespace tourism_android
         /// <summary>
         /// 非遗
         /// </summary>
-        Intangible
+        Intangible,
+        /// <summary>
+        /// 评论点赞
+        /// </summary>
+        CommentThumbUp,
+
+        /// <summary>
+        /// A check-in card: its comments, collections and reports go under the point's number.
+        /// </summary>
+        SpotCollection = PointAdress
     }
 }

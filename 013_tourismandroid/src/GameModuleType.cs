@@ -30,6 +30,10 @@ namespace tourism_android
     {
         Task,
         Point,
-        Tips
+        Tips,
+        /// <summary>
+        /// One's own check-in card, shared as its point.
+        /// </summary>
+        MyShare = Point
     }
 }

@@ -30,15 +30,5 @@ namespace NetCore
         /// 总条数
         /// </summary>
         public long Count { get; set; }
-
-        /// <summary>
-        /// Another name for Index.
-        /// </summary>
-        public long Page { get => Index; set => Index = value; }
-
-        /// <summary>
-        /// Another name for Count.
-        /// </summary>
-        public long TotalData { get => Count; set => Count = value; }
     }
 }

@@ -28,10 +28,20 @@ namespace System
         /// </summary>
         public static class TypeEx
         {
-            public static bool IsNull(object obj)
+            // Generic, so that a plain IsNull(x) in a file importing both this and System.ExtSystem
+            // picks this one (exact type) rather than being ambiguous with ExtSystem.IsNull(object).
+            public static bool IsNull<T>(T obj)
             {
                 return obj == null;
             }
+        }
+
+        /// <summary>
+        /// 转换: the object as T (a plain cast; null stays null).
+        /// </summary>
+        public static T As<T>(this object obj)
+        {
+            return (T)obj;
         }
 
         /// <summary>
@@ -51,22 +61,24 @@ namespace System
         }
 
         /// <summary>
-        /// 释放; a null object is skipped.
+        /// 释放; a null object is skipped. Returns default so that callers can clear their field: x = x.DisposeEx().
         /// </summary>
-        public static void DisposeEx<T>(this T obj) where T : IDisposable
+        public static T DisposeEx<T>(this T obj) where T : IDisposable
         {
             obj?.Dispose();
+            return default;
         }
 
         /// <summary>
         /// 释放: runs the closing action first, then disposes; a null object is skipped.
         /// </summary>
-        public static void DisposeEx<T>(this T obj, Action<T> action) where T : IDisposable
+        public static T DisposeEx<T>(this T obj, Action<T> action) where T : IDisposable
         {
             if (obj == null)
-                return;
+                return default;
             action?.Invoke(obj);
             obj.Dispose();
+            return default;
         }
     }
 }

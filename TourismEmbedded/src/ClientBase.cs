@@ -30,10 +30,10 @@ namespace TourismEmbedded
     /// <summary>
     /// Base of the ClientForPhoneApi* clients. Every call is POST {BaseUrl}/PhoneApi/{client}/{method}:
     /// client is the class name after "ClientForPhoneApi", method the method name without "Async";
-    /// simple arguments go in the query, a model goes as the JSON body. A 200 reply is read as the
+    /// simple arguments go in the query, a model goes as the JSON body (a FileParameter as multipart form data). A 200 reply is read as the
     /// result; any other becomes ApiException.
     /// </summary>
-    public abstract class ClientBase : IClientBase
+    public abstract class ClientBase : IClientBase, IDisposable
     {
         /// <summary>
         /// The server's address: the setting TOURISM_API_BASE, else the tourism server.
@@ -48,6 +48,11 @@ namespace TourismEmbedded
         }
 
         public IApiEx ApiEx { get; set; }
+
+        /// <summary>
+        /// Releases the HttpClient the client was made with.
+        /// </summary>
+        public void Dispose() => _httpClient.Dispose();
 
         /// <summary>
         /// The headers of the last reply (e.g. "phoneapi", the client's signature); null before the first call.
@@ -78,7 +83,14 @@ namespace TourismEmbedded
             }
 
             using var request = new HttpRequestMessage(HttpMethod.Post, url.ToString());
-            request.Content = new StringContent(body == null ? "" : JsonConvert.SerializeObject(body, settings), Encoding.UTF8, "application/json");
+            if (body is FileParameter file)
+            {
+                var part = new StreamContent(file.Data);
+                part.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(file.ContentType ?? "application/octet-stream");
+                request.Content = new MultipartFormDataContent { { part, "file", file.FileName ?? "file" } };
+            }
+            else
+                request.Content = new StringContent(body == null ? "" : JsonConvert.SerializeObject(body, settings), Encoding.UTF8, "application/json");
             if (ApiEx != null)
                 await ApiEx.CreateHttpRequestMessageAsync(request, cancellationToken);
 

@@ -15,7 +15,7 @@ using Tourism.STD.Models.Users;
 
 namespace TourismWeb
 {
-    public static class Server
+    public static partial class Server
     {
         /// <summary>
         /// The server on 127.0.0.1:port (0 takes a free port) over the store.
@@ -61,6 +61,16 @@ namespace TourismWeb
                 Reply(store.Mark(UserOf(store, request), "like" + model.Type, model.ThumbId, model.IsBool)));
             api.MapPost("/Public/EnshrineData", (InputEnshrineDataModel model, HttpRequest request) =>
                 Reply(store.Mark(UserOf(store, request), "collect" + model.DataType, model.Dataid, model.IsCollection)));
+            MapSocial(api, store);
+            MapAccount(api, store);
+            MapTips(api, store);
+            MapProfile(api, store);
+            MapScenice(api, store);
+            MapHome(api, store);
+            MapExplore(api, store);
+            MapEggs(api, store);
+            MapClockPoint(api, store);
+            MapMapScenic(api, store);
             return app;
         }
 

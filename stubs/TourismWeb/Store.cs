@@ -17,6 +17,10 @@ namespace TourismWeb
         public string WxCode { get; set; }
         public string AppleUserId { get; set; }
         public string Phone { get; set; }
+        public string Name { get; set; }
+        /// <summary>The avatar's path on the server.</summary>
+        public string Pic { get; set; }
+        public string Label { get; set; }
     }
 
     public class Session
@@ -46,7 +50,7 @@ namespace TourismWeb
         public static ReplyException Login(string message) => new ReplyException(10001, message, 401);
     }
 
-    public class Store
+    public partial class Store
     {
         /// <summary>Seconds an access token lives.</summary>
         public int TokenLifetime { get; set; } = 7200;

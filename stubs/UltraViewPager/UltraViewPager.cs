@@ -11,6 +11,8 @@ namespace Com.Britetor.Ultraviewpager {
 	public class UltraViewPager : Android.Widget.RelativeLayout {
 		AndroidX.ViewPager.Widget.ViewPager viewPager;
 		ScrollMode scrollMode;
+		bool autoMeasureHeight;
+		float multiScreen = 1f;
 
 		public UltraViewPager (Context context) : base (context) { InitView (); }
 		public UltraViewPager (Context context, IAttributeSet attrs) : base (context, attrs) { InitView (); }
@@ -27,6 +29,27 @@ namespace Com.Britetor.Ultraviewpager {
 		protected virtual AndroidX.ViewPager.Widget.ViewPager CreateViewPager () => new AndroidX.ViewPager.Widget.ViewPager (Context);
 
 		public virtual void SetScrollMode (ScrollMode scrollMode) => this.scrollMode = scrollMode;
+
+		/// <summary>The page brought into focus (setOnPageChangeListener in the library).</summary>
+		public event EventHandler<AndroidX.ViewPager.Widget.ViewPager.PageSelectedEventArgs> PageSelected {
+			add => viewPager.PageSelected += value;
+			remove => viewPager.PageSelected -= value;
+		}
+
+		public void SetCurrentItem (int item, bool smoothScroll) => viewPager.SetCurrentItem (item, smoothScroll);
+
+		public void SetOnPageChangeListener (AndroidX.ViewPager.Widget.ViewPager.IOnPageChangeListener listener) => viewPager.AddOnPageChangeListener (listener);
+
+		/// <summary>The pager view inside the layout.</summary>
+		public AndroidX.ViewPager.Widget.ViewPager ViewPager => viewPager;
+
+		/// <summary>Whether the layout takes its height from the current page; kept, nothing measures.</summary>
+		public virtual void SetAutoMeasureHeight (bool autoMeasureHeight) => this.autoMeasureHeight = autoMeasureHeight;
+
+		/// <summary>The share of the width one page takes (1: a page fills the pager); kept, nothing draws.</summary>
+		public virtual void SetMultiScreen (float ratio) => multiScreen = ratio;
+
+		public void SetPageTransformer (bool reverseDrawingOrder, AndroidX.ViewPager.Widget.ViewPager.IPageTransformer transformer) => viewPager.SetPageTransformer (reverseDrawingOrder, transformer);
 
 		public AndroidX.ViewPager.Widget.PagerAdapter Adapter {
 			get => viewPager.Adapter;

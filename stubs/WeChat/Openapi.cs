@@ -71,7 +71,7 @@ namespace Com.Tencent.MM.Opensdk.Openapi {
 			return true;
 		}
 
-		static int Int (Intent intent, string name) => intent.Extras.TryGetValue (name, out var value) && value is int i ? i : 0;
+		static int Int (Intent intent, string name) => intent.GetIntExtra (name, 0);
 
 		// WeChat answers at <package>.wxapi.WXEntryActivity: the activity declared under that name.
 		static Type FindEntryActivity (string name) => AppDomain.CurrentDomain.GetAssemblies ()

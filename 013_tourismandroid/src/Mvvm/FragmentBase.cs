@@ -135,6 +135,12 @@ namespace tourism_android.Mvvm
 
         #endregion
 
+        /// <summary>
+        /// Gives the fragment its view model request (ToolEx.CreateRequestParam) and returns it.
+        /// </summary>
+        public T CreateRequestParam<T>(T fragment, MvxViewModelRequest request) where T : IMvxFragmentView =>
+            MultiplePlatform.Tool.ToolEx.CreateRequestParam(fragment, request);
+
         #region QMUITipDialog
 
         public void ShowDialog(string msg, int icontype = 1)

@@ -15,6 +15,11 @@ namespace tourism_android.Mvvm
             Item = item;
         }
         public object Item { get; set; }
+
+        /// <summary>
+        /// The close callback kept with the tag (a dialog's root view: view.CreateViewTag(item).CloseClick = …).
+        /// </summary>
+        public EventHandler<int> CloseClick { get; set; }
     }
 
     public static class ViewTagEx

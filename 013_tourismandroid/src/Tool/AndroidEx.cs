@@ -457,12 +457,12 @@ namespace tourism_android.Tool
         /// 收键盘
         /// </summary>
         /// <param name="activity"></param>
-        public static void CloseKeybord(Activity activity)
+        public static void CloseKeybord(this Activity activity)
         {
             var imm = (Android.Views.InputMethods.InputMethodManager)activity.GetSystemService(Context.InputMethodService);
             imm?.HideSoftInputFromWindow(activity.Window.DecorView.WindowToken, Android.Views.InputMethods.HideSoftInputFlags.None);
         }
-        public static void OpenKeybord(Activity activity)
+        public static void OpenKeybord(this Activity activity)
         {
             var imm = (Android.Views.InputMethods.InputMethodManager)activity.GetSystemService(Context.InputMethodService);
             imm?.ToggleSoftInput(Android.Views.InputMethods.ShowFlags.Forced, Android.Views.InputMethods.HideSoftInputFlags.None);

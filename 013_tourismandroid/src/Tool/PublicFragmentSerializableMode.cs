@@ -23,5 +23,11 @@ namespace tourism_android.Tool
 
             public T Model { get; set; }
         }
+
+        /// <summary>
+        /// The model that a SerializableModel&lt;T&gt; from a Bundle wraps; default when it wraps none.
+        /// </summary>
+        public static T AndroidPublicSerializableModelDecodeEx<T>(this ISerializable serializable) =>
+            serializable is SerializableModel<T> model ? model.Model : default;
     }
 }

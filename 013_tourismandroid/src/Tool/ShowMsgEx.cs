@@ -60,6 +60,11 @@ namespace tourism_android.Tool
         }
 
         /// <summary>
+        /// The same, called on the page: shows the error on it.
+        /// </summary>
+        public static void ShowMsgForException(this IQMUIDialog dialog, Exception exception) => exception.ShowMsgForException(dialog);
+
+        /// <summary>
         /// Code 10001 with isJumpLogin and a fragment dialog replaces the current page with Login
         /// (isJump=true). Other API errors show their message.
         /// </summary>

@@ -18,7 +18,6 @@ using tourism_android.Controls;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Tool;
 using tourism_android.Mvvm;
-using tourism_android.Controls.ViewPager;
 using MultiplePlatform;
 using MultiplePlatform.Tool;
 using MultiplePlatform.Entity;

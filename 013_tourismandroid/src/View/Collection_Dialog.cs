@@ -1,14 +1,11 @@
 using Android.Graphics;
 using Android.OS;
-using Android.Renderscripts;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Google.Android.Material.Dialog;
-using Java.Net;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
-using Cn.Jpush.Android.Api;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MultiplePlatform.Entity;

@@ -25,7 +25,6 @@ using Net.Beltetro.Telletro.Magicindicator.Abs;
 using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator;
 using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs;
 using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Indicators;
-using NetStd.Interface.Entity.Response;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -19,9 +19,6 @@ using MultiplePlatform.Tool;
 using TourismEmbedded.TourismWeb;
 using NetCore;
 using NetStd.Interface.Entity;
-using NetCore.Extend;
-using NetCore.IdentityEntity;
-using NetCore.AccessRestrictions;
 
 namespace tourism_android.View
 {

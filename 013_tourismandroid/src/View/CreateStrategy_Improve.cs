@@ -11,9 +11,6 @@ using System;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
 using Tourism.STD.Models.Phone.Tips;
-using Com.Jiuzhong.Pickerview;
-using Com.Jiuzhong.Pickerview.Listener;
-using NetCore.IdentityEntity;
 
 namespace tourism_android.View
 {

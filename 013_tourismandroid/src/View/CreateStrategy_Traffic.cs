@@ -18,17 +18,10 @@ namespace tourism_android.View
     using tourism_android.Mvvm;
     using MvvmCross.Platforms.Android.Binding.BindingContext;
     using tourism_android.MvxAdapterEx;
-    using tourism_android.MvxAdapterEx.SupportV7.MvxRecyclerAdapterEx;
     using MvvmCross.Binding.BindingContext;
     using Android.Content.PM;
     using Android.Net;
-    using Com.Tencent.Mm.Opensdk.Modelmsg;
-    using Com.Tencent.Mm.Opensdk.Openapi;
     using Platform = Xamarin.Essentials.Platform;
-    using ActionSheetDialog;
-    using Com.Yxp.Appupdatelib;
-    using Tourism.Services;
-    using Tourism.Toolkits;
     using Microsoft.Extensions.DependencyInjection;
     using Microsoft.Extensions.Logging;
     using Application = Android.App.Application;
@@ -36,7 +29,6 @@ namespace tourism_android.View
 
     using AndroidX.RecyclerView.Widget;
 
-    using MvvmCross.Platforms.Android.Presenters.Attributes;
     using MvvmCross.ViewModels;
     using tourism_android.Mvvm;
 

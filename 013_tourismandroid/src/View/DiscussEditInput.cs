@@ -7,7 +7,6 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.AppCompat.Widget;
 using AndroidX.Fragment.App;
-using Com.Drasalio.Qmui.Widget.Grouplist;
 using Google.Android.Material.Button;
 using Google.Android.Material.FloatingActionButton;
 using Google.Android.Material.TextField;
@@ -17,18 +16,10 @@ using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;
 using Newtonsoft.Json;
 using tourism_android.Controls;
-using tourism_android.Control.MvvmCross.Binding.Bindings.ExtensionMethods;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
 using static Xamarin.Essentials.Permissions;
 using static System.ExtSystem;
-using static Tourism.STD.Embedded.ClockPoint.TourismWeb.ClientForPhoneApiClockPoint;
-using static Tourism.STD.Controllers.Phone.ClockPoint.ClockPointInfoController;
-using static Tourism.STD.Controllers.Phone.ClockPoint.TaskController;
-using static tourism_android.Push_Card_Details;
-using static NetCore.ModelEx;
-using static tourism_android.Test_Maui_R_L;
-using QMUI.TabSegment;
 using static Google.Android.Material.BottomNavigation.BottomNavigationView;
 using MvvmCross.Binding.Attributes;
 using Tourism.STD.Models.Phone.ClockPoint;
@@ -107,8 +98,8 @@ namespace  tourism_android.View
                     IsBool = true,
                     Page = new NetCore.PageInfo()
                     {
-                        Page = 0,
-                        TotalData = 10
+                        Index = 0,
+                        PageSize = 10
                     }
                 });
                 // View is null once the fragment's view is gone, and then the toast and close

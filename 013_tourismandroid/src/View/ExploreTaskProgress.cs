@@ -10,7 +10,6 @@ using Tourism.STD.Models.Phone.SceniceMap;
 using tourism_android.Mvvm;
 using Di = System.IO;
 using static System.ExtSystem;
-using static tourism_android.Task_dialog;
 using Android.Content;
 using Android.Runtime;
 
@@ -19,17 +18,12 @@ using Android.Graphics;
 using Com.Drasalio.Qmui.Widget.Roundwidget;
 using Newtonsoft.Json;
 using MvvmCross.Binding.Attributes;
-using tourism_android.Control.MvvmCross.Binding.Bindings.ExtensionMethods;
 using static Xamarin.Essentials.Permissions;
 using tourism_android.Tool;
-using static tourism_android.Shopping_status;
-using NetStd.Utility;
 using MultiplePlatform.Tool;
 using NetStd.Interface.Entity;
 using NetCore;
 using Tourism.STD.Models;
-using tourism_android.Mvvm.Helper;
-using Tourism.STD.Models.SceniceMap;
 using AndroidX.RecyclerView.Widget;
 using tourism_android.Controls.Zoom;
 using Com.Britetor.Ultraviewpager.Transformer;
@@ -38,7 +32,6 @@ using Android.Widget;
 using Android.Animation;
 using tourism_android.MvxAdapterEx;
 using Android.Util;
-using tourism_android.CallaLio;
 
 namespace tourism_android.View
 {

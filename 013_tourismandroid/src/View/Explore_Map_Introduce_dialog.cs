@@ -10,30 +10,19 @@ using Android.Widget;
 using MvvmCross;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Commands;
-using MvvmCross.Presenters.Attributes;
-using MvvmCross.Presenters;
 using MvvmCross.ViewModels;
-using MvvmCross.Platforms.Android.Presenters.Attributes;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.Platforms.Android.Views;
 
 using MultiplePlatform;
-using MultiplePlatform.Interface;
-using MultiplePlatform.Object;
 using MultiplePlatform.Tool;
-using MultiplePlatform.Interface.IHelper;
-using MultiplePlatform.Interface.IService;
 using MultiplePlatform.Entity;
 using TourismEmbedded;
 using TourismEmbedded.TourismWeb;
 
 using Tourism.STD.Models;
 using Tourism.STD.Models.Phone;
-using Tourism.STD.Models.Phone.Articles;
-using Tourism.STD.Models.Phone.ScenicGuide;
-using Tourism.STD.Models.Phone.Activitys;
 using Tourism.STD.Models.Phone.SceniceMap;
-using Tourism.STD.Models.UserCenter;
 using NetStd;
 
 using tourism_android.Mvvm;

@@ -18,12 +18,9 @@ using System.Collections.Generic;
 using Tourism.STD;
 using Tourism.STD.Models.Phone.SceniceMap;
 using TourismEmbedded.TourismWeb;
-using tourism_android.Tool.SubviewExtension;
 using tourism_android.Services;
 using tourism_android.Tool;
-using tourism_android.Tool.Ability.ViewSlidingConflict;
 using MvvmCross;
-using NetStd.ServiceForm;
 using tourism_android.Mvvm;
 
 namespace tourism_android.View

@@ -17,13 +17,9 @@ using MultiplePlatform.Tool;
 using NetStd;
 using System;
 using System.Collections.Generic;
-using Tourism.STD.CacheManager;
 using Tourism.STD.Models.Phone.SceniceMap;
 using Tourism.STD;
 using MultiplePlatform.Entity;
-using Tourism.STD.Helpers;
-using tourism_android.Tool.SubviewExtension;
-using NetStd.ServiceForm;
 using TourismEmbedded.TourismWeb;
 using Com.Amap.Api.Maps;
 using MultiplePlatform;
@@ -31,8 +27,6 @@ using tourism_android.Services;
 using Android.Hardware;
 using tourism_android.Tool;
 using Microsoft.Extensions.Logging;
-using Ext.LoggerServices;
-using QMUI.Arch.Annotation;
 using tourism_android.Mvvm;
 
 namespace tourism_android.View

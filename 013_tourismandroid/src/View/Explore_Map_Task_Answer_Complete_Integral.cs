@@ -18,14 +18,9 @@ using System;
 using Tourism.STD;
 using Tourism.STD.Models.Phone.SceniceMap;
 using TourismEmbedded.TourismWeb;
-using tourism_android.Tool.SubviewExtension;
-using tourism_android.Adapter;
-using Tourism.STD.Models.Phone.SceniceMap.Enums;
 using tourism_android.Services;
 using Java.Interop;
-using Tourism.STD.Helpers;
 using tourism_android.Tool;
-using QMUI.Arch.Annotation;
 using tourism_android.Mvvm;
 
 namespace tourism_android.View

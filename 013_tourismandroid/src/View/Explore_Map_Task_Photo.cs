@@ -6,6 +6,7 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using AndroidX.Fragment.App;
+using DialogFragmentStyle = Android.App.DialogFragmentStyle;
 using Com.Amap.Api.Maps;
 using Com.Amap.Api.Maps.Model;
 using Com.Github.Iielse.Imageviewer;
@@ -120,7 +121,7 @@ namespace tourism_android.View
 
                 // The viewer is only built for a finished task; when it is null, RefreshRv and
                 // Image_Click skip it.
-                imageViewer = new ImageViewer<UploadImageBitmap>(this, this.ConvertToAndroid(BindingContext))
+                imageViewer = new ImageViewer<UploadImageBitmap>(this, BindingContext.ConvertToAndroid())
                 {
                     Photos = new List<UploadImageBitmap>()
                 };
@@ -174,7 +175,7 @@ namespace tourism_android.View
         {
             // Only the full-size source view loads the file; other view types are left as the
             // viewer supplies them.
-            if (e.ImageViewerViewType == ImageViewerViewType.Source)
+            if (e.ImageViewerViewType == ImageViewerViewType.PhotoView2)
             {
                 var image = e.View as ImageView;
 
@@ -363,7 +364,7 @@ namespace tourism_android.View
         public override void OnActivityResult(int requestCode, int resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
-            if (resultCode == (int)Result.Ok)
+            if (resultCode == (int)Android.App.Result.Ok)
             {
                 string photoPath = "";
 

@@ -15,7 +15,6 @@ using Android.Webkit;
 using MultiplePlatform.Entity;
 using tourism_android.Tool;
 using Android.Hardware;
-using Tourism.STD.Enums;
 using MultiplePlatform.Tool;
 using Tourism.STD.Models;
 using Tourism.STD.Models.Phone.SceniceMap;
@@ -94,7 +93,7 @@ namespace tourism_android.View
             // The task point is the anchor; the first usable fix is measured against it in metres,
             // and the handler unsubscribes after one fix whether it passed or failed, so each tap
             // checks exactly once.
-            LatLng latlngbegin = new LatLng(ViewModel.Data.Lat, ViewModel.Data.Lng);
+            LatLng latlngbegin = new LatLng((double)ViewModel.Data.Lat, (double)ViewModel.Data.Lng);
             float distance = AMapUtils.CalculateLineDistance(new LatLng(e.Latitude, e.Longitude), latlngbegin);
 
             if (distance > ViewModel.Data.RadiusForTrigger)

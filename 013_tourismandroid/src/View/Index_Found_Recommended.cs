@@ -15,7 +15,6 @@ using Com.Britetor.Ultraviewpager;
 using Com.Britetor.Ultraviewpager.Transformer;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;
-using Tourism.STD.iOS.Class.Entity;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
 

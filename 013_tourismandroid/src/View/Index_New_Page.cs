@@ -26,7 +26,6 @@ using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator;
 using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs;
 using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Indicators;
 using Com.Drasalio.Qmui.Arch;
-using tourism_android.Tool.AndroidRepeat.ItemDecoration;
 using Com.Drasalio.Qmui.Widget.Dialog;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
@@ -39,18 +38,15 @@ using Android.Runtime;
 using AndroidX.Core.Content.Resources;
 using System.Collections;
 using Com.Ixvarex.Pickerview.View;
-using tourism_android.Core;
 using Com.Quaretor.Interfaces;
 using MultiplePlatform.Services.AMap;
 using Xamarin.Essentials;
-using NetCore.Config;
 using Android.Content.PM;
 using AndroidX.Core.App;
 using AndroidX.Core.Content;
 using Android;
 using AndroidX.Core.Widget;
 using Android.Locations;
-using tourism_android.View.Netru;
 using Android.Animation;
 
 namespace tourism_android.View

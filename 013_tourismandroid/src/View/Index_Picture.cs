@@ -16,7 +16,6 @@ using MvvmCross.Commands;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;
 using NetCore;
-using NetCore.Model;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -200,8 +199,8 @@ namespace tourism_android.View
             this.CallCityService<Index_Picture>().CityInfo = new CityServiceInfo
             {
                 AdCode = value.AdCode,
-                Lat = value.Lat.Value,
-                Lng = value.Lng.Value,
+                Lat = (double)value.Lat,
+                Lng = (double)value.Lng,
                 Name = value.CityName,
             };
             // A manual choice wins over location, so a later fix must not overwrite it.

@@ -4,7 +4,6 @@ using System.Collections;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Commands;
 using MvvmCross.Droid.Support.V4;
-using MvvmCross.Droid.Support.V7.AppCompat.Widget;
 using MvvmCross.ViewModels;
 using Net.Beltetro.Telletro.Magicindicator;
 using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator;
@@ -34,7 +33,7 @@ using tourism_android.Tool;
 using AndroidX.Core.Content;
 using AndroidX.Core.Content.Resources;
 using Tourism.STD.Models;
-using Res = Tourism.Droid.Resource;
+using Res = tourism_android.Resource;
 using MultiplePlatform;
 using MultiplePlatform.Tool;
 
@@ -177,8 +176,8 @@ namespace tourism_android.View
                 CityServiceInfo
             {
                 AdCode = item.AdCode,
-                Lat = item.Lat,
-                Lng = item.Lng,
+                Lat = (double)item.Lat,
+                Lng = (double)item.Lng,
                 Name = item.CityName,
             };
 

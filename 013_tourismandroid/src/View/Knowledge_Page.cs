@@ -150,10 +150,10 @@ namespace tourism_android.View
 
             // Sizes the image view against the list width before loading, so the row height is set
             // before the picture arrives.
-            this.SetImageViewSize(recyclerView, itemViewForImage, e.DataContext.ImageUrl, 1, 30);
+            recyclerView.SetImageViewSize(itemViewForImage, e.DataContext.ImageUrl, 1, 30);
 
             // 设置图片
-            this.LoadImage(itemViewForImage, e.DataContext.ImageUrl.RemoteFilePath);
+            itemViewForImage.LoadImage(e.DataContext.ImageUrl.RemoteFilePath);
         }
 
         /// <summary>

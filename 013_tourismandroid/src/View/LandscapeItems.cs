@@ -145,7 +145,7 @@ namespace tourism_android.View
             var itemViewForImage = e.View.FindViewById<ImageView>(Resource.Id.LandscapeItems_Item_Image);
 
             // 设置图片
-            this.LoadImage(itemViewForImage, e.Item.ArticleImage);
+            itemViewForImage.LoadImage(e.Item.ArticleImage);
         }
 
         /// <summary>

@@ -21,7 +21,6 @@ using Tourism.STD.Models.Phone;
 using TourismEmbedded;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Tool;
-using Org.Apache.Http.Client;
 using tourism_android.Mvvm;
 using tourism_android.Services;
 using Xamarin.Essentials;

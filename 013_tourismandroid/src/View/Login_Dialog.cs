@@ -11,7 +11,6 @@ using MvvmCross.Droid.Support.V4;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;
 using System;
-using tourism_android.Http;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
 using Xamarin.Essentials;

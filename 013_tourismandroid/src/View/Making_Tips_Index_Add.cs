@@ -32,7 +32,6 @@ using tourism_android.Controls;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
-using NetCore.IO;
 
 namespace tourism_android.View
 {
@@ -586,7 +585,7 @@ namespace tourism_android.View
 
         private async void ImageViewer_OnLoad(object sender, ImageViewerLoadEventArgs<UploadImageBitmap> e)
         {
-            if (e.ImageViewerViewType == ImageViewerViewType.Image)
+            if (e.ImageViewerViewType == ImageViewerViewType.PhotoView2)
             {
                 ImageView imageView = e.View as ImageView;
 
@@ -681,7 +680,7 @@ namespace tourism_android.View
         /// <param name="requestCode"></param>
         /// <param name="permissions"></param>
         /// <param name="grantResults"></param>
-        public override void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults)
+        public override void OnRequestPermissionsResult(int requestCode, string[] permissions, [Android.Runtime.GeneratedEnum] Permission[] grantResults)
         {
             if (requestCode == 1002)
             {

@@ -149,9 +149,9 @@ namespace tourism_android.View
         /// </summary>
         public override void Free()
         {
-            DisposeEx(fragrment, T => { T.Click -= Close_Click; });
+            fragrment.DisposeEx(T => { T.Click -= Close_Click; });
             fragrment = null;
-            DisposeEx(traffic);
+            traffic.DisposeEx();
             traffic = null;
         }
     }

@@ -1,6 +1,5 @@
 using Android.OS;
 using Android.Views;
-using MvvmCross.Plugin.Visibility;
 using System.Linq;
 using System;
 using Com.Drasalio.Qmui.Widget.Popup;
@@ -50,13 +49,13 @@ namespace tourism_android.View
         /// </summary>
         public override void Free()
         {
-            DisposeEx(viewPager);
+            viewPager.DisposeEx();
             viewPager = null;
-            DisposeEx(buttomFrame);
+            buttomFrame.DisposeEx();
             buttomFrame = null;
-            DisposeEx(select_edit);
+            select_edit.DisposeEx();
             select_edit = null;
-            DisposeEx(mNormalPopup);
+            mNormalPopup.DisposeEx();
             mNormalPopup = null;
         }
 
@@ -760,7 +759,7 @@ namespace tourism_android.View
                 PopBackStackInclusive(Java.Lang.Class.FromType(typeof(Making_Tips_Trip)));
                 PopBackStackInclusive(Java.Lang.Class.FromType(typeof(MyStrategy_Index)));
                 push_Card_Share.Arguments = new Bundle();
-                push_Card_Share.Arguments.PutSerializable(push_Card_Share.Class.SimpleName, new SerializableModel<Push_Card_Share.ShareModel>(new Push_Card_Share.ShareModel { Id = ViewModel.UploadData.Tipid, Scale = QMUIDisplayHelper.Dp2px(Context, 1), ShareText = "分享给你我制作的攻略", ShareType = (int)ERecommendationType.Raiders }));
+                push_Card_Share.Arguments.PutSerializable(push_Card_Share.Class.SimpleName, new SerializableModel<Push_Card_Share.ShareModel>(new Push_Card_Share.ShareModel { Id = ViewModel.UploadData.Tipid, Scale = QMUIDisplayHelper.Dp2px(Context, 1), ShareText = "分享给你我制作的攻略", ShareType = (int)ShareType.Tips }));
                 StartFragment(push_Card_Share);
             }
             else

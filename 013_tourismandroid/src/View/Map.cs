@@ -6,7 +6,6 @@ using Android.Animation;
 using Android.App;
 using Android.Content;
 using Android.Graphics;
-using Android.Gestures;
 using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Runtime;

@@ -1,7 +1,6 @@
 using Android.OS;
 using Android.Views;
 using AndroidX.SwipeRefreshLayout.Widget;
-using QMUI.Dialog;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using MultiplePlatform.Services.AMap;

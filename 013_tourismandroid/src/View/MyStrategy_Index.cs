@@ -163,7 +163,7 @@ namespace tourism_android.View
             // 没有设置自定义会默认圆圈
             LinePagerIndicator indicator = new LinePagerIndicator(context)
             {
-                Mode = LinePagerIndicator.MODE_EXACTLY,
+                Mode = LinePagerIndicator.ModeExactly,
                 LineWidth = (float)QMUIDisplayHelper.Dp2px(context, 20),
             };
 

@@ -22,8 +22,6 @@ using MultiplePlatform.Entity;
 using NetStd.Interface.Entity;
 using TourismEmbedded.TourismWeb;
 using Com.Drasalio.Qmui.Widget.Textview;
-using tourism_android.Tool.URouter;
-using tourism_android.View.Wegit;
 using Com.Amap.Api.Maps;
 using Com.Amap.Api.Maps.Model;
 using MvvmCross.ViewModels;
@@ -181,7 +179,7 @@ namespace tourism_android.View
             // The report container is dimmed while the dialog is shown; Report_Click resets it
             // with resource 0.
             this.frameLayout.SetBackgroundResource(Resource.Color.Transparent_hlafBlack);
-            TransitionConfig fragmentXFromRightAnimation = MultiplePlatform.AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_CONFIG;
+            var fragmentXFromRightAnimation = MultiplePlatform.AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_CONFIG;
 
             ChildFragmentManager.BeginTransaction().SetCustomAnimations(fragmentXFromRightAnimation.Enter, fragmentXFromRightAnimation.Exit, fragmentXFromRightAnimation.Popenter, fragmentXFromRightAnimation.Popout)
                 .Replace(Resource.Id.fragment_Push_Card_ReportView, reportDialog)

@@ -148,7 +148,7 @@ namespace tourism_android.View
             {
                 if (ViewModel.EggsData.OpenConditionsType == 3)
                 {
-                    ViewModel.ShowData.DateQualified = "有效时间：" + ConvertEx.ToDateTime(ViewModel.EggsData.OpenBeginTime)!.Value.ToStringFromDateTime("yyyy.MM.dd HH:mm") + " — " + ConvertEx.ToDateTime(ViewModel.EggsData.OpenEndTime)!.Value.ToStringFromDateTime("yyyy.MM.dd HH:mm");
+                    ViewModel.ShowData.DateQualified = "有效时间：" + ConvertEx.ToDateTime(ViewModel.EggsData.OpenBeginTime)!.ToStringFromDateTime("yyyy.MM.dd HH:mm") + " — " + ConvertEx.ToDateTime(ViewModel.EggsData.OpenEndTime)!.ToStringFromDateTime("yyyy.MM.dd HH:mm");
                     ViewModel.ShowData.UnlockWay = "密码解锁";
                     ViewModel.IsShowEggsPassword = true;
                 }
@@ -160,7 +160,7 @@ namespace tourism_android.View
                 }
                 else if (ViewModel.EggsData.OpenConditionsType == 2)
                 {
-                    ViewModel.ShowData.DateQualified = "有效时间：" + ConvertEx.ToDateTime(ViewModel.EggsData.OpenBeginTime)!.Value.ToStringFromDateTime("yyyy.MM.dd HH:mm") + " — " + ConvertEx.ToDateTime(ViewModel.EggsData.OpenEndTime)!.Value.ToStringFromDateTime("yyyy.MM.dd HH:mm");
+                    ViewModel.ShowData.DateQualified = "有效时间：" + ConvertEx.ToDateTime(ViewModel.EggsData.OpenBeginTime)!.ToStringFromDateTime("yyyy.MM.dd HH:mm") + " — " + ConvertEx.ToDateTime(ViewModel.EggsData.OpenEndTime)!.ToStringFromDateTime("yyyy.MM.dd HH:mm");
                     ViewModel.ShowData.UnlockWay = "直接解锁";
                     ViewModel.IsShowEggsPassword = false;
                 }
@@ -177,7 +177,7 @@ namespace tourism_android.View
 
         void ImageViewer_OnLoad(object? sender, ImageViewerLoadEventArgs<UploadImageBitmap> e)
         {
-            if (e.ImageViewerViewType == ImageViewerViewType.UserContentItem)
+            if (e.ImageViewerViewType == ImageViewerViewType.PhotoView2)
             {
                 ImageView? imageView = e.View as ImageView;
                 imageView!.LoadImage(e.Item!.ImageForFile!);
@@ -231,17 +231,17 @@ namespace tourism_android.View
 
             if (ViewModel.EggsData.OpenConditionsType == 3 || ViewModel.EggsData.OpenConditionsType == 2)
             {
-                if (DateTime.Compare(DateTime.Now, ConvertEx.ToDateTime(ViewModel.EggsData.OpenBeginTime)!.Value) >= 0
-                    && DateTime.Compare(DateTime.Now, ConvertEx.ToDateTime(ViewModel.EggsData.OpenEndTime)!.Value) <= 0)
+                if (DateTime.Compare(DateTime.Now, ConvertEx.ToDateTime(ViewModel.EggsData.OpenBeginTime)!) >= 0
+                    && DateTime.Compare(DateTime.Now, ConvertEx.ToDateTime(ViewModel.EggsData.OpenEndTime)!) <= 0)
                 {
                     OpenEggsData();
 
                 }
-                else if (DateTime.Compare(DateTime.Now, ConvertEx.ToDateTime(ViewModel.EggsData.OpenBeginTime)!.Value) < 0)
+                else if (DateTime.Compare(DateTime.Now, ConvertEx.ToDateTime(ViewModel.EggsData.OpenBeginTime)!) < 0)
                 {
                     ShowErrToast("尚未到彩蛋开启时间！");
                 }
-                else if (DateTime.Compare(DateTime.Now, ConvertEx.ToDateTime(ViewModel.EggsData.OpenEndTime)!.Value) > 0)
+                else if (DateTime.Compare(DateTime.Now, ConvertEx.ToDateTime(ViewModel.EggsData.OpenEndTime)!) > 0)
                 {
                     ShowErrToast("彩蛋开启时间已结束！");
                 }

@@ -1,7 +1,6 @@
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using Tourism.STD.Models.Phone.IntangibleCulturaHeritage;
-using Tourism.STD.Models.Phone.NewSpecialtyDeastmeats;
 using static System.ExtSystem.TypeEx;
 using NetCore;
 namespace tourism_android.View

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using AndroidX.RecyclerView.Widget;
 using Com.Drasalio.Qmui.Arch;
 using Com.Drasalio.Qmui.Widget;
-using Com.Drasalio.Qmui.Widget.Tab;
 using Com.Vallevio.Smart.Refresh.Layout;
 using Com.Vallevio.Smart.Refresh.Layout.Api;
 using Com.Vallevio.Smart.Refresh.Layout.Listener;
@@ -15,7 +14,6 @@ using NetStd.Interface.Entity;
 using tourism_android.Controls;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Mvvm;
-using tourism_android.ResxTrans;
 using tourism_android.Tool;
 using Tourism.STD;
 using Tourism.STD.Models;
@@ -102,7 +100,7 @@ namespace tourism_android.View
             if (imageView.IsNull())
                 return;
             // The view is sized from the image info before the remote file is loaded into it.
-            recyclerView.SetImageViewSize(imageView, e.DataContext.ImageUrl);
+            recyclerView.SetImageViewSize(imageView, e.DataContext.ImageUrl, 1, 0);
             imageView.LoadImage(e.DataContext.ImageUrl.RemoteFilePath);
         }
         /// <summary>

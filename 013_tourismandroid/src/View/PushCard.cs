@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using NetStd.Interface;
 using Tourism.STD.Models;
 using Tourism.STD.Models.Phone.ClockPoint;
-using Tourism.STD.Request.Phone.ClockPoint;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
@@ -21,7 +20,6 @@ using Android.Widget;
 using Com.Drasalio.Qmui.Arch;
 using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Indicators;
 using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator;
-using Com.Drasalio.Qmui.Arch.Effect;
 using Android.Content;
 using Android.Graphics;
 using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs;
@@ -124,7 +122,7 @@ namespace tourism_android.View
                 push_Card_Wait.CloseClick -= Mst_CloseClick;
                 push_Card_Wait.CloseClick += Mst_CloseClick;
                 montmorillonite.SetBackgroundResource(Resource.Color.BackgroundForBlackA000);
-                TransitionConfig transitionConfig = AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_DOWN;
+                tourism_android.TransitionConfig transitionConfig = AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_DOWN;
                 ChildFragmentManager.BeginTransaction()
                     .SetCustomAnimations(transitionConfig.Enter, transitionConfig.Exit, transitionConfig.Popenter, transitionConfig.Popout)
                     .Replace(Resource.Id.montmorillonite, push_Card_Wait)
@@ -195,7 +193,7 @@ namespace tourism_android.View
                     {
                         ParameterValues = new System.Collections.Generic.Dictionary<string, string>
                      {
-                    { nameof(PushCardPager.Model.TypeId),Data[i].Typeid},
+                    { nameof(ClockPointInfoModel.TypeId),Data[i].Typeid},
                      }
                     }));
             }

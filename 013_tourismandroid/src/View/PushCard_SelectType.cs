@@ -2,7 +2,6 @@ using Android.Graphics;
 using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
-using Com.Wang.Avi.Library;
 using MultiplePlatform;
 using MultiplePlatform.Services;
 using MvvmCross.ViewModels;
@@ -11,7 +10,6 @@ using System.Collections.Generic;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
-using static QMUI.QMUITabSegment;
 
 namespace tourism_android.View
 {

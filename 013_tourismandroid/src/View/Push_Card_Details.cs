@@ -233,7 +233,7 @@ namespace tourism_android.View
                 IsBool = false,
                 CommentId = "",
                 DataId = id,
-                CommentType = (int)CommentType.SpotCollection,
+                CommentType = (int)CollectType.SpotCollection,
                 Content = "",
                 Page = new PageInfo(0, 10),
             }));
@@ -596,7 +596,7 @@ namespace tourism_android.View
         private void ImageViewer_OnLoad(object sender, ImageViewerLoadEventArgs<ImageDetails> e)
         {
             // Only views of the image type receive a bitmap; other view types are left alone.
-            if (e.ImageViewerViewType == Com.Github.Iielse.Imageviewer.Core.IDataProvider.ImageViewrViewTypeImage)
+            if (e.ImageViewerViewType == Controls.ImageViewerViewType.PhotoView2)
             {
                 if (e.View is ImageView imageView)
                 {
@@ -774,7 +774,7 @@ namespace tourism_android.View
                     ParameterValues = new Dictionary<string, string>
                     {
                         {nameof(Share_Input_Text.DiscussEditInputModel.Id),ViewModel.SelectPointId},
-                        {nameof(Share_Input_Text.DiscussEditInputModel.ShareType), Convert.ToString((int)ShareType.MyShare) },
+                        {"ShareType", Convert.ToString((int)ShareType.MyShare) },
                     },
                 });
 
@@ -978,10 +978,10 @@ namespace tourism_android.View
 
                 ParameterValues = new Dictionary<string, string>
                 {
-                    {nameof(Push_Card_TargetMap.Model.pointAdressId), viewTag.Item.PointAdressId },
-                    {nameof(Push_Card_TargetMap.Model.addr), viewTag.Item.PointPosition },
-                    {nameof(Push_Card_TargetMap.Model.lng), Convert.ToString(viewTag.Item.Lng) },
-                    {nameof(Push_Card_TargetMap.Model.lat), Convert.ToString(viewTag.Item.Lat) }
+                    {"pointAdressId", viewTag.Item.PointAdressId },
+                    {"addr", viewTag.Item.PointPosition },
+                    {"lng", Convert.ToString(viewTag.Item.Lng) },
+                    {"lat", Convert.ToString(viewTag.Item.Lat) }
                 },
             });
 

@@ -20,8 +20,6 @@ using System.Linq;
 using System.Net.Http.Headers;
 using Tourism.STD.Models;
 using Tourism.STD.Models.Phone.Eggs;
-using tourism_android.AAC;
-using tourism_android.Adapter;
 using tourism_android.Controls;
 using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
@@ -35,7 +33,6 @@ using Android.Content;
 using Com.Drasalio.Qmui.Widget.Dialog;
 using static Com.Drasalio.Qmui.Widget.Dialog.QMUIDialog;
 using AndroidX.Lifecycle;
-using qmui;
 using System.Collections.Generic;
 using Com.Github.Iielse.Imageviewer.Core;
 
@@ -235,7 +232,7 @@ namespace tourism_android.View
 
 		async void ImageViewer_OnLoad(object sender, ImageViewerLoadEventArgs<UploadImageBitmap> e)
 		{
-			if (e.ImageViewerViewType == Com.Github.Iielse.Imageviewer.ImageViewerViewType.View)
+			if (e.ImageViewerViewType == ImageViewerViewType.PhotoView2)
 			{
 				var image = e.View as ImageView;
 				if (!e.Item.LocalPath.IsNullOrEmpty())
@@ -363,7 +360,7 @@ namespace tourism_android.View
 
 		private void UploadFile(UploadImageBitmap bitMapInfo)
 		{
-			ShowDialog("正在上传图片...", Ued);
+			ShowDialog("正在上传图片...", 1);
 			this.CallTokenServiceForFunction(async (token) =>
 			{
 				var fileInfo = new FileInfo(bitMapInfo.LocalPath);

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
-using tourism_android.Resources;
 using tourism_android.Tool;
 using Android.Views;
 using Android.OS;
@@ -98,7 +97,7 @@ namespace tourism_android.View
             VermicelliViewList.HasFixedSize = true;
             VermicelliViewList.NestedScrollingEnabled = false;
             VermicelliViewList.SetLayoutManager(new LinearLayoutManager(Context) { Orientation = LinearLayoutManager.Vertical, SmoothScrollbarEnabled = true, AutoMeasureEnabled = true });
-            VermicelliViewList.SetAdapter(new MvxRecyclerAdapter<UserVermicelli>(BindingContext.MvvmContext())
+            VermicelliViewList.SetAdapter(new MvxRecyclerAdapter<UserVermicelli>(BindingContext.ConvertToAndroid())
             {
                 ItemTemplateId = Resource.Layout.c_recycler_invite
             });

@@ -20,7 +20,6 @@ using Java.Lang;
 using Tourism.STD.Models.Phone.ClockPoint;
 using MvvmCross.ViewModels;
 using Tourism.STD.Models.Phone;
-using MvvmCross.Plugin;
 using tourism_android.Controls;
 using Com.Github.Iielse.Imageviewer;
 using Com.Github.Iielse.Imageviewer.Core;
@@ -35,7 +34,6 @@ using Com.Drasalio.Qmui.Util;
 using Android.Graphics.Drawables;
 using Uri = Android.Net.Uri;
 using MultiplePlatform.Entity;
-using MultiplePlatform.View;
 using Xamarin.Essentials;
 using MultiplePlatform.Services.AMap;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
@@ -174,7 +172,7 @@ namespace tourism_android.View
 
         private async void ImageViewer_OnLoad(object sender, ImageViewerLoadEventArgs<UploadImageBitmap> e)
         {
-            if (e.ImageViewerViewType == ImageViewerViewType.Primary)
+            if (e.ImageViewerViewType == ImageViewerViewType.PhotoView2)
             {
                 var iv = e.View as Android.Widget.ImageView;
                 if (!e.Item.LocalPath.IsNullOrEmpty(true))

@@ -7,7 +7,6 @@ using tourism_android.Mvvm;
 using Tourism.STD.Models.Phone.ClockPoint;
 using Android.Graphics;
 using Com.Github.Iielse.Imageviewer.Core;
-using tourism_android.View.CustomView;
 using Uri = Android.Net;
 
 namespace tourism_android.View

@@ -13,6 +13,7 @@ using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using MultiplePlatform;
 using MultiplePlatform.Services.AMap;
+using NetCore;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
 

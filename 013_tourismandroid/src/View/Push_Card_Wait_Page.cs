@@ -16,7 +16,6 @@ using System;
 using TourismEmbedded.TourismWeb;
 using Tourism.STD.Models;
 using Tourism.STD.Models.Phone.ClockPoint;
-using Tourism.STD.Models.Phone.Scenic;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
 using Xamarin.Essentials;

@@ -139,7 +139,7 @@ namespace tourism_android.View
         /// </summary>
         private void Raiders_OnAdapterBind(object sender, MvxAdapterBindEventArgs<TipsInfoForPhone> e)
         {
-            using var OvalImageView = e.View.FindViewById<OvalImageView>(Resource.Id.raiders_item_image);
+            using var OvalImageView = e.View.FindViewById<Controls.OvalImageView>(Resource.Id.raiders_item_image);
             OvalImageView.LoadImage(e.Item.TipsBaImage);
 
             using var QMUIRadiusImageView = e.View.FindViewById<QMUIRadiusImageView>(Resource.Id.raiders_item_image_head);

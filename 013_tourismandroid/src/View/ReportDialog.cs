@@ -15,6 +15,7 @@ using NetStd.Interface.Entity;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
+using MultiplePlatform.Tool;
 using Tourism.STD.Models;
 using Tourism.STD.Models.Phone.Public;
 using Xamarin.Essentials;
@@ -148,7 +149,7 @@ namespace tourism_android.View
 			}, error =>
 			{
 				// Failures go through the shared exception display instead of a toast.
-				this.ShowMsgForException(error, this, true);
+				error.ShowMsgForException(this, true);
 			});
 		}
 
@@ -325,6 +326,12 @@ namespace tourism_android.View
 				get => _InputData;
 				set => SetProperty(ref _InputData, value, nameof(InputData));
 			}
+
+			/// <summary>
+			/// 举报对象Id and 举报类型, as the bundle gave them
+			/// </summary>
+			public string ReportId => InputData?.ReportId;
+			public int type => InputData?.ReportType ?? 0;
 
 			/// <summary>
 			/// 加载参数

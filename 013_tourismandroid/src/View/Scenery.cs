@@ -25,7 +25,6 @@ using tourism_android.Tool;
 using Tourism.STD.Models;
 using Tourism.STD.Models.Phone.SceniceMap;
 using Debug = System.Diagnostics.Debug;
-using Result = Tourism.STD.Constant.Result;
 
 namespace tourism_android.View
 {

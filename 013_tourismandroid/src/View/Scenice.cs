@@ -17,7 +17,6 @@ using MultiplePlatform;
 using MultiplePlatform.Tool;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Commands;
-using MvvmCross.Core;
 using MvvmCross.Droid.Support.V4;
 using MvvmCross.Droid.Support.V7.RecyclerView;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
@@ -291,7 +290,7 @@ namespace tourism_android.View
             LinePagerIndicator indicator = new LinePagerIndicator(context);
             // MODE_EXACTLY draws the line at the fixed LineWidth of 20 dp rather than the width of
             // the title text.
-            indicator.Mode = LinePagerIndicator.MODE_EXACTLY;
+            indicator.Mode = LinePagerIndicator.ModeExactly;
             indicator.LineWidth = QMUIDisplayHelper.Dp2px(context, 20);
             indicator.SetColors(new Java.Lang.Integer(Color.ParseColor("#FFD164")));
             indicator.RoundRadius = QMUIDisplayHelper.Dp2px(context, 5);

@@ -807,7 +807,7 @@ namespace tourism_android.View
         private void ImageViewer_OnLoad(object sender, Controls.ImageViewerLoadEventArgs<PhotoInfo> e)
         {
 
-            if (e.ImageViewerViewType == Controls.ImageViewerViewType.IMAGE)
+            if (e.ImageViewerViewType == Controls.ImageViewerViewType.PhotoView2)
             {
 
                 // Only image views are loaded. Any other view type is left as it is.

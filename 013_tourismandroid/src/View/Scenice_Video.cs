@@ -34,7 +34,7 @@ namespace tourism_android.View
     /// <summary>
     /// 景区，视频列表界面
     /// </summary>
-    public class Scenice_Video : FragmentBase<Model>
+    public class Scenice_Video : FragmentBase<Scenice_Video.Model>
     {
         /// <summary>
         /// 图片预览控件
@@ -278,7 +278,7 @@ namespace tourism_android.View
                         adapter.NotifyItemRangeInserted(0, photos.Count);
                     });
                 });
-            }, error => this.ShowMsgForException(error, true));
+            }, error => error.ShowMsgForException(this, true));
             #endregion
         }
 

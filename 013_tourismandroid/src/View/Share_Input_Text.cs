@@ -21,7 +21,6 @@ using tourism_android.Model;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
-using Tourism.STD.Models.Phone.Matrix;
 using Tourism.STD.Models.Phone.User;
 using Com.Drasalio.Qmui.Widget.Roundwidget;
 using Com.Vallevio.Smart.Refresh.Layout.Constant;
@@ -29,12 +28,12 @@ using Com.Vallevio.Smart.Refresh.Layout.Api;
 using Com.Vallevio.Smart.Refresh.Layout.Listener;
 using NetCore;
 using static MultiplePlatform.Tool.ToolEx;
-using NetCore.Http;
 using Tourism.STD.Models;
 using TourismEmbedded.TourismWeb;
 
 namespace tourism_android.View
 {
+    using View = Android.Views.View;
     /// <summary>
     /// Fragment that takes a short text and hands it, with the share Id and type from its view
     /// model, to Push_Card_Share to build the card.

@@ -10,14 +10,13 @@ using Android.Widget;
 using AndroidX.ConstraintLayout.Widget;
 using AndroidX.Fragment.App;
 using Bumptech.Glide.Request.Transition;
-using Com.Drasalio.Qmui.Widget.QMUITopBar;
 using Com.Drasalio.Qmui.Widget.Textview;
 using MultiplePlatform.Entity;
 using MultiplePlatform.Tool;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
+using MvvmCross.Platforms.Android.Binding.BindingContext;
 using NetCore;
-using NetStd.Entity;
 using System;
 using System.Collections.Generic;
 using tourism_android.Mvvm;
@@ -25,8 +24,6 @@ using tourism_android.Tool;
 using Tourism.STD.Models;
 using Tourism.STD.Models.Phone.Public;
 using TourismEmbedded.TourismWeb;
-using static Tourism.STD.Models.Phone.API.Phone_Api;
-using static Tourism.STD.Models.Phone.Public.IPublic;
 
 namespace tourism_android.View
 {

@@ -15,8 +15,6 @@ using MultiplePlatform.Tool;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using NetCore;
-using NetStd.Entity;
-using NetStd.Tool;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,9 +26,6 @@ using Tourism.STD.Models.Phone.Public;
 using Tourism.STD.Models.Phone.Tips;
 using TourismEmbedded.TourismWeb;
 using static Android.Provider.Settings;
-using static Tourism.STD.Models.Phone.API.Phone_Api;
-using static Tourism.STD.Models.Phone.Public.IPublic;
-using static Tourism.STD.Models.Phone.Tips.ITips;
 
 namespace tourism_android.View
 {
@@ -263,7 +258,7 @@ namespace tourism_android.View
             // ShowMsgForException.
             ShowDialog("加载中", 1);
 
-            this.CallTokenServiceForFunction(async (MyTokenResponseInfo token) =>
+            this.CallTokenServiceForFunction(async (MultiplePlatform.Entity.MyTokenResponseInfo token) =>
             {
                 var clien = HttpApi.CreateClient<ClientForPhoneApiTips>(token);
 

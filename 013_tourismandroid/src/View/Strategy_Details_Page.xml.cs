@@ -29,20 +29,14 @@ using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs;
 using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Tool;
-using tourism_android.Tool.RefreshControl;
-using tourism_android.ViewModel;
 using TourismEmbedded.TourismWeb;
 using tourism_android;
 using MultiplePlatform.Entity;
 using Tourism.STD.Models;
 using Tourism.STD.Models.Phone.Public;
-using Tourism.STD.Models.Phone.Strategy;
-using Tourism.STD.Models.Public;
-using Tourism.STD.Models.Public.Map;
 using Tourism.STD.Models.Phone.Tips;
 using NetCore;
 using NetStd.Interface.Entity;
-using NetStd.Interface.Response;
 using Microsoft.Extensions.Logging;
 
 public class Strategy_Details_Page : FragmentBase<Strategy_Details_Page.Model>
@@ -240,8 +234,8 @@ public class Strategy_Details_Page : FragmentBase<Strategy_Details_Page.Model>
             {
                 ParameterValues = new Dictionary<string, string>
                 {
-                     { nameof(Share_Input_Text.DiscussEditInputModel.TipsId), ViewModel.TipsId},
-                    { nameof(Share_Input_Text.DiscussEditInputModel.ShareType), ((int)ShareType.Tips).ToString() }
+                     { nameof(Share_Input_Text.DiscussEditInputModel.Id), ViewModel.TipsId},
+                    { "ShareType", ((int)ShareType.Tips).ToString() }
                 }
             });
 
@@ -263,7 +257,7 @@ public class Strategy_Details_Page : FragmentBase<Strategy_Details_Page.Model>
                 ParameterValues = new Dictionary<string, string>
                 {
                      { nameof(ReportDialog.Model.ReportId), ViewModel.TipsId}
-                    , { nameof(ReportDialog.Model.type), ((int)ReportType.Tips).ToString()}
+                    , { nameof(ReportDialog.Model.type), ((int)Tourism.STD.EnumCollectLikeDelReportCommentType.Tips).ToString()}
                 }
             });
 

@@ -1,3 +1,4 @@
+using SystemEx = System.ExtSystem;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,7 +11,6 @@ using AndroidX.RecyclerView.Widget;
 using Newtonsoft.Json;
 using NetCore;
 using tourism_android.Controls;
-using tourism_android.Libs.Layout;
 using tourism_android.Model;
 using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
@@ -24,13 +24,11 @@ using Com.Britetor.Ultraviewpager;
 using Com.Britetor.Ultraviewpager.Transformer;
 using MultiplePlatform.Tool;
 using TourismEmbedded.TourismWeb;
-using Tourism.STD.Models.Phone.Comment;
 using NetStd.Interface.Entity;
 using AndroidX.ViewPager.Widget;
 using Android.Graphics;
 using MvvmCross.Commands;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
-using MvvmCross.Plugin.Visibility;
 using MvvmCross.ViewModels;
 
 namespace tourism_android.View

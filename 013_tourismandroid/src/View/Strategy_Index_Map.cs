@@ -21,13 +21,10 @@ using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;
 using NetStd.Interface.Entity;
 
-using NetStd.Tool;
 
 using Tourism.STD.Models.Phone.Tips;
 using TourismEmbedded.TourismWeb;
 
-using tourism_android.Code;
-using tourism_android.Code.View;
 using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Tool;
@@ -237,26 +234,26 @@ namespace tourism_android.View
             // matches id shows its name label, the rest show only the day badge.
             var mms =ViewModel.TipsInteriorDetailsInfo.ConvertAll(T =>
             {
-                boud.Include(new LatLng(T.Lat, T.Lng));
-                li.Add( new Com.Amap.Api.Services.Core.LatLonPoint(T.Lat,T.Lng));
+                boud.Include(new LatLng((double)T.Lat, (double)T.Lng));
+                li.Add( new Com.Amap.Api.Services.Core.LatLonPoint((double)T.Lat,(double)T.Lng));
                 MarkerOptions sod=new MarkerOptions()!;
                 if (id == T.Clid)
                 {
                     sod = new MarkerOptions()!
-                        .InvokePosition(new LatLng(T.Lat, T.Lng))
-                        .InvokeIcon(BitmapDescriptorFactory!.FromView(GetMyBitmap(ViewStates.Visible,T.Cityname,T.Day)))
+                        .InvokePosition(new LatLng((double)T.Lat, (double)T.Lng))
+                        .InvokeIcon(BitmapDescriptorFactory.FromView(GetMyBitmap(ViewStates.Visible,T.Cityname,T.Day)))
                         .InvokeSnippet(T.Cityname)
                         .InvokeTitle(T.Clid);
                 }
                 else
                 {
                     sod = new MarkerOptions()!
-                        .InvokePosition(new LatLng(T.Lat, T.Lng))
-                        .InvokeIcon(BitmapDescriptorFactory!.FromView(GetMyBitmap(ViewStates.Gone, T.Cityname, T.Day)))
+                        .InvokePosition(new LatLng((double)T.Lat, (double)T.Lng))
+                        .InvokeIcon(BitmapDescriptorFactory.FromView(GetMyBitmap(ViewStates.Gone, T.Cityname, T.Day)))
                         .InvokeSnippet(T.Cityname)
                         .InvokeTitle(T.Clid);
                 }
-                latLngs.Add(new LatLng(T.Lat,T.Lng));
+                latLngs.Add(new LatLng((double)T.Lat,(double)T.Lng));
                 AMapManager.AMap?.AddMarker(sod);
                 return sod;
             });
@@ -393,7 +390,7 @@ namespace tourism_android.View
         {
             var clo = ViewModel.TipsInteriorDetailsInfo[position];
             PermissionsCall(clo.Clid,false);
-            using var ew = new LatLng(clo.Lat, clo.Lng);
+            using var ew = new LatLng((double)clo.Lat, (double)clo.Lng);
             SetMovaCamera(ew);
         }
         #endregion

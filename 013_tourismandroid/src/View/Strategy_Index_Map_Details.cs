@@ -8,7 +8,6 @@ using Com.Amap.Api.Maps.Model;
 using Com.Amap.Api.Services.Core;
 using Com.Amap.Api.Services.Route;
 using Com.Drasalio.Qmui.Arch;
-using Com.Drasalio.Qmui.Arch.Effect;
 using Com.Drasalio.Qmui.Widget.Roundwidget;
 using Com.Britetor.Ultraviewpager;
 using Com.Britetor.Ultraviewpager.Transformer;
@@ -31,7 +30,6 @@ using Tourism.STD.Models.Phone;
 using Tourism.STD.Models.Phone.Tips;
 using TourismEmbedded.TourismWeb;
 using Xamarin.Essentials;
-using static MultiplePlatform.Services.AMap.Services;
 using Color = Android.Graphics.Color;
 
 namespace tourism_android.View

@@ -42,14 +42,11 @@ using MultiplePlatform.Tool;
 using static Xamarin.Essentials.Platform;
 
 using MvvmCross.ViewModels;
-using MvvmCross.Core;
 
 using Com.Drasalio.Qmui.Arch;
 using Com.Drasalio.Qmui.Widget.Textview;
 using AndroidX.Fragment.App;
 
-using static MultiplePlatform.Services.InformationLocationManager;
-using static MultiplePlatform.Services.LoginManager;
 
 
 using Android.Graphics;

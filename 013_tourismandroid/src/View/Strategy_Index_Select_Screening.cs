@@ -19,7 +19,7 @@ namespace tourism_android.View
     /// <summary>
     /// 攻略首页筛选
     /// </summary>
-    public class Strategy_Index_Select_Screening : FragmentBase<Model>
+    public class Strategy_Index_Select_Screening : FragmentBase<Strategy_Index_Select_Screening.Model>
     {
         /// <summary>
         /// All three slots start empty. Bind and click handlers write into these objects, so they

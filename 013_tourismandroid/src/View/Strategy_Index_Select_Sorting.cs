@@ -2,7 +2,6 @@ using Android.Graphics.Drawables;
 using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
-using Android.Service.Autofill;
 using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
@@ -13,10 +12,7 @@ using NetCore;
 using System;
 using System.Collections.Generic;
 using TourismEmbedded.TourismWeb;
-using Tourism.STD.Models.Phone.Circle;
-using Tourism.STD.Models.Other;
 using tourism_android.MvxAdapterEx;
-using Android.Graphics.Drawables.Shapes;
 using Tourism.STD.Models.Phone.User;
 using Tourism.STD.Models;
 using tourism_android.Mvvm;
@@ -24,7 +20,6 @@ using tourism_android.Tool;
 using MultiplePlatform;
 using MultiplePlatform.Services;
 using MultiplePlatform.Tool;
-using Tourism.STD.Models.Phone.Travel;
 
 namespace tourism_android.View
 {

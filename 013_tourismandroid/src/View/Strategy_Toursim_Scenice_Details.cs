@@ -20,14 +20,12 @@ using Com.Drasalio.Qmui.Widget.Roundwidget;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
-using MvvmCross.Platforms.Android.Presenters;
 using NetCore;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using tourism_android.Dialog;
 using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Tool;
@@ -35,14 +33,11 @@ using AColor = Android.Graphics.Color;
 using Tourism.STD.Models;
 using Tourism.STD.Models.Phone.Tips;
 using AndroidX.RecyclerView.Widget;
-using MultiplePlatform.Widget.Recyclerview;
 using Android.Database;
-using MultiplePlatform.Widget;
 using MultiplePlatform;
 using MultiplePlatform.Services.AMap;
 using TourismEmbedded.TourismWeb;
 using MultiplePlatform.Tool;
-using Tourism.STD.Models.Phone.Trajectory;
 
 namespace tourism_android.View
 {
@@ -398,7 +393,7 @@ namespace tourism_android.View
             {
                 ParameterValues = new Dictionary<string, string>()
                 {
-                    { nameof(Scenice_Page_Detailscs.Model.sceniceId) ,tag.Item.NearbyId }
+                    { "sceniceId" ,tag.Item.NearbyId }
                 }
             });
             this.StartFragment(fragment);

@@ -9,7 +9,6 @@ using Com.Drasalio.Qmui.Widget;
 using MvvmCross.Commands;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;
-using NetCore.Model;
 using System;
 using tourism_android.Mvvm;
 using tourism_android.Tool;

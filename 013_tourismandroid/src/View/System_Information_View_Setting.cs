@@ -10,7 +10,6 @@ using Com.Drasalio.Qmui.Widget;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;
 using NetCore;
-using NetCore.Model;
 using System;
 using System.Collections.Generic;
 using Tourism.STD.Models.Phone.User;

@@ -4,11 +4,9 @@ using Android.Views;
 using Android.Widget;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;
-using tourism_android.Common;
-using tourism_android.JsonConvert;
+using MultiplePlatform.Tool;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
-using tourism_android.Tool.PublicView;
 using Tourism.STD.Models.Phone.User;
 using Xamarin.Essentials;
 
@@ -127,7 +125,7 @@ namespace tourism_android.View
                 // On failure the user stays on this page, and the exception is shown after the
                 // toast.
                 this.ShowErrToast("航道已恢复");
-                this.ShowMsgForException(error, this, true);
+                error.ShowMsgForException(this, true);
             });
 
         }

@@ -6,7 +6,6 @@ using Android.OS;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using Com.Drasalio.Qmui.Util;
 using Behavior = AndroidX.CoordinatorLayout.Widget.CoordinatorLayout.Behavior;
-using Version = Android.OS.Version;
 using ToolEx = MultiplePlatform.Tool.ToolEx;
 using tourism_android.Mvvm;
 using MvvmCross.ViewModels;

@@ -6,7 +6,6 @@ using MvvmCross.Commands;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;
 using Tourism.STD.Models;
-using tourism_android.Mvm.Data.Demo;
 using tourism_android.Mvvm;
 using System.Windows.Input;
 using NetStd;
@@ -35,7 +34,7 @@ namespace tourism_android.View
         {
             base.OnCreate(savedInstanceState);
             // NoTitle hides the system title bar; the look comes from the Add_theme_Dialog style.
-            this.SetStyle((int)DialogFragmentStyle.NoTitle, Resource.Style.Add_theme_Dialog);
+            this.SetStyle((int)Android.App.DialogFragmentStyle.NoTitle, Resource.Style.Add_theme_Dialog);
         }
 
 

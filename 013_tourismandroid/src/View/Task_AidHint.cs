@@ -2,6 +2,7 @@ using Android.OS;
 using Android.Util;
 using Android.Views;
 using AndroidX.Fragment.App;
+using DialogFragmentStyle = Android.App.DialogFragmentStyle;
 using AndroidX.RecyclerView.Widget;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Commands;

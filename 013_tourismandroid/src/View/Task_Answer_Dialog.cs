@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Tourism.STD.Models.Phone.SceniceMap;
-using tourism_android.Models.Phone.SceniceMap;
 using Android.Widget;
 using Android.Graphics.Drawables;
 using AndroidX.RecyclerView.Widget;
@@ -21,7 +20,6 @@ using MultiplePlatform.Entity;
 using TourismEmbedded.TourismWeb;
 using MultiplePlatform.Tool;
 using Color = Android.Graphics.Color;
-using NetStd.Interface.Services;
 using tourism_android.Services;
 using Android.Hardware;
 

@@ -22,7 +22,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using tourism_android.Mvvm;
-using tourism_android.Rsrc;
 using tourism_android.Services;
 using tourism_android.Tool;
 using Tourism.STD.Models.Phone.SceniceMap;

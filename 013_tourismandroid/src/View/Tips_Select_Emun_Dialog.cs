@@ -7,7 +7,6 @@ using Android.OS;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using Com.Drasalio.Qmui.Util;
 using Behavior = AndroidX.CoordinatorLayout.Widget.CoordinatorLayout.Behavior;
-using Version = Android.OS.Version;
 using AndroidX.RecyclerView.Widget;
 using Android.Widget;
 using Com.Vallevio.Smart.Refresh.Layout.Api;

@@ -11,7 +11,6 @@ using Android.Content.PM;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using Java.Security;
 using MvvmCross.Binding.BindingContext;
 using AndroidX.AppCompat.App;
 using Com.Drasalio.Qmui.Util;
@@ -20,9 +19,7 @@ using Java.Lang;
 using MultiplePlatform;
 using tourism_android.Tool;
 using MvvmCross.ViewModels;
-using MvvmCross.Plugin.Messenger;
 using MvvmCross.Commands;
-using MvvmCross.Plugin.Messenger;
 using System;
 using Tourism.STD.Models.Phone.User;
 using Android.Views;
@@ -36,8 +33,6 @@ using Com.Vallevio.Smart.Refresh.Layout.Listener;
 using MultiplePlatform;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
-using tourism_android.View.Home;
-using static Android.Provider.ContactsContract;
 
 namespace tourism_android.View
 {

@@ -9,7 +9,6 @@ using AndroidX;
 
 using NetStd.Interface.Entity;
 
-using Tourism.STD.Models.Phone.Battle;
 
 using tourism_android.Tool;
 using tourism_android.Mvvm;
@@ -20,10 +19,8 @@ using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Binding;
-using tourism_android.Extend;
 using MvvmCross.Base;
 using MvvmCross.Commands;
-using tourism_android.Controls.EasyViewPager;
 
 namespace tourism_android.View
 {

@@ -23,7 +23,6 @@ using tourism_android.Model;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
-using Tourism.STD.Models.Phone.Matrix;
 using Tourism.STD.Models.Phone.User;
 using Com.Drasalio.Qmui.Widget.Roundwidget;
 using Com.Vallevio.Smart.Refresh.Layout.Constant;
@@ -31,17 +30,16 @@ using Com.Vallevio.Smart.Refresh.Layout.Api;
 using Com.Vallevio.Smart.Refresh.Layout.Listener;
 using NetCore;
 using static MultiplePlatform.Tool.ToolEx;
-using NetCore.Http;
 using Tourism.STD.Models;
 using TourismEmbedded.TourismWeb;
 using Android.Graphics.Drawables;
 using System.Linq.Expressions;
-using NetStd.JSonResult;
 using Google.Android.Material.Tabs;
 using Com.Vallevio.Smart.Refresh.Layout;
 
 namespace tourism_android.View
 {
+    using View = Android.Views.View;
     /// <summary>
     /// Paged list of the users the current user follows, with pull to refresh, load more and
     /// per-row follow toggles.

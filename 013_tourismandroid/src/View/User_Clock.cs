@@ -6,8 +6,6 @@ using Java.Lang;
 using Java.Util;
 using Com.Drasalio.Qmui.Layout;
 using Com.Drasalio.Qmui.Widget;
-using Com.Drasalio.Qmui.Widget.Banner;
-using Com.Drasalio.Qmui.Widget.Tab;
 using MultiplePlatform.Tool;
 using MvvmCross.Commands;
 using MvvmCross.Droid.Support.V4;

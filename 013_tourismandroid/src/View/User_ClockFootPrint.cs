@@ -22,22 +22,19 @@ using System.Linq;
 using tourism_android.Model;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Tool;
+using tourism_android.Mvvm;
 using Tourism.STD.Models.Phone.User;
-using NetCore.Validate;
 using TourismEmbedded.TourismWeb;
-using Tourism.STD.Entity;
 using Tourism.STD.Models;
 using NetCore;
 using Com.Drasalio.Qmui.Widget;
 using MvvmCross.Droid.Support.V4;
 using AndroidX.RecyclerView.Widget;
-using Android.Icu.Text;
-using MultiplePlatform.Api.Validate;
 using static MultiplePlatform.Tool.ToolEx;
-using Tourism.STD.Models.Job;
 
 namespace tourism_android.View
 {
+    using View = Android.Views.View;
     /// <summary>
     /// Check-in history screen with two tabs, photo check-ins and quick sign-ins, each a
     /// User_ClockFootPrint_PageItem page.

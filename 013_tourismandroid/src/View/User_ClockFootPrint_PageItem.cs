@@ -1,6 +1,5 @@
 using AndroidX.RecyclerView.Widget;
 using Com.Github.Iielse.Imageviewer;
-using Com.Github.Iielse.Imageviewer.Adapters;
 using Com.Github.Iielse.Imageviewer.Core;
 using MvvmCross.Binding.Extensions;
 using System;
@@ -20,7 +19,6 @@ using MvvmCross.Commands;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using NetCore;
 using Newtonsoft.Json;
-using QMUICommon;
 using Tourism.STD;
 using Tourism.STD.Models.Phone.User;
 using tourism_android.Controls;
@@ -214,7 +212,7 @@ namespace tourism_android.View
         private void ImageViewer_OnLoad(object sender, ImageViewerLoadEventArgs<ImageDetails> e)
         {
             // Only photo pages need an image loaded here; other view types are left to the viewer.
-            if (e.ImageViewerViewType.Equals(ViewType.Photo))
+            if (e.ImageViewerViewType.Equals(ImageViewerViewType.PhotoView2))
             {
                 var view = e.View as Android.Widget.ImageView;
                 view.LoadImage((TempFileInfo)e.Item.ImageForFile);

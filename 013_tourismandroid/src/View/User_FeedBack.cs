@@ -27,7 +27,6 @@ using tourism_android.Controls;
 using tourism_android.Tool;
 using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
-using tourism_android.Tool.ViewPageAnimation;
 using Android.Graphics.Drawables;
 
 namespace tourism_android.View
@@ -280,7 +279,7 @@ namespace tourism_android.View
 
         async void ImageViewer_OnLoad(object sender, ImageViewerLoadEventArgs<UploadImageBitmap> e)
         {
-            if (e.ImageViewerViewType == ImageViewerViewType.Photo)
+            if (e.ImageViewerViewType == ImageViewerViewType.PhotoView2)
             {
                 var vie = e.View as ImageView;
                 if (!e.Item.LocalPath.IsNullOrEmpty())
@@ -393,7 +392,7 @@ namespace tourism_android.View
             coupon.CloseClick += PushCard_CloseClick;
             // The dimmed background is set here and reset to 0 in PushCard_CloseClick.
             frameLayout.SetBackgroundResource(Resource.Color.dialog);
-            TransitionConfig transitionConfig = AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_CONFIG;
+            var transitionConfig = AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_CONFIG;
             this.ChildFragmentManager.BeginTransaction().SetCustomAnimations(transitionConfig.Enter, transitionConfig.Exit, transitionConfig.Popenter, transitionConfig.Popout).Replace(Resource.Id.push_card_select_details_fl, coupon).AddToBackStack(coupon.Class.SimpleName).Commit();
 
             if (AndroidEx.IsKeybordShow(this.Context, this.View))
@@ -498,7 +497,7 @@ namespace tourism_android.View
 
                 var upload = new UploadImageBitmap
                 {
-                    Degree = imagepath.GetBitmapDegree(),
+                    Degree = AndroidEx.GetBitmapDegree(imagepath),
                     LocalPath = imagepath,
                 };
                 // The photo is listed and shown straight away, before the upload finishes; its

@@ -1,8 +1,6 @@
-using Tourism.STD.Interface.Entity;
 using tourism_android.Tool;
 using System;
 using System.Collections.Generic;
-using tourism_android.Mvm.Data.Demo;
 using Android.Content;
 using Android.OS;
 using Android.Views;
@@ -14,7 +12,6 @@ using MultiplePlatform.Tool;
 using NetStd;
 using NetStd.Interface.Entity;
 using AndroidX.RecyclerView.Widget;
-using Tourism.STD.Models.Phone.Discover;
 using MvvmCross.Platforms.Android.Binding.Views;
 using NetCore;
 using Tourism.STD;
@@ -227,7 +224,7 @@ namespace tourism_android.View
         private void ImageViewer_OnLoad(object sender, ImageViewerLoadEventArgs<ImageDetails> e)
         {
             // Only the plain type is loaded here; ItemType always returns 1 for ImageDetails.
-            if (e.ImageViewerViewType == ImageViewerViewType.ViewTypeNone)
+            if (e.ImageViewerViewType == ImageViewerViewType.PhotoView2)
             {
                 var iv = e.View as ImageView;
                 iv.LoadImage(e.Item.Image);

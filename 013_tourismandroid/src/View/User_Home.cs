@@ -14,8 +14,6 @@ using MultiplePlatform;
 using MultiplePlatform.Entity;
 using MultiplePlatform.Tool;
 using Tourism.STD.Models;
-using Tourism.STD.Models.Phone.Information;
-using Java.Xml;
 using Com.Drasalio.Qmui.Widget.Popup;
 using Com.Drasalio.Qmui.Widget.Dialog;
 using Xamarin.Essentials;

@@ -13,7 +13,6 @@ using Android.OS;
 using MagicIndicatorAdapter_IPV = tourism_android.MvxAdapterEx.MagicIndicatorAdapter<string>;
 using Com.Drasalio.Qmui.Widget.Popup;
 using Android.Widget;
-using tourism_android.Helper;
 using Android.Content;
 using Android.Runtime;
 using NetStd.Interface.Entity;
@@ -145,7 +144,7 @@ namespace tourism_android.View
         private IPagerIndicator MagicIndicatorAdapter_EventForIndicator(Context context)
         {
             var indicator = new Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Indicators.LinePagerIndicator(context);
-            indicator.Mode = Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Indicators.LinePagerIndicator.MODE_EXACTLY;
+            indicator.Mode = Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Indicators.LinePagerIndicator.ModeExactly;
             // Zero line height hides the indicator line, so only the title colour and scale show
             // the selection.
             indicator.LineHeight = 0;

@@ -10,15 +10,11 @@ using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using Com.Drasalio.Qmui.Layout;
 using Com.Drasalio.Qmui.Util;
-using ImageViewer.Views;
 using MultiplePlatform;
 using MultiplePlatform.Entity;
 using MultiplePlatform.Tool;
 using MvvmCross.Base;
 using MvvmCross.Commands;
-using MvvmCross.Converters;
-using MvvmCross.Localization;
-using MvvmCross.Logging;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MultiplePlatform.Services.AMap;
 using NetCore;
@@ -27,12 +23,10 @@ using Newtonsoft.Json.Linq;
 using Tourism.STD;
 using Tourism.STD.Models;
 using Tourism.STD.Models.Phone.User;
-using TourismEmbedded.Platform;
 using TourismEmbedded.TourismWeb;
 using tourism_android.Tool;
 using AndroidEx = tourism_android.Tool.AndroidEx;
 using MultiplePlatform.Services;
-using tourism_android.Extend;
 using tourism_android.Mvvm;
 
 namespace tourism_android.View

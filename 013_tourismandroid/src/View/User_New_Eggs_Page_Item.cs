@@ -13,7 +13,6 @@ using Com.Vallevio.Smart.Refresh.Layout.Api;
 using Com.Vallevio.Smart.Refresh.Layout.Listener;
 using MultiplePlatform;
 using MultiplePlatform.Entity;
-using MultiplePlatform.Static;
 using MultiplePlatform.Tool;
 using MvvmCross.Commands;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
@@ -26,13 +25,10 @@ using System.Net.Http;
 using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Tool;
-using tourism_android.Tool.ThinWebView;
 using Tourism.STD;
 using Tourism.STD.Models;
 using Tourism.STD.Models.Phone.Eggs;
-using Tourism.STD.Models.Phone.Message;
 using Tourism.STD.Models.Phone.User;
-using TourismEmbedded.PhoneApi;
 using TourismEmbedded.TourismWeb;
 
 namespace tourism_android.View

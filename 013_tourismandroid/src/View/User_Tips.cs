@@ -5,7 +5,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using AndroidX.ViewPager.Widget;
-using BigEntity;
 using Com.Drasalio.Qmui.Arch;
 using Com.Drasalio.Qmui.Util;
 using Com.Drasalio.Qmui.Widget.Roundwidget;
@@ -33,14 +32,11 @@ using Tourism.STD.Models;
 using Tourism.STD.Models.Phone.Public;
 using Tourism.STD.Models.Phone.User;
 using TourismEmbedded.TourismWeb;
-using NetWeb;
 using Android.Graphics;
 using Xamarin.Essentials;
 using Com.Drasalio.Qmui.Util;
 using Com.Drasalio.Qmui.Widget.Dialog;
-using Com.Drasalio.Qmui.Arch.Scheme;
 using Android.Content;
-using tourism_android.Drawable;
 using AndroidX.Core.Content;
 
 namespace tourism_android.View
@@ -415,7 +411,7 @@ namespace tourism_android.View
                     DeleteType = item.Item.DataType
                 }));
 
-                TransitionConfig transitionConfig = MultiplePlatform.AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_CONFIG;
+                var transitionConfig = MultiplePlatform.AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_CONFIG;
                 // Added to the back stack so that PopBackStack in the close handlers removes
                 // exactly this panel.
                 ChildFragmentManager.BeginTransaction()
@@ -474,7 +470,7 @@ namespace tourism_android.View
                 sharing.CloseClick += CityView_CloseClick1;
                 this.frameLayout.SetBackgroundResource(Resource.Color.dim_getCode_input);
 
-                TransitionConfig transitionConfig = MultiplePlatform.AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_CONFIG;
+                var transitionConfig = MultiplePlatform.AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_CONFIG;
                 this.ChildFragmentManager.BeginTransaction()
                     .SetCustomAnimations(transitionConfig.Enter, transitionConfig.Exit, transitionConfig.Popenter, transitionConfig.Popout)
                     .Replace(Resource.Id.frameLayout, sharing)
@@ -499,7 +495,7 @@ namespace tourism_android.View
                 });
                 this.frameLayout.SetBackgroundResource(Resource.Color.dim_getCode_input);
 
-                TransitionConfig transitionConfig = MultiplePlatform.AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_CONFIG;
+                var transitionConfig = MultiplePlatform.AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_CONFIG;
                 ChildFragmentManager.BeginTransaction()
                     .SetCustomAnimations(transitionConfig.Enter, transitionConfig.Exit, transitionConfig.Popenter, transitionConfig.Popout)
                     .Replace(Resource.Id.frameLayout, reportDialog)

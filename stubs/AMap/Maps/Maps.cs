@@ -43,6 +43,8 @@ namespace Com.Amap.Api.Maps {
 		internal void Remove (Java.Lang.Object overlay) => overlays.Remove (overlay);
 
 		public void Clear () => overlays.Clear ();
+		/// <summary>Clears the overlays; the my-location layer is not one of them, so it stays either way.</summary>
+		public void Clear (bool isKeepMyLocationOverlay) => Clear ();
 
 		public void MoveCamera (CameraUpdate update) => CameraPosition = update.Apply (CameraPosition);
 

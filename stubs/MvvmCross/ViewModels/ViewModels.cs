@@ -41,6 +41,14 @@ namespace MvvmCross.ViewModels
             RaisePropertyChanged(((MemberExpression)property.Body).Member.Name);
         }
 
+        /// <summary>
+        /// The property named by the text, the type argument naming its type (RaisePropertyChanged&lt;bool&gt;(nameof(IsOn))).
+        /// </summary>
+        public void RaisePropertyChanged<T>(string whichProperty)
+        {
+            RaisePropertyChanged(whichProperty);
+        }
+
         public virtual void RaisePropertyChanged(PropertyChangedEventArgs changedArgs)
         {
             PropertyChanged?.Invoke(this, changedArgs);

@@ -15,6 +15,11 @@ namespace Tourism.STD.Models.Phone.User
         public string DataId { get; set; }
 
         /// <summary>
+        /// 打卡点Id, the key under which the point's details page takes DataId
+        /// </summary>
+        public string PointId { get; set; }
+
+        /// <summary>
         /// 状态
         /// </summary>
         public string Status { get; set; }

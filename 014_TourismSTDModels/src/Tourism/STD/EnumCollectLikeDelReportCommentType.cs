@@ -40,7 +40,11 @@ namespace Tourism.STD
         /// <summary>
         /// 任务
         /// </summary>
-        Task
+        Task,
+        /// <summary>
+        /// 彩蛋
+        /// </summary>
+        Eggs
         
     }
 

@@ -1,5 +1,5 @@
 // Stand-in for AndroidX AppCompat (androidx.appcompat.widget.SearchView, and the library's resource ids): a search
-// box built from the library's child views (search plate, magnifier icon, query text, close button); the query
+// box built from the library's child views (search button, search plate, magnifier icon, query text, close button); the query
 // text's changes go to the query listener, and submitting it too.
 using System;
 using System.Linq;
@@ -20,12 +20,14 @@ namespace AndroidX.AppCompat.Widget {
 		public SearchView (Context context) : this (context, null) {}
 		public SearchView (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
+			var searchButton = new ImageView (context) { Id = Resource.Id.search_button };
 			var magIcon = new ImageView (context) { Id = Resource.Id.search_mag_icon };
 			var plate = new LinearLayout (context) { Id = Resource.Id.search_plate };
 			queryText = new EditText (context) { Id = Resource.Id.search_src_text };
 			var closeButton = new ImageView (context) { Id = Resource.Id.search_close_btn };
 			plate.AddView (queryText);
 			plate.AddView (closeButton);
+			AddView (searchButton);
 			AddView (magIcon);
 			AddView (plate);
 			queryText.TextChanged += (s, e) => queryListener?.OnQueryTextChange (queryText.Text);
@@ -61,6 +63,7 @@ namespace AndroidX.AppCompat {
 	/// <summary>The library's resource ids: as in an app build, an id the app's own Resource class also holds takes the app's value.</summary>
 	public partial class Resource {
 		public partial class Id {
+			public static int search_button = AppId (nameof (search_button), 0x7f0a0005);
 			public static int search_close_btn = AppId (nameof (search_close_btn), 0x7f0a0001);
 			public static int search_mag_icon = AppId (nameof (search_mag_icon), 0x7f0a0002);
 			public static int search_plate = AppId (nameof (search_plate), 0x7f0a0003);

@@ -27,6 +27,8 @@ namespace AndroidX.Fragment.App {
 		public FragmentManager ChildFragmentManager => childFragmentManager ??= new FragmentManager (null, this);
 		internal FragmentManager ChildManagerIfAny => childFragmentManager;
 		public Fragment ParentFragment => ParentFragmentManager?.ParentFragment;
+		/// <summary>The fragment's own view-model store (androidx ViewModelStoreOwner).</summary>
+		public AndroidX.Lifecycle.ViewModelStore ViewModelStore { get; } = new AndroidX.Lifecycle.ViewModelStore ();
 		public FragmentActivity Activity => ParentFragmentManager?.HostActivity;
 		public Context Context => Activity;
 		public Resources Resources => Context?.Resources;

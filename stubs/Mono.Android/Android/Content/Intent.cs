@@ -32,7 +32,16 @@ namespace Android.Content {
 		public ComponentName Component { get; set; }
 		public ActivityFlags Flags { get; private set; }
 		public ICollection<string> Categories { get; } = new List<string> ();
-		public IDictionary<string, object> Extras => extras;
+		/// <summary>A copy of the extras (null when there are none), as getExtras gives.</summary>
+		public Android.OS.Bundle Extras { get {
+			if (extras.Count == 0)
+				return null;
+			var bundle = new Android.OS.Bundle ();
+			foreach (var kv in extras)
+				bundle.PutValue (kv.Key, kv.Value);
+			return bundle;
+		} }
+		public int GetIntExtra (string name, int defaultValue) => extras.TryGetValue (name, out var v) && v is int i ? i : defaultValue;
 
 		public Intent SetAction (string action) { Action = action; return this; }
 		public Intent SetData (Android.Net.Uri data) { Data = data; return this; }

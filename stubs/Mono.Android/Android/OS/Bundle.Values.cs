@@ -10,6 +10,7 @@ namespace Android.OS {
 
 		public ICollection<string> KeySet () => values.Keys;
 		public bool ContainsKey (string key) => values.ContainsKey (key);
+		internal void PutValue (string key, object value) => values [key] = value;
 		public Java.Lang.Object Get (string key) => Get<object> (key) is object o ? o as Java.Lang.Object ?? new Java.Lang.String (o.ToString ()) : null;
 
 		T Get<T> (string key, T defaultValue = default) => values.TryGetValue (key, out var v) && v is T t ? t : defaultValue;

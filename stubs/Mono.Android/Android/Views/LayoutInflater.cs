@@ -85,7 +85,8 @@ namespace Android.Views {
 				return;
 			}
 			var view = Create (element, resources);
-			parent.AddView (view, LayoutParams (element));
+			// A child of a LinearLayout gets the LinearLayout's own params, as its generateLayoutParams gives.
+			parent.AddView (view, parent is LinearLayout ? new LinearLayout.LayoutParams (LayoutParams (element)) : LayoutParams (element));
 			BuildChildren (element, view, resources);
 		}
 

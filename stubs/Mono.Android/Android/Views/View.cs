@@ -143,6 +143,8 @@ namespace Android.Views {
 		public virtual void SetBackgroundDrawable (Drawable d) => Background = d;
 		public virtual void SetPadding (int left, int top, int right, int bottom) { PaddingLeft = left; PaddingTop = top; PaddingRight = right; PaddingBottom = bottom; }
 		public virtual void SetMinimumWidth (int minWidth) => MinimumWidth = minWidth;
+		public int ScrollIndicators { get; set; }
+		public virtual void SetScrollIndicators (int indicators) => ScrollIndicators = indicators;
 		public virtual void SetMinimumHeight (int minHeight) => MinimumHeight = minHeight;
 		public virtual void SetFocusable (bool focusable) => Focusable = focusable;
 		public virtual void SetFocusable (ViewFocusability focusable) => Focusable = focusable == ViewFocusability.Focusable;

@@ -1,5 +1,5 @@
 // Stand-in for Android's android.view.ViewGroup: a plain managed view that holds other views, in order; FindViewById
-// searches the children.
+// searches the children; a child added without layout params gets wrap-content ones, as generateDefaultLayoutParams gives.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -31,6 +31,8 @@ namespace Android.Views {
 				throw new Java.Lang.IllegalStateException ("The specified child already has a parent. You must call removeView() on the child's parent first.");
 			if (@params != null)
 				child.LayoutParameters = @params;
+			else if (child.LayoutParameters == null)
+				child.LayoutParameters = new LayoutParams (LayoutParams.WrapContent, LayoutParams.WrapContent);
 			child.Parent = this;
 			children.Insert (index < 0 || index > children.Count ? children.Count : index, child);
 			OnViewAdded (child);

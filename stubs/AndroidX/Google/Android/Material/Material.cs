@@ -76,6 +76,8 @@ namespace Google.Android.Material.Tabs {
 
 			public Tab SetText (string text) { Text = text; return this; }
 			public Tab SetTag (Java.Lang.Object tag) { Tag = tag; return this; }
+			global::Android.Views.View customView;
+			public Tab SetCustomView (global::Android.Views.View view) { customView = view; return this; }
 			public void Select () => parent.SelectTab (this);
 		}
 

@@ -3,6 +3,7 @@
 using System;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using Android.Runtime;
 using Android.Util;
 
@@ -33,6 +34,21 @@ namespace Android.Content.Res {
 			=> int.TryParse (values [index], NumberStyles.Integer, CultureInfo.InvariantCulture, out var i) ? i : defValue;
 
 		public string GetString (int index) => values [index];
+
+		/// <summary>A reference ("@layout/name"): the id that an app's Resource class gives the name.</summary>
+		public int GetResourceId (int index, int defValue)
+		{
+			if (!(values [index] is string v) || !v.StartsWith ("@"))
+				return defValue;
+			var parts = v.TrimStart ('@', '+').Split ('/');
+			var kind = char.ToUpperInvariant (parts [0] [0]) + parts [0].Substring (1);
+			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+				var designer = asm.GetCustomAttributes<AssemblyMetadataAttribute> ().FirstOrDefault (a => a.Key == "ResourceDesigner")?.Value;
+				if (designer != null && asm.GetType (designer)?.GetNestedType (kind)?.GetField (parts [1]) is FieldInfo field)
+					return (int) field.GetValue (null);
+			}
+			return defValue;
+		}
 		public bool GetBoolean (int index, bool defValue) => bool.TryParse (values [index], out var b) ? b : defValue;
 		public void Recycle () {}
 

@@ -1,0 +1,13 @@
+namespace tourism_android
+{
+    /// <summary>
+    /// 举报类型: what a report is about, sent as InputToReportModel.ReportType.
+    /// </summary>
+    public enum ReportlType
+    {
+        /// <summary>
+        /// 评论
+        /// </summary>
+        评论
+    }
+}
