@@ -74,13 +74,15 @@ namespace Tourism.Tests
             // QMUI's startFragment, on the Java side, creates the fragment's view and reads the activity's container id.
             var container = new ViewGroup (null);
             object created = null;
+            // Made first, so that QMUI's own Java side is loaded before this body replaces its startFragment.
+            var host = new Host ();
             JavaSide.Register ("com/drasalio/qmui/arch/QMUIFragmentActivity", "startFragment.(Lcom/drasalio/qmui/arch/QMUIFragment;)I", (self, args) => {
                 created = JavaSide.CallManaged ((IJavaPeerable) args [0], "onCreateView.(Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;", container, null);
                 return JavaSide.CallManaged (self, "getContextViewId.()I");
             });
             var home = new Home ();
 
-            Assert.Equal (7, new Host ().StartFragment (home));
+            Assert.Equal (7, host.StartFragment (home));
             Assert.Same (container, home.Container);
             Assert.Same (home.Root, created);
 

@@ -14,12 +14,21 @@ namespace AndroidX.Fragment.App {
 		readonly Dictionary<int, Fragment> permissionRequests = new Dictionary<int, Fragment> ();
 		readonly Dictionary<int, Fragment> resultRequests = new Dictionary<int, Fragment> ();
 		FragmentManager supportFragmentManager;
+		static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("androidx/fragment/app/FragmentActivity", typeof (FragmentActivity));
 
 		public FragmentActivity () {}
 		protected FragmentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public FragmentManager SupportFragmentManager => supportFragmentManager ??= new FragmentManager (this, null);
 		public AndroidX.Lifecycle.ViewModelStore ViewModelStore { get; } = new AndroidX.Lifecycle.ViewModelStore ();
+
+		/// <summary>Runs the Java side registered for the activity's Java type (e.g. QMUIFragmentActivity's onCreate), none by default.</summary>
+		protected override unsafe void OnCreate (Android.OS.Bundle savedInstanceState)
+		{
+			var p = stackalloc Java.Interop.JniArgumentValue [1];
+			p [0] = new Java.Interop.JniArgumentValue (savedInstanceState?.Handle ?? IntPtr.Zero);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("onCreate.(Landroid/os/Bundle;)V", this, p);
+		}
 
 		public override void OnBackPressed ()
 		{

@@ -56,6 +56,10 @@ namespace Java.Interop {
 			StaticMethods = new JniStaticMethods (this);
 			InstanceFields = new JniInstanceFields (this);
 			StaticFields = new JniStaticFields (this);
+			// The Java library behind a binding is loaded with its first class: its stand-in registers its Java side
+			// from its module initializer.
+			foreach (var name in managedPeerType?.Assembly.GetReferencedAssemblies () ?? Array.Empty<System.Reflection.AssemblyName> ())
+				System.Runtime.CompilerServices.RuntimeHelpers.RunModuleConstructor (System.Reflection.Assembly.Load (name).ManifestModule.ModuleHandle);
 		}
 
 		public string JniPeerTypeName { get; }

@@ -1,0 +1,70 @@
+// Stand-in for the Java side of QMUI's arch library (com.drasalio.qmui.arch.QMUIFragment and QMUIFragmentActivity):
+// the bodies that part 007's glue reaches. The activity's onCreate gives it a root view holding its context view
+// (getContextViewId); a fragment's onCreate, onCreateView and onViewCreated call the managed hooks QMUI calls
+// (onCreateBefore/After, onCreateView(ViewGroup, Bundle), onViewCreated(View)); startFragment,
+// startFragmentAndDestroyCurrent and popBackStack drive the activity's FragmentManager on its context view.
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using AndroidX.Fragment.App;
+using Java.Interop;
+
+namespace Com.Drasalio.Qmui.Arch {
+	static class QMUIJavaSide {
+		const string FragmentType = "com/drasalio/qmui/arch/QMUIFragment", ActivityType = "com/drasalio/qmui/arch/QMUIFragmentActivity";
+		const string Start = "startFragment.(Lcom/drasalio/qmui/arch/QMUIFragment;)I";
+		const string StartAndDestroy = "startFragmentAndDestroyCurrent.(Lcom/drasalio/qmui/arch/QMUIFragment;Z)I";
+
+		[ModuleInitializer]
+		internal static void Register ()
+		{
+			JavaSide.Register (FragmentType, "onCreate.(Landroid/os/Bundle;)V", (self, a) => {
+				JavaSide.CallManaged (self, "onCreateBefore.(Landroid/os/Bundle;)V", a [0]);
+				return JavaSide.CallManaged (self, "onCreateAfter.(Landroid/os/Bundle;)V", a [0]);
+			});
+			JavaSide.Register (FragmentType, "onCreateView.(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;",
+				(self, a) => JavaSide.CallManaged (self, "onCreateView.(Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;", a [1], a [2]));
+			JavaSide.Register (FragmentType, "onViewCreated.(Landroid/view/View;Landroid/os/Bundle;)V",
+				(self, a) => JavaSide.CallManaged (self, "onViewCreated.(Landroid/view/View;)V", a [0]));
+			JavaSide.Register (FragmentType, "startFragment.(Lcom/drasalio/qmui/arch/QMUIFragment;)V",
+				(self, a) => JavaSide.CallManaged (((Fragment) self).Activity, Start, a [0]));
+			JavaSide.Register (FragmentType, "startFragmentAndDestroyCurrent.(Lcom/drasalio/qmui/arch/QMUIFragment;)V",
+				(self, a) => JavaSide.CallManaged (((Fragment) self).Activity, StartAndDestroy, a [0], true));
+			JavaSide.Register (FragmentType, "startFragmentAndDestroyCurrent.(Lcom/drasalio/qmui/arch/QMUIFragment;Z)V",
+				(self, a) => JavaSide.CallManaged (((Fragment) self).Activity, StartAndDestroy, a [0], a [1]));
+			JavaSide.Register (FragmentType, "popBackStack.()V", (self, a) => JavaSide.CallManaged (((Fragment) self).Activity, "popBackStack.()V"));
+
+			JavaSide.Register (ActivityType, "onCreate.(Landroid/os/Bundle;)V", (self, a) => {
+				var activity = (FragmentActivity) self;
+				JavaSide.CallManaged (self, "onCreateBefore.(Landroid/os/Bundle;)V", a [0]);
+				activity.SetContentView (new FrameLayout (activity) { Id = ContextViewId (self) });
+				return JavaSide.CallManaged (self, "onCreateAfter.(Landroid/os/Bundle;)V", a [0]);
+			});
+			JavaSide.Register (ActivityType, Start, (self, a) => ((FragmentActivity) self).SupportFragmentManager.BeginTransaction ()
+				.Replace (ContextViewId (self), (Fragment) a [0], a [0].GetType ().Name).AddToBackStack (a [0].GetType ().Name).Commit ());
+			JavaSide.Register (ActivityType, StartAndDestroy, (self, a) => {
+				var manager = ((FragmentActivity) self).SupportFragmentManager;
+				var transaction = manager.BeginTransaction ();
+				if (CurrentFragment (self) is Fragment current)
+					transaction.Remove (current);
+				return transaction.Add (ContextViewId (self), (Fragment) a [0], a [0].GetType ().Name).Commit ();
+			});
+			JavaSide.Register (ActivityType, "popBackStack.()V", (self, a) => {
+				var activity = (FragmentActivity) self;
+				if (activity.SupportFragmentManager.BackStackEntryCount > 1)
+					activity.SupportFragmentManager.PopBackStack ();
+				else
+					activity.Finish ();
+				return null;
+			});
+			JavaSide.Register (ActivityType, "getCurrentFragment.()Lcom/drasalio/qmui/arch/QMUIFragment;", (self, a) => CurrentFragment (self));
+		}
+
+		static int ContextViewId (IJavaPeerable activity) => (int) JavaSide.CallManaged (activity, "getContextViewId.()I");
+
+		static Fragment CurrentFragment (IJavaPeerable activity)
+			=> ((FragmentActivity) activity).SupportFragmentManager.Fragments.LastOrDefault (f => f.Id == ContextViewId (activity));
+	}
+}
