@@ -35,6 +35,7 @@ namespace Tourism.Tests
             }
         }
 
+        [Android.Runtime.Register ("tests/Host")]
         class Host : QMUIFragmentActivity
         {
             protected override int ContextViewId => 7;
@@ -74,9 +75,9 @@ namespace Tourism.Tests
             // QMUI's startFragment, on the Java side, creates the fragment's view and reads the activity's container id.
             var container = new ViewGroup (null);
             object created = null;
-            // Made first, so that QMUI's own Java side is loaded before this body replaces its startFragment.
+            // Registered on the test's own Java subclass, so QMUI's own startFragment stays for the other tests.
             var host = new Host ();
-            JavaSide.Register ("com/drasalio/qmui/arch/QMUIFragmentActivity", "startFragment.(Lcom/drasalio/qmui/arch/QMUIFragment;)I", (self, args) => {
+            JavaSide.Register ("tests/Host", "startFragment.(Lcom/drasalio/qmui/arch/QMUIFragment;)I", (self, args) => {
                 created = JavaSide.CallManaged ((IJavaPeerable) args [0], "onCreateView.(Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;", container, null);
                 return JavaSide.CallManaged (self, "getContextViewId.()I");
             });
