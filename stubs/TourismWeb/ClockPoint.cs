@@ -55,7 +55,6 @@ namespace TourismWeb
         public List<ClockCard> Cards { get; set; } = new List<ClockCard>();
         /// <summary>Each user's unreleased card.</summary>
         public Dictionary<string, StorageClockPointInfo> Drafts { get; set; } = new Dictionary<string, StorageClockPointInfo>();
-        public ConcurrentDictionary<string, byte[]> Files { get; set; } = new ConcurrentDictionary<string, byte[]>();
     }
 
     public partial class Store
@@ -227,16 +226,11 @@ namespace TourismWeb
                     throw new ReplyException(400, "定位异常");
                 return Reply(store.Release(UserOf(store, request), model));
             });
-            api.MapPost("/ClockPoint/UploadForFootPrintTempFile", async (HttpRequest request) =>
+            api.MapPost("/ClockPoint/UploadForFootPrintTempFile", (IFormFile file, HttpRequest request) =>
             {
                 UserOf(store, request);
-                var file = (await request.ReadFormAsync()).Files.FirstOrDefault() ?? throw new ReplyException(400, "没有文件");
-                using var content = new MemoryStream();
-                await file.CopyToAsync(content);
-                var name = Guid.NewGuid().ToString("N") + Path.GetExtension(file.FileName);
-                clock.Files[name] = content.ToArray();
-                return Reply(new TempFileInfo { LocalFileName = file.FileName, ServerDirPath = "footprint", ServerFileName = name });
-            });
+                return Reply(store.SaveFile("/footprint", file));
+            }).DisableAntiforgery();
             // The points within 5 km, nearest first; IsSingin tells a quick sign-in there today.
             api.MapPost("/ClockPoint/SpeedClock", (InputSpeedClockModel model, HttpRequest request) =>
             {

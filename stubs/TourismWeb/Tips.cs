@@ -38,8 +38,6 @@ namespace TourismWeb
         /// <summary>Sights (InfoType 110000), hotels (100000) and food (50000) by city.</summary>
         public List<TipsAllInfoForPhone> Places { get; set; } = new List<TipsAllInfoForPhone>();
         public List<Strategy> Strategies { get; set; } = new List<Strategy>();
-        /// <summary>Uploaded files by server file name.</summary>
-        public ConcurrentDictionary<string, byte[]> Files { get; set; } = new ConcurrentDictionary<string, byte[]>();
     }
 
     public partial class Store
@@ -220,16 +218,11 @@ namespace TourismWeb
                 Reply(Mine(request, tipsId).Track ?? new InputTipsForTrackModel { Tipid = tipsId, InputCreateTipsForTrackModelList = new List<InputCreateTipsForTrackModel>() }));
             api.MapPost("/Tips/CreateTipsForTrackForDraft", (InputTipsForTrackModel model, HttpRequest request) => SaveTrack(Mine(request, model.Tipid), model, false));
             api.MapPost("/Tips/CreateTipsForTrack", (InputTipsForTrackModel model, HttpRequest request) => SaveTrack(Mine(request, model.Tipid), model, true));
-            api.MapPost("/Tips/UpLoadForTempFile", async (HttpRequest request) =>
+            api.MapPost("/Tips/UpLoadForTempFile", (IFormFile file, HttpRequest request) =>
             {
                 UserOf(store, request);
-                var file = (await request.ReadFormAsync()).Files.FirstOrDefault() ?? throw new ReplyException(400, "没有文件");
-                using var content = new MemoryStream();
-                await file.CopyToAsync(content);
-                var name = Guid.NewGuid().ToString("N") + Path.GetExtension(file.FileName);
-                data.Files[name] = content.ToArray();
-                return Reply(new TempFileInfo { LocalFileName = file.FileName, ServerDirPath = "temp", ServerFileName = name });
-            });
+                return Reply(store.SaveFile("/temp", file));
+            }).DisableAntiforgery();
             // 0 my released strategies, 1 my drafts, 2 the strategies I collected.
             api.MapPost("/Tips/GetMyTipsForType", (InputMyTipsModel model, HttpRequest request) =>
             {
