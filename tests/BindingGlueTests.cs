@@ -52,11 +52,11 @@ namespace Tourism.Tests
         {
             var calls = new List<(IJavaPeerable Self, object [] Args)> ();
             JavaSide.Register (Layout, "(Landroid/content/Context;)V", (self, args) => { calls.Add ((self, args)); return null; });
-            JavaSide.Register (Layout, "setEnableRefresh.(Z)" + RefreshLayout, (self, args) => { calls.Add ((self, args)); return self; });
+            JavaSide.Register (Layout, "setEnableLoadMore.(Z)" + RefreshLayout, (self, args) => { calls.Add ((self, args)); return self; });
 
             var context = new Context ();
             var layout = new SmartRefreshLayout (context);
-            var chained = layout.SetEnableRefresh (false);
+            var chained = layout.SetEnableLoadMore (false);
 
             Assert.Equal (2, calls.Count);
             Assert.Same (layout, calls [0].Self);

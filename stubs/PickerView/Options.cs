@@ -1,11 +1,16 @@
 // Stand-in for PickerView's options picker (com.ixvarex.pickerview: builder.OptionsPickerBuilder,
 // view.OptionsPickerView, listener.OnOptionsSelectListener): the builder keeps the texts and sizes, the picker
-// keeps its lists and selection; Show and Dismiss set IsShowing (nothing draws), and ReturnData (the submit
-// button) reports the selection to the listener and dismisses.
+// keeps its lists and selection; Show puts it up as a window (Window.Shown): its cancel and submit buttons and a
+// column of rows per list (the second and third lists those under the selection), a tap on a row selecting it;
+// ReturnData (the submit button) reports the selection to the listener and dismisses.
+using System.Collections;
 using Android.Content;
 using Android.Runtime;
+using Android.Views;
+using Android.Widget;
 using Com.Ixvarex.Pickerview.Listener;
 using Com.Ixvarex.Pickerview.View;
+using Com.Quaretor.Interfaces;
 
 namespace Com.Ixvarex.Pickerview.Listener {
 	[Register ("com/ixvarex/pickerview/listener/OnOptionsSelectListener", DoNotGenerateAcw = true)]
@@ -73,8 +78,51 @@ namespace Com.Ixvarex.Pickerview.View {
 			Option3 = option3;
 		}
 
-		public void Show () => IsShowing = true;
-		public void Dismiss () => IsShowing = false;
+		public void Show ()
+		{
+			IsShowing = true;
+			Window.Shown.RemoveAll (w => w.Owner == this);
+			Window.Shown.Add ((this, Build ()));
+		}
+
+		public void Dismiss ()
+		{
+			IsShowing = false;
+			Window.Shown.RemoveAll (w => w.Owner == this);
+		}
+
+		Android.Views.View Build ()
+		{
+			var root = new LinearLayout (Context);
+			var cancel = new Button (Context) { Text = CancelText ?? "取消" };
+			cancel.Click += (s, e) => Dismiss ();
+			var submit = new Button (Context) { Text = SubmitText ?? "确定" };
+			submit.Click += (s, e) => ReturnData ();
+			root.AddView (cancel);
+			if (Title != null)
+				root.AddView (new TextView (Context) { Text = Title });
+			root.AddView (submit);
+			AddColumn (root, Options1, Option1, i => SetSelectOptions (i, 0, 0));
+			var second = Options2 != null && Option1 < Options2.Count ? Options2 [Option1] as IList : null;
+			AddColumn (root, second, Option2, i => SetSelectOptions (Option1, i, 0));
+			var third = Options3 != null && Option1 < Options3.Count && Options3 [Option1] is IList under && Option2 < under.Count ? under [Option2] as IList : null;
+			AddColumn (root, third, Option3, i => SetSelectOptions (Option1, Option2, i));
+			return root;
+		}
+
+		void AddColumn (LinearLayout root, IList items, int selected, System.Action<int> select)
+		{
+			if (items == null)
+				return;
+			var column = new LinearLayout (Context);
+			for (int i = 0; i < items.Count; i++) {
+				int index = i;
+				var row = new TextView (Context) { Text = items [i] is IPickerViewData data ? data.PickerViewText : items [i]?.ToString (), Selected = i == selected };
+				row.Click += (s, e) => { select (index); Show (); };
+				column.AddView (row);
+			}
+			root.AddView (column);
+		}
 
 		public void ReturnData ()
 		{

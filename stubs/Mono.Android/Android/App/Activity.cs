@@ -1,7 +1,8 @@
 // Stand-in for Android's android.app.Activity: a plain managed context with a window and the lifecycle the app's
 // activities override. Nothing on the platform calls the lifecycle by itself: StartActivity (or the launcher) runs
 // PerformLaunch on the main looper, Finish runs pause/stop/destroy; each step is reported to Application's
-// lifecycle callbacks.
+// lifecycle callbacks. An activity of another app started for a result stays pending (PendingRequest) until the host
+// answers it through PerformActivityResult.
 using System;
 using Android.Content;
 using Android.Content.PM;
@@ -61,7 +62,16 @@ namespace Android.App {
 				Looper.MainLooper.Enqueue (action);
 		}
 
-		public virtual void StartActivityForResult (Intent intent, int requestCode) => StartActivity (intent);
+		/// <summary>The stand-in's own: the request started for a result in another app (gallery, camera, crop, settings), until it answers.</summary>
+		public static (Activity Activity, Intent Intent, int RequestCode)? PendingRequest { get; set; }
+
+		public virtual void StartActivityForResult (Intent intent, int requestCode)
+		{
+			if (intent.Component?.Type != null)
+				StartActivity (intent);
+			else
+				PendingRequest = (this, intent, requestCode);
+		}
 
 		public void SetResult (Result resultCode, Intent data = null) { ResultCode = resultCode; ResultData = data; }
 

@@ -1,5 +1,5 @@
 // Stand-in for Android's android.app.Dialog: a window shown over an activity, with its content view; Show and
-// Dismiss keep whether it is showing, and Dismiss raises DismissEvent.
+// Dismiss keep whether it is showing (and the window shown, Window.Shown), and Dismiss raises DismissEvent.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -32,15 +32,26 @@ namespace Android.App {
 		public T FindViewById<T> (int id) where T : View => Window.DecorView.FindViewById<T> (id);
 		public void SetCancelable (bool flag) => Cancelable = flag;
 		public void SetCanceledOnTouchOutside (bool cancel) => CanceledOnTouchOutside = cancel;
-		public virtual void Show () => IsShowing = true;
-		public void Hide () => IsShowing = false;
+		public virtual void Show ()
+		{
+			IsShowing = true;
+			Window.Shown.RemoveAll (w => w.Owner == this);
+			Window.Shown.Add ((this, Window.DecorView));
+		}
+
+		public void Hide ()
+		{
+			IsShowing = false;
+			Window.Shown.RemoveAll (w => w.Owner == this);
+		}
+
 		public void Cancel () => Dismiss ();
 
 		public virtual void Dismiss ()
 		{
 			if (!IsShowing)
 				return;
-			IsShowing = false;
+			Hide ();
 			DismissEvent?.Invoke (this, EventArgs.Empty);
 		}
 	}

@@ -60,6 +60,7 @@ namespace Android.Content {
 		public Intent PutExtra (string name, Java.IO.ISerializable value) { extras [name] = value; return this; }
 		public Intent PutParcelableArrayListExtra (string name, IList<IParcelable> value) { extras [name] = value; return this; }
 
+		public Java.Lang.Object GetParcelableExtra (string name) => extras.TryGetValue (name, out var v) ? v as Java.Lang.Object : null;
 		public string GetStringExtra (string name) => extras.TryGetValue (name, out var v) ? v as string : null;
 		public Java.IO.ISerializable GetSerializableExtra (string name) => extras.TryGetValue (name, out var v) ? v as Java.IO.ISerializable : null;
 

@@ -18,14 +18,15 @@ namespace Android.Net {
 
 		public string Authority => Rest.StartsWith ("//") ? Rest.Substring (2).Split ('/', '?', '#') [0] : null;
 
+		/// <summary>The decoded path, as Android's getPath gives it.</summary>
 		public string Path {
 			get {
 				var rest = Rest.StartsWith ("//") ? Rest.Substring (2 + Authority.Length) : Scheme == null || Rest.StartsWith ("/") ? Rest : null;
-				return rest?.Split ('?', '#') [0];
+				return rest == null ? null : System.Uri.UnescapeDataString (rest.Split ('?', '#') [0]);
 			}
 		}
 
-		public string LastPathSegment => Path?.Split ('/', StringSplitOptions.RemoveEmptyEntries) is { Length: > 0 } parts ? System.Uri.UnescapeDataString (parts [^1]) : null;
+		public string LastPathSegment => Path?.Split ('/', StringSplitOptions.RemoveEmptyEntries) is { Length: > 0 } parts ? parts [^1] : null;
 
 		public override string ToString () => text;
 		public override bool Equals (object obj) => obj is Uri u && u.text == text;

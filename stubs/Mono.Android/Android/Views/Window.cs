@@ -1,5 +1,7 @@
-// Stand-in for Android's android.view.Window: an activity's window, holding its decor view and flags.
+// Stand-in for Android's android.view.Window: an activity's window, holding its decor view and flags. The stand-in
+// keeps the windows shown over the activities (dialogs, popups, pickers) in Shown, as the window manager does.
 using System;
+using System.Collections.Generic;
 using Android.Content;
 using Android.Graphics.Drawables;
 using Android.Runtime;
@@ -12,6 +14,8 @@ namespace Android.Views {
 		protected Window (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public View DecorView { get; }
+		/// <summary>The stand-in's own: the windows shown over the activities, each as its owner (a dialog, popup or picker) and its root view; the last shown last.</summary>
+		public static List<(Java.Lang.Object Owner, View Root)> Shown { get; } = new List<(Java.Lang.Object, View)> ();
 		public SoftInput SoftInputMode { get; private set; }
 		public WindowManagerFlags Flags { get; private set; }
 		public Drawable Background { get; private set; }

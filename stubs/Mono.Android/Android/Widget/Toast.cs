@@ -1,4 +1,5 @@
-// Stand-in for Android's android.widget.Toast: a short message; Show records it as the last toast shown.
+// Stand-in for Android's android.widget.Toast: a short message; Show records it as the last toast shown, and in the list of toasts shown.
+using System.Collections.Generic;
 using Android.Content;
 using Android.Runtime;
 
@@ -9,6 +10,8 @@ namespace Android.Widget {
 
 		/// <summary>The stand-in's own: the last toast shown.</summary>
 		public static Toast LastShown { get; private set; }
+		/// <summary>The stand-in's own: the toasts shown, in order (the host reads and clears it).</summary>
+		public static List<Toast> Shown { get; } = new List<Toast> ();
 
 		public string Text { get; private set; }
 		public ToastLength Duration { get; set; }
@@ -17,7 +20,12 @@ namespace Android.Widget {
 		public static Toast MakeText (Context context, int resId, ToastLength duration) => new Toast (context, context.GetString (resId), duration);
 
 		public void SetText (string s) => Text = s;
-		public virtual void Show () => LastShown = this;
+		public virtual void Show ()
+		{
+			LastShown = this;
+			lock (Shown)
+				Shown.Add (this);
+		}
 	}
 
 	public enum ToastLength { Short = 0, Long = 1 }

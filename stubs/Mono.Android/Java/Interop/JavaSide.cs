@@ -89,6 +89,10 @@ namespace Java.Interop {
 					yield return m;
 		}
 
+		/// <summary>A Java object that the Java side makes (a factory's result): its managed peer of the bound type, made as the runtime makes one, through its (IntPtr, JniHandleOwnership) constructor.</summary>
+		public static object NewPeer (Type type)
+			=> Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { NewHandle (null, false), JniHandleOwnership.DoNotTransfer }, null);
+
 		// The handle table.
 
 		internal static IntPtr NewHandle (object value, bool temp)

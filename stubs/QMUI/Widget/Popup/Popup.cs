@@ -1,5 +1,6 @@
 // Stand-in for QMUI's popup (com.drasalio.qmui.widget.popup): a popup that holds its content view and shows at an
-// anchor; Dismiss of a shown popup tells its dismiss listener. Placement and animation are only drawn.
+// anchor, as a window shown (Window.Shown); Dismiss of a shown popup tells its dismiss listener. Placement and
+// animation are only drawn.
 using Android.Content;
 using Android.Runtime;
 using Android.Views;
@@ -29,8 +30,11 @@ namespace Com.Drasalio.Qmui.Widget.Popup {
 
 		public void Show (View anchor)
 		{
-			if (content != null && anchor != null)
-				showing = true;
+			if (content == null || anchor == null)
+				return;
+			showing = true;
+			Window.Shown.RemoveAll (w => w.Owner == this);
+			Window.Shown.Add ((this, content));
 		}
 
 		public void Dismiss ()
@@ -38,6 +42,7 @@ namespace Com.Drasalio.Qmui.Widget.Popup {
 			if (!showing)
 				return;
 			showing = false;
+			Window.Shown.RemoveAll (w => w.Owner == this);
 			dismissListener?.OnDismiss ();
 		}
 	}
