@@ -18,6 +18,9 @@ namespace tourism_android
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            // Essentials follows the activities from here: Platform.CurrentActivity, which the location service
+            // needs, and Platform.ActivityStateChanged, which the token, SQLite and sensor services listen to.
+            Xamarin.Essentials.Platform.Init(this, savedInstanceState);
             if (savedInstanceState == null)
                 StartFragment(new Login());
         }

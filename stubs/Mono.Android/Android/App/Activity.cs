@@ -1,8 +1,10 @@
 // Stand-in for Android's android.app.Activity: a plain managed context with a window and the lifecycle the app's
 // activities override. Nothing on the platform calls the lifecycle by itself: StartActivity (or the launcher) runs
-// PerformLaunch on the main looper, Finish runs pause/stop/destroy; each step is reported to Application's
-// lifecycle callbacks.
+// PerformLaunch on the main looper, pausing the activity on top of the task; Finish runs pause/stop/destroy and
+// resumes the activity beneath; each step is reported to Application's lifecycle callbacks.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 using Android.Content.PM;
 using Android.Content.Res;
@@ -13,6 +15,7 @@ using Android.Views;
 namespace Android.App {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
 	public class Activity : ContextWrapper {
+		static readonly List<Activity> task = new List<Activity> ();
 		Window window;
 
 		public Activity () {}
@@ -80,6 +83,10 @@ namespace Android.App {
 			Looper.MainLooper.Enqueue (() => {
 				if (State == ActivityLifecycleState.Resumed)
 					Step (ActivityLifecycleState.Paused, OnPause);
+				var wasTop = task.LastOrDefault () == this;
+				task.Remove (this);
+				if (wasTop && task.LastOrDefault () is Activity below && below.State == ActivityLifecycleState.Paused)
+					below.Step (ActivityLifecycleState.Resumed, below.OnResume);
 				if (State == ActivityLifecycleState.Started || State == ActivityLifecycleState.Paused)
 					Step (ActivityLifecycleState.Stopped, OnStop);
 				Step (ActivityLifecycleState.Destroyed, OnDestroy);
@@ -90,6 +97,10 @@ namespace Android.App {
 		/// <summary>The stand-in's own: what the platform does to launch the activity (create, start, resume).</summary>
 		public void PerformLaunch (Bundle savedInstanceState)
 		{
+			var top = task.LastOrDefault ();
+			if (top?.State == ActivityLifecycleState.Resumed)
+				top.Step (ActivityLifecycleState.Paused, top.OnPause);
+			task.Add (this);
 			Step (ActivityLifecycleState.Created, () => OnCreate (savedInstanceState));
 			Step (ActivityLifecycleState.Started, OnStart);
 			Step (ActivityLifecycleState.Resumed, OnResume);
