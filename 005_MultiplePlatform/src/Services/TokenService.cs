@@ -74,7 +74,32 @@ namespace MultiplePlatform.Services
 
             _observers = new ConcurrentBag<IObserver<MyTokenResponseInfo>>();
 
+            Xamarin.Essentials.Platform.ActivityStateChanged += Platform_ActivityStateChanged;
+
             Restart();
+        }
+
+        /// <summary>
+        /// Only the app's MainActivity counts (by its type name, which this part cannot reference):
+        /// resuming restarts the loop, stopping halts the refresh until the next resume.
+        /// </summary>
+        private void Platform_ActivityStateChanged(object sender, ActivityStateChangedEventArgs e)
+        {
+            if (e.Activity?.GetType().Name != "MainActivity")
+                return;
+            if (e.State == ActivityState.Resumed)
+                Restart();
+            else if (e.State == ActivityState.Stopped)
+            {
+                //task.run防止程序出现卡顿
+                Task.Run(() =>
+                {
+                    lock (this)
+                    {
+                        Clear();
+                    }
+                });
+            }
         }
 
         /// <summary>
