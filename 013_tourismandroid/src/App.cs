@@ -1,5 +1,6 @@
 using Android.Content;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
 using MultiplePlatform;
 using MultiplePlatform.Services;
 using MultiplePlatform.Services.AMap;
@@ -25,6 +26,8 @@ namespace tourism_android
             Init(services =>
             {
                 services.AddSingleton(_context);
+                // The app's own logger (Logs/): AppBase.Logger<T>() writes through Android.Util.Log.
+                services.AddLogging(logging => logging.AddProvider(new Logs.LoggerProvider()));
                 services.AddSingleton<SqliteService>();
                 // The token is kept in SQLite, so a signed-in user stays signed in.
                 services.AddSingleton(new TokenServiceOption { WriteLocal = true });
