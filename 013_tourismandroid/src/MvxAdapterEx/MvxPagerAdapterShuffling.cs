@@ -49,8 +49,8 @@ namespace tourism_android.MvxAdapterEx
         protected IMvxAndroidBindingContext BindingContext { get; }
 
         /// <summary>
-        /// A practically endless count lets the carousel keep scrolling; GetRawItem still indexes
-        /// the real source with the raw position, so positions past its size are not wrapped here.
+        /// A practically endless count lets the carousel keep scrolling; GetRawItem wraps the
+        /// position by the number of items, and an empty source has no item to bind.
         /// </summary>
         public override int Count => int.MaxValue;
 
@@ -92,7 +92,8 @@ namespace tourism_android.MvxAdapterEx
 
         public object GetRawItem(int position)
         {
-            return ItemsSource.ElementAt(position);
+            var count = ItemsSource.Count();
+            return count == 0 ? null : ItemsSource.ElementAt(position % count);
         }
 
         public View GetView(int position, View convertView, ViewGroup parent)
@@ -147,7 +148,7 @@ namespace tourism_android.MvxAdapterEx
         protected override void Populate(ViewGroup p0, Java.Lang.Object p1, int position)
         {
             var view = p1 as View;
-            if (view.IsNull())
+            if (view.IsNull() || ItemsSource.Count() == 0)
             {
                 return;
             }
@@ -158,7 +159,7 @@ namespace tourism_android.MvxAdapterEx
             }
             // Subclasses receive the item, the page view and its position after the data context
             // is set.
-            OnBinding(ItemsSource.ElementAt(position), p1 as View, position);
+            OnBinding(GetRawItem(position), p1 as View, position);
         }
         public override void SetPrimaryItem(ViewGroup container, int position, Java.Lang.Object @object)
         {
