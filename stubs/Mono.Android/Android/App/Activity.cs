@@ -1,9 +1,11 @@
 // Stand-in for Android's android.app.Activity: a plain managed context with a window and the lifecycle the app's
 // activities override. Nothing on the platform calls the lifecycle by itself: StartActivity (or the launcher) runs
-// PerformLaunch on the main looper, Finish runs pause/stop/destroy; each step is reported to Application's
-// lifecycle callbacks. An activity of another app started for a result stays pending (PendingRequest) until the host
-// answers it through PerformActivityResult.
+// PerformLaunch on the main looper, pausing the activity on top of the task; Finish runs pause/stop/destroy and
+// resumes the activity beneath; each step is reported to Application's lifecycle callbacks. An activity of another
+// app started for a result stays pending (PendingRequest) until the host answers it through PerformActivityResult.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 using Android.Content.PM;
 using Android.Content.Res;
@@ -14,6 +16,7 @@ using Android.Views;
 namespace Android.App {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
 	public class Activity : ContextWrapper {
+		static readonly List<Activity> task = new List<Activity> ();
 		Window window;
 
 		public Activity () {}
@@ -90,6 +93,10 @@ namespace Android.App {
 			Looper.MainLooper.Enqueue (() => {
 				if (State == ActivityLifecycleState.Resumed)
 					Step (ActivityLifecycleState.Paused, OnPause);
+				var wasTop = task.LastOrDefault () == this;
+				task.Remove (this);
+				if (wasTop && task.LastOrDefault () is Activity below && below.State == ActivityLifecycleState.Paused)
+					below.Step (ActivityLifecycleState.Resumed, below.OnResume);
 				if (State == ActivityLifecycleState.Started || State == ActivityLifecycleState.Paused)
 					Step (ActivityLifecycleState.Stopped, OnStop);
 				Step (ActivityLifecycleState.Destroyed, OnDestroy);
@@ -100,6 +107,10 @@ namespace Android.App {
 		/// <summary>The stand-in's own: what the platform does to launch the activity (create, start, resume).</summary>
 		public void PerformLaunch (Bundle savedInstanceState)
 		{
+			var top = task.LastOrDefault ();
+			if (top?.State == ActivityLifecycleState.Resumed)
+				top.Step (ActivityLifecycleState.Paused, top.OnPause);
+			task.Add (this);
 			Step (ActivityLifecycleState.Created, () => OnCreate (savedInstanceState));
 			Step (ActivityLifecycleState.Started, OnStart);
 			Step (ActivityLifecycleState.Resumed, OnResume);
