@@ -1,5 +1,6 @@
 // Stand-in for the tourism web server: binding a phone number (picture code, then a text-message code),
-// signing out, closing the account, the help centre and feedback with its pictures, kept in the Store.
+// signing out, closing the account, the help centre and feedback with its pictures, kept in the Store. Each picture
+// code drawn and each text message sent is written to standard output, standing in for the picture and the SMS gateway.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -60,6 +61,7 @@ namespace TourismWeb
             {
                 var id = Guid.NewGuid().ToString("N");
                 PictureCodes[id] = code = random.Next(10000).ToString("D4");
+                Console.WriteLine($"SMS/SMSImage: picture code {code}");
                 return id;
             }
         }
@@ -74,7 +76,9 @@ namespace TourismWeb
                 if (phone == null || !Regex.IsMatch(phone, @"^1[3-9]\d{9}$"))
                     throw new ReplyException(400, "手机号格式不正确");
                 SentSms.RemoveAll(s => s.UnionId == user.UnionId);
-                SentSms.Add(new Sms { UnionId = user.UnionId, Phone = phone, Code = random.Next(1000000).ToString("D6") });
+                var sms = new Sms { UnionId = user.UnionId, Phone = phone, Code = random.Next(1000000).ToString("D6") };
+                SentSms.Add(sms);
+                Console.WriteLine($"SMS/SendSms: to {sms.Phone} code {sms.Code}");
                 return true;
             }
         }

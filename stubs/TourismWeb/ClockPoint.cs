@@ -66,13 +66,7 @@ namespace TourismWeb
         {
             lock (this)
             {
-                var place = Clock.Places.FirstOrDefault(p => p.PointId == model.AddressId);
-                if (place == null)
-                    Clock.Places.Add(place = new ClockPlace
-                    {
-                        PointId = Guid.NewGuid().ToString(), Name = model.LocationName, Address = model.LocationAddr, AdCode = model.LocationAdcode,
-                        TypeId = model.PointType, Lat = model.LocationLat, Lng = model.LocationLng
-                    });
+                var place = PlaceOrNew(model.AddressId, model.LocationName, model.LocationAddr, model.LocationAdcode, model.PointType, model.LocationLat, model.LocationLng);
                 var card = new ClockCard
                 {
                     ClockId = Guid.NewGuid().ToString(), PointId = place.PointId, UnionId = user.UnionId, Text = model.ReleaseText, Time = DateTime.Now,
@@ -89,10 +83,25 @@ namespace TourismWeb
                 return new ClockPointSaveInfo { PointId = card.ClockId, Count = Clock.Cards.Count(c => c.UnionId == user.UnionId), Exp = 10 };
             }
         }
+
+        /// <summary>The point of the id, else a new point made from what the user sends (where he stands).</summary>
+        public ClockPlace PlaceOrNew(string pointId, string name, string address, string adCode, string typeId, decimal lat, decimal lng)
+        {
+            lock (this)
+            {
+                var place = Clock.Places.FirstOrDefault(p => p.PointId == pointId);
+                if (place == null)
+                    Clock.Places.Add(place = new ClockPlace { PointId = Guid.NewGuid().ToString(), Name = name, Address = address, AdCode = adCode, TypeId = typeId, Lat = lat, Lng = lng });
+                return place;
+            }
+        }
     }
 
     public static partial class Server
     {
+        /// <summary>The distance in km within which the app lets the user check in at a point (Push_Card_TargetMap: 100 m).</summary>
+        private const double CheckInRange = 0.1;
+
         private static TempFileInfoOfImage CardImage(string path) =>
             new TempFileInfoOfImage { ServerDirPath = path.Substring(0, path.LastIndexOf('/') + 1), ServerFileName = path.Substring(path.LastIndexOf('/') + 1) };
 
@@ -205,14 +214,15 @@ namespace TourismWeb
                     return Reply(clock.Drafts.TryGetValue(me.UnionId, out var draft) ? draft : null);
                 }
             });
-            // The types and labels to choose from where the user stands, and the nearest point (or the one asked for).
+            // The types and labels to choose from where the user stands, and the point asked for, else the nearest point
+            // within the app's check-in range (none farther: the release then makes a point where the user stands).
             api.MapPost("/ClockPoint/GetClockPointTypeInfo_v2", (ClockPointTypeModel model, HttpRequest request) =>
             {
                 UserOf(store, request);
                 lock (store)
                 {
                     var place = clock.Places.FirstOrDefault(p => p.PointId == model.LocationId)
-                        ?? clock.Places.OrderBy(p => Km(model.Lat, model.Lng, p.Lat, p.Lng)).FirstOrDefault();
+                        ?? clock.Places.Where(p => Km(model.Lat, model.Lng, p.Lat, p.Lng) <= CheckInRange).OrderBy(p => Km(model.Lat, model.Lng, p.Lat, p.Lng)).FirstOrDefault();
                     return Reply(new ClockPointTypeInfo
                     {
                         ClockPointTypeList = clock.Types.ToList(), SAClidTypeList = LabelsOf(place?.TypeId ?? clock.Types.FirstOrDefault()?.Typeid).ToList(),
@@ -247,12 +257,15 @@ namespace TourismWeb
                     }).ToList());
                 }
             });
+            // An empty PointId signs in where the user stands: the point is made from the model, as a release does.
             api.MapPost("/ClockPoint/UpSpeedClock", (OutPutSpeedClockModel model, HttpRequest request) =>
             {
                 var me = UserOf(store, request);
                 lock (store)
                 {
-                    var place = PlaceOf(model.PointId);
+                    var place = string.IsNullOrEmpty(model.PointId)
+                        ? store.PlaceOrNew(null, model.PointName, model.PointAdress, model.Adcode, model.PointType.ToString(), model.LocationLat, model.LocationLng)
+                        : PlaceOf(model.PointId);
                     if (store.Profile.Footprints.Any(f => f.UnionId == me.UnionId && f.PointId == place.PointId && f.IsSpeed == 1 && f.Time.Date == DateTime.Today))
                         throw new ReplyException(400, "今天已经打过卡了");
                     store.Profile.Footprints.Add(new Footprint

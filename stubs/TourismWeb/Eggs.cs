@@ -92,11 +92,13 @@ namespace TourismWeb
                     store.Eggs.Add(egg);
                 return Reply(egg.Info.Tid);
             });
-            // The eggs the user may see, nearest first, of one type (0: all), paged.
+            // The eggs the user may see, nearest first, paged: Type 0 those related to him (his own, those of users he follows,
+            // those left for him), 1 those from strangers.
             api.MapPost("/EggsTask/GetListConditions", (InputEggsForConditionsModel model, HttpRequest request) =>
             {
                 var user = UserOf(store, request);
-                return ReplyList(PageOf(Near(user, model.Lat, model.Lng).Where(e => model.Type == 0 || e.Info.EggsType == model.Type), model.Page).Select(e => store.RowOf(user, e)).ToList());
+                bool Related(Egg e) => e.Info.CreateUid == user.UnionId || store.Marks.Contains($"{user.UnionId}|attention|{e.Info.CreateUid}") || e.PushForUidList.Contains(user.UnionId);
+                return ReplyList(PageOf(Near(user, model.Lat, model.Lng).Where(e => Related(e) == (model.Type == 0)), model.Page).Select(e => store.RowOf(user, e)).ToList());
             });
             // The city's eggs nearest first (Page), and who opened the user's own eggs (PageWithFans).
             api.MapPost("/EggsTask/PullUserForEggs", (InputForEggsModel model, HttpRequest request) =>
@@ -110,13 +112,15 @@ namespace TourismWeb
                     FriendsEggsList = PageOf(opens, model.PageWithFans)
                 });
             });
-            // Opening: the password when the egg asks one, inside the time range when it has one.
+            // Opening: the password when the egg asks one (not of its maker, nor of one who opened it already), inside the time
+            // range when it has one. A text egg answers an empty Image.
             api.MapPost("/EggsTask/GetEggsDetails", (InputEggsDetailsModel model, HttpRequest request) =>
             {
                 var user = UserOf(store, request);
                 var egg = store.Eggs.FirstOrDefault(e => e.Info.Tid == model.Tid && store.Sees(user, e)) ?? throw new ReplyException(404, "彩蛋不存在");
                 var condition = (EnumOpenConditionsForEggsType)egg.Info.OpenConditionsType;
-                if ((condition == EnumOpenConditionsForEggsType.PassWord || condition == EnumOpenConditionsForEggsType.PassWordAndTimeRange) && model.PassWord != egg.Info.Opentext)
+                if ((condition == EnumOpenConditionsForEggsType.PassWord || condition == EnumOpenConditionsForEggsType.PassWordAndTimeRange) && model.PassWord != egg.Info.Opentext
+                    && egg.Info.CreateUid != user.UnionId && !egg.Opened.ContainsKey(user.UnionId))
                     throw new ReplyException(400, "口令错误");
                 if ((condition == EnumOpenConditionsForEggsType.TimeRange || condition == EnumOpenConditionsForEggsType.PassWordAndTimeRange)
                     && (DateTime.Now < egg.Info.OpenBeginTime.ToDateTime() || DateTime.Now > egg.Info.OpenEndTime.ToDateTime()))
@@ -124,7 +128,7 @@ namespace TourismWeb
                 lock (store)
                     egg.Opened.TryAdd(user.UnionId, new[] { Now(), egg.Info.Address });
                 return Reply(new EggsDetailsInfo { EggsType = egg.Info.EggsType, RetentionPeriod = egg.Info.RetentionPeriod, Text = egg.Text,
-                    Image = egg.Image == null ? null : new TempFileInfoOfImage { ServerDirPath = egg.Image.ServerDirPath, ServerFileName = egg.Image.ServerFileName } });
+                    Image = egg.Image == null ? new TempFileInfoOfImage() : new TempFileInfoOfImage { ServerDirPath = egg.Image.ServerDirPath, ServerFileName = egg.Image.ServerFileName } });
             });
             api.MapPost("/EggsTask/DelForEggs", ([FromQuery] string tid, HttpRequest request) =>
             {

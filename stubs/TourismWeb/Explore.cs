@@ -1,7 +1,7 @@
 // Stand-in for the tourism web server's explorations (PhoneApi/SceniceMap/* of the exploration map): a scenic
-// area's explorations, each a list of tasks (answer, read, photo, clock-in); a user starts an exploration, completes
-// its tasks for their integral (or unlocks one with integral), and is ranked in the area by the tasks completed. Explorations come from the seed;
-// what each user started and completed is kept in the store.
+// area's explorations, each a list of tasks (TaskType 1 answer, 2 photo, 3 reading, 4 collection); a user starts an
+// exploration, completes its tasks for their integral (or unlocks one with integral), and is ranked in the area by the
+// tasks completed. Explorations come from the seed; what each user started and completed is kept in the store.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -93,6 +93,10 @@ namespace TourismWeb
         {
             Exploration ExploreOf(string id) => store.Explorations.FirstOrDefault(e => e.ExploreId == id) ?? throw new ReplyException(404, "探索不存在");
             string[] states = { "任务未开启", "任务进行中", "任务已完成" };
+            // The exploration map's words for the same states.
+            string[] mapStates = { "未开始", "任务中", "已结束" };
+            InfoModel<TaskAccomplishInfo> Accomplished(TaskCompleteInfo r) =>
+                Reply(new TaskAccomplishInfo { State = r.IsCompleteForTask, IsExploreOver = r.IsTaskOver, AddIntegral = r.Taskintegral, TaskTitile = r.TaskName });
 
             api.MapPost("/SceniceMap/Exploration", ([FromQuery] string sceniceId, HttpRequest request) =>
             {
@@ -154,14 +158,15 @@ namespace TourismWeb
                 var done = tasks.Count(x => store.Done(user, x.t.TaskId));
                 return Reply(new TaskForUserCompleteInfo
                 {
-                    TaskStatus = states[explorations.Count == 0 ? 0 : explorations.Max(e => store.StateOf(user, e))],
+                    TaskStatus = mapStates[explorations.Count == 0 ? 0 : explorations.Max(e => store.StateOf(user, e))],
                     TaskTotalNum = explorations.Count, TaskRuningNum = explorations.Count(e => store.StateOf(user, e) == 1), TaskOverNum = explorations.Count(e => store.StateOf(user, e) == 2),
                     TaskTotalIntegral = tasks.Sum(x => x.e.TaskIntegral), TaskIntegral = tasks.Where(x => store.Done(user, x.t.TaskId)).Sum(x => x.e.TaskIntegral),
-                    CollectionTotalNum = tasks.Count, CollectionNum = done, Progress = tasks.Count == 0 ? 0 : (double)done / tasks.Count,
+                    CollectionTotalNum = tasks.Count, CollectionNum = done, Progress = tasks.Count == 0 ? 0 : 100.0 * done / tasks.Count,
                     TaskPersonNum = store.Users.Count(u => explorations.Any(e => store.Started(u, e)))
                 });
             });
-            // The area's exploration page: the user's state over its explorations ("未开始", "进行中", "已完成").
+            // The area's exploration page: the user's state over its explorations; IsExplore when the area has explorations,
+            // IsCollect when it has collectibles.
             api.MapPost("/SceniceMap/GetScenicForExplore", (SceniceForExplorationModel model, HttpRequest request) =>
             {
                 var user = UserOf(store, request);
@@ -174,7 +179,7 @@ namespace TourismWeb
                 return Reply(new SceniceForExploreInfo
                 {
                     ScenicId = spot.SceniceId, ScenicName = spot.Name, Lat = spot.Lat, Lng = spot.Lng, IsScenic = Km(model.Lat, model.Lng, spot.Lat, spot.Lng) < 2,
-                    IsExplore = state > 0, TaskStatus = new[] { "未开始", "进行中", "已完成" }[state],
+                    IsExplore = explorations.Count > 0, IsCollect = spot.Collectibles.Count > 0, TaskStatus = mapStates[state],
                     ExploreProgress = tasks.Count == 0 ? 0 : (double)done.Count / tasks.Count, ExploreIntegral = done.Sum(x => x.e.TaskIntegral),
                     UserHeadImage = head == null ? null : new TempFileInfoOfImage { ServerDirPath = head.ServerDirPath, ServerFileName = head.ServerFileName },
                     ExploreForStatusList = explorations.Select(e => new ExploreForStatus { ExploreId = e.ExploreId, ExploreName = e.Title }).ToList(),
@@ -211,10 +216,10 @@ namespace TourismWeb
                 });
             });
             api.MapPost("/SceniceMap/TaskAccomplishAnswer", (InputAnswerTaskModel model, HttpRequest request) =>
-            {
-                var r = store.Complete(UserOf(store, request), model.TaskId, model.AnswerInformationList ?? new List<AnswerInformationInfo>());
-                return Reply(new TaskAccomplishInfo { State = r.IsCompleteForTask, IsExploreOver = r.IsTaskOver, AddIntegral = r.Taskintegral, TaskTitile = r.TaskName });
-            });
+                Accomplished(store.Complete(UserOf(store, request), model.TaskId, model.AnswerInformationList ?? new List<AnswerInformationInfo>())));
+            // A reading task read to its end.
+            api.MapPost("/SceniceMap/TaskAccomplishRead", (InputReadTaskModel model, HttpRequest request) =>
+                Accomplished(store.Complete(UserOf(store, request), model.TaskId)));
             // Unlocking a task with integral: without UnLock it tells the price; with it, it pays and completes the task.
             api.MapPost("/SceniceMap/ProductDecompositionLock", (InputLockTaskIntegralMdel model, HttpRequest request) =>
             {

@@ -1,7 +1,7 @@
 // Stand-in for the tourism web server's home pages (PhoneApi/Index/IndeHome, Index, IndexHomeTips, PullKnowledges,
 // PullVideoAndImage; Scenice/SceniceCard; Public/IsCirty): a city's home built from its spots, knowledge and the
 // released strategies, with the city's pictures, activities, introduction and impressions and the open provinces
-// from the seed. Check-ins count the footprints at a spot; collections the users' marks.
+// from the seed. Check-ins count the cards made at a spot; collections the users' marks.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -49,7 +49,7 @@ namespace TourismWeb
             HomeCity CityOf(string adCode) => store.Home.Cities.FirstOrDefault(c => c.AdCode == adCode) ?? new HomeCity { AdCode = adCode };
             string NameOf(string adCode) => adCode != null && data.CityNames.TryGetValue(adCode, out var name) ? name : null;
             List<Spot> SpotsOf(string adCode) => data.Spots.Where(s => s.AdCode == adCode).ToList();
-            int CheckIns(string id) { lock (store) return store.Profile.Footprints.Count(f => f.PointId == id); }
+            int CheckIns(string id) => CardsAt(store, data.Spots.First(s => s.SceniceId == id)).Count;
             TempFileInfo Pic(User u) => string.IsNullOrEmpty(u.Pic) ? null : new TempFileInfo { ServerDirPath = u.Pic.Substring(0, u.Pic.LastIndexOf('/') + 1), ServerFileName = u.Pic.Substring(u.Pic.LastIndexOf('/') + 1) };
             TempFileInfoOfImage Image(TempFileInfo f) => f == null ? null : new TempFileInfoOfImage { ServerDirPath = f.ServerDirPath, ServerFileName = f.ServerFileName };
             List<Strategy> Released(string theme) { lock (store.Tips) return store.Tips.Strategies.Where(s => s.Released && (theme == null || s.Info.SelectThemeList?.Contains(theme) == true)).OrderByDescending(s => s.Created).ToList(); }
@@ -154,7 +154,9 @@ namespace TourismWeb
                     }).Where(m => m.SceniceTypeArray.Count > 0).ToList()
                 };
             });
-            api.MapPost("/Public/IsCirty", ([FromQuery] string prcode) => Reply(store.Home.OpenProvinces.Contains(prcode)));
+            // By the province of the code: the home page sends a province's code, the check-in a city's.
+            api.MapPost("/Public/IsCirty", ([FromQuery] string prcode) =>
+                Reply(prcode?.Length >= 2 && store.Home.OpenProvinces.Contains(prcode.Substring(0, 2) + "0000")));
         }
     }
 }

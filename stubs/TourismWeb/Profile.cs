@@ -165,6 +165,7 @@ namespace TourismWeb
                 return new UserCollectOrLikeInfo
                 {
                     DataId = id, DataType = model.Type, Title = strategy?.Info?.TipName, CreateUid = author?.UnionId, UserName = author?.Name,
+                    HeadImage = strategy?.Info?.HeadImage == null ? null : new TempFileInfoOfImage { ServerDirPath = strategy.Info.HeadImage.ServerDirPath, ServerFileName = strategy.Info.HeadImage.ServerFileName },
                     UserImage = author == null ? null : PicOf(author), CreateTime = strategy?.Created.ToString("yyyy-MM-dd"),
                     LikeCount = MarksOf(id, "like" + model.Type, false).Count, IsUserData = author?.UnionId == me.UnionId,
                     IsUsersAttention = author != null && Marks.Contains($"{me.UnionId}|attention|{author.UnionId}")

@@ -1,8 +1,8 @@
 // Stand-in for the tourism web server's scenic spots, knowledge and intangible heritage (PhoneApi/Scenice/*,
 // SceniceMap/SceniceDetails*, SceniceMap/GetArticleList and GetArticleDetails, Index/PullVideoAndImageForSceniceId,
 // IntangibleCulturaHeritage/*): the spots of a city by category, nearest first and paged, with their sections,
-// pictures, videos and articles; knowledge and heritage items by category, paged. Data come from the seed; likes
-// and collections from the users' marks.
+// pictures, videos, articles and the check-in cards made there; knowledge and heritage items by category, paged.
+// Data come from the seed; likes and collections from the users' marks.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -47,6 +47,8 @@ namespace TourismWeb
         public List<ContentInfo> Videos { get; set; } = new List<ContentInfo>();
         /// <summary>The spot's collectibles (articles, pages in SceniceData.Articles); gathered ones are the user's keepsakes of the same name.</summary>
         public List<ArticleMapInfo> Collectibles { get; set; } = new List<ArticleMapInfo>();
+        /// <summary>The features of the spot's guide.</summary>
+        public List<GuideFeature> Features { get; set; } = new List<GuideFeature>();
     }
 
     /// <summary>A knowledge category of a city and its items.</summary>
@@ -111,6 +113,14 @@ namespace TourismWeb
             return all.Skip((int)(page.Index * page.PageSize)).Take((int)page.PageSize).ToList();
         }
 
+        /// <summary>The check-in cards made at the spot: those within SpotRadius whose nearest spot it is; newest first.</summary>
+        private static List<ClockCard> CardsAt(Store store, Spot spot)
+        {
+            lock (store)
+                return store.Clock.Cards.Where(c => Km(c.Lat, c.Lng, spot.Lat, spot.Lng) <= SpotRadius
+                    && store.Scenice.Spots.OrderBy(x => Km(c.Lat, c.Lng, x.Lat, x.Lng)).First() == spot).OrderByDescending(c => c.Time).ToList();
+        }
+
         private static void MapScenice(RouteGroupBuilder api, Store store)
         {
             var data = store.Scenice;
@@ -157,11 +167,23 @@ namespace TourismWeb
                     SceniceImageNum = s.Pictures.Count, Adult = s.Adult, ChildrenTicket = s.ChildrenTicket, IsFree = s.Adult == 0 && s.ChildrenTicket == 0,
                     SceniceDistance = decimal.TryParse(model.Lat, out var lat) && decimal.TryParse(model.Lng, out var lng) ? $"{Km(lat, lng, s.Lat, s.Lng):0.0}km" : "",
                     TipsLiker = liked.Count, IsTipsLiker = liked.Mine, ThumbNum = collected.Count, IsThumbNum = collected.Mine,
-                    SceniceDetailsTypeList = s.Sections, UserPointMsgList = new List<UserPointMsgInfo>(), Page = model.Page,
+                    SceniceDetailsTypeList = s.Sections, Page = model.Page,
                     // The released strategies with a stop at the spot.
                     RelatedTipList = PageOf(Related(s.SceniceId), model.Page).Select(t => new RelatedTipInfo
                     {
                         TipsId = t.TipsId, TipsTitle = t.Info.TipName, TipsDay = Days(t).Count, TipsType = Themes(store.Tips, t), TipsSpend = Spending(t), ImageUrl = t.Info.HeadImage
+                    }).ToList(),
+                    // The check-in cards made at the spot, newest first (their likes: like5).
+                    UserPointMsgList = PageOf(CardsAt(store, s), model.Page).Select(c =>
+                    {
+                        var author = store.Users.First(u => u.UnionId == c.UnionId);
+                        var likes = store.MarkOf(user, "like5", c.ClockId);
+                        return new UserPointMsgInfo
+                        {
+                            PointId = c.ClockId, UserId = author.UnionId, UserName = author.Name, UserPic = Store.HeadOf(author), Userinduced = author.Label,
+                            UserDescribe = c.Text, LikerNum = likes.Count, IsLiker = likes.Mine, IsBigVType = store.ProfileOf(author).VipType,
+                            UserImageList = c.Images.Select(i => (TempFileInfo)CardImage(i)).ToList()
+                        };
                     }).ToList()
                 });
             });
@@ -214,11 +236,15 @@ namespace TourismWeb
             {
                 ListData = data.Heritage.Where(h => h.CityId == cityId).Select(h => new TypeInfo { Name = h.Name, IntangibleTypeId = h.IntangibleTypeId }).ToList()
             });
+            // No type ("popular"): the items of every type, most liked (like7) first.
+            long Likes(IntangibleDetailsModel i) { lock (store) return store.Marks.Count(m => m.EndsWith("|like7|" + i.IntangibleId)); }
             api.MapPost("/IntangibleCulturaHeritage/GetIntangibleCulturaHeritageList", (IntputIntangibleModel model) => new InfoModelList<IntangIbleInfo>
             {
-                ListData = PageOf(data.Heritage.Where(h => h.IntangibleTypeId == model.IntangibleTypeId).SelectMany(h => h.Items), model.Page).Select(i => new IntangIbleInfo
+                ListData = PageOf(string.IsNullOrEmpty(model.IntangibleTypeId)
+                    ? data.Heritage.SelectMany(h => h.Items).OrderByDescending(Likes)
+                    : data.Heritage.Where(h => h.IntangibleTypeId == model.IntangibleTypeId).SelectMany(h => h.Items), model.Page).Select(i => new IntangIbleInfo
                 {
-                    IntangibleId = i.IntangibleId, IntangibleTitle = i.IntangibleTitle, ImageUrl = i.ImageUrl, LikersNum = i.LikersNum,
+                    IntangibleId = i.IntangibleId, IntangibleTitle = i.IntangibleTitle, ImageUrl = i.ImageUrl, LikersNum = Likes(i),
                     IntangibleIntroduce = i.IntangibleIntroduce, IntangibleLeve = i.IntangibleLeve
                 }).ToList()
             });

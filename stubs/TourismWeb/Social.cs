@@ -1,5 +1,6 @@
-// Stand-in for the tourism web server: comments, reports, deleting one's own comments, user search,
-// share cards and the home search, kept in the Store and answered on the PhoneApi routes.
+// Stand-in for the tourism web server: comments, reports, deleting one's own comments, strategies and check-ins, user
+// search, share cards and the home search (over the spots, cities and released strategies), kept in the Store and
+// answered on the PhoneApi routes.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -35,13 +36,11 @@ namespace TourismWeb
         public string ReasonId { get; set; }
     }
 
-    /// <summary>A thing the home search finds: 1 spot, 2 city (Id its adcode), 3 strategy; Hits counts the searches for its name.</summary>
+    /// <summary>How often a thing the home search finds was searched for by its whole name: 1 spot, 2 city (Id its adcode), 3 strategy.</summary>
     public class SearchItem
     {
         public int Type { get; set; }
-        public string Name { get; set; }
         public string Id { get; set; }
-        public string TypeName { get; set; }
         public int Hits { get; set; }
     }
 
@@ -124,14 +123,33 @@ namespace TourismWeb
             }
         }
 
-        /// <summary>Deletes the user's own comment DeleteId (and the answers to it); whether one was deleted.</summary>
+        /// <summary>Deletes the user's own data DeleteId: a strategy (DeleteType 3), a check-in card (5, with its footprint), else a
+        /// comment; the comments on it and the marks of it go too. Whether one was deleted.</summary>
         public bool DeleteData(User user, InputDeleteDataidModel model)
         {
+            var id = model.DeleteId;
+            var removed = false;
+            if (model.DeleteType == (int)EnumCollectLikeDelReportCommentType.Tips)
+                lock (Tips)
+                    removed = Tips.Strategies.RemoveAll(s => s.TipsId == id && s.UnionId == user.UnionId) > 0;
             lock (this)
             {
-                var removed = Comments.RemoveAll(c => c.Id == model.DeleteId && c.UnionId == user.UnionId) > 0;
+                if (model.DeleteType == (int)EnumCollectLikeDelReportCommentType.CheckPoint)
+                {
+                    var card = Clock.Cards.FirstOrDefault(c => c.ClockId == id && c.UnionId == user.UnionId);
+                    if (card != null)
+                    {
+                        removed = Clock.Cards.Remove(card);
+                        Profile.Footprints.RemoveAll(f => f.UnionId == card.UnionId && f.PointId == card.PointId && f.Time == card.Time && f.IsSpeed == 0);
+                    }
+                }
+                else if (model.DeleteType != (int)EnumCollectLikeDelReportCommentType.Tips)
+                    removed = Comments.RemoveAll(c => c.Id == id && c.UnionId == user.UnionId) > 0;
                 if (removed)
-                    Comments.RemoveAll(c => c.ParentId == model.DeleteId);
+                {
+                    Comments.RemoveAll(c => c.DataId == id || c.ParentId == id);
+                    Marks.RemoveWhere(m => m.EndsWith("|" + id));
+                }
                 return removed;
             }
         }
@@ -167,20 +185,32 @@ namespace TourismWeb
             return new ShareImageModel { Image = image.RemoteFilePath, CompressedImage = image };
         }
 
-        /// <summary>The most searched items, and the spots, cities and strategies whose names hold the text; a search for an item's whole name counts as a hit.</summary>
+        /// <summary>The most searched items, and the spots, cities and released strategies whose names hold the text; a search for
+        /// an item's whole name counts as a hit.</summary>
         public SearchInfoForIndex Search(string text)
         {
+            List<Strategy> released;
+            lock (Tips)
+                released = Tips.Strategies.Where(s => s.Released).ToList();
             lock (this)
             {
                 text ??= "";
-                foreach (var item in SearchItems.Where(i => i.Name == text))
-                    item.Hits++;
+                var items = Scenice.Spots.Select(s => new AssociationalInfo { Type = 1, SearchName = s.Name, Id = s.SceniceId, TypeName = "景区" })
+                    .Concat(Scenice.CityNames.Select(c => new AssociationalInfo { Type = 2, SearchName = c.Value, Id = c.Key, TypeName = "城市" }))
+                    .Concat(released.Select(s => new AssociationalInfo { Type = 3, SearchName = s.Info?.TipName ?? "", Id = s.TipsId, TypeName = "攻略" })).ToList();
+                SearchItem HitsOf(AssociationalInfo i) => SearchItems.FirstOrDefault(h => h.Type == i.Type && h.Id == i.Id);
+                foreach (var item in items.Where(i => i.SearchName == text))
+                {
+                    var hits = HitsOf(item);
+                    if (hits == null)
+                        SearchItems.Add(hits = new SearchItem { Type = item.Type, Id = item.Id });
+                    hits.Hits++;
+                }
                 return new SearchInfoForIndex
                 {
-                    HotSearchArray = SearchItems.Where(i => i.Hits > 0).OrderByDescending(i => i.Hits).Take(10)
-                        .Select(i => new HotSearchInfo { Type = i.Type, HotName = i.Name, Id = i.Id, TypeName = i.TypeName }).ToList(),
-                    AssociationalArray = SearchItems.Where(i => text.Length > 0 && i.Name.Contains(text))
-                        .Select(i => new AssociationalInfo { Type = i.Type, SearchName = i.Name, Id = i.Id, TypeName = i.TypeName }).ToList()
+                    HotSearchArray = items.Where(i => HitsOf(i)?.Hits > 0).OrderByDescending(i => HitsOf(i).Hits).Take(10)
+                        .Select(i => new HotSearchInfo { Type = i.Type, HotName = i.SearchName, Id = i.Id, TypeName = i.TypeName }).ToList(),
+                    AssociationalArray = items.Where(i => text.Length > 0 && i.SearchName.Contains(text)).ToList()
                 };
             }
         }

@@ -131,8 +131,9 @@ namespace TourismWeb
                         TravelLists = days.Select((d, i) => new TravelInfo { TravelNameList = CityNames(d), TravelDay = $"D{i + 1}", TipsDayId = (i + 1).ToString(), Date = d.BeginTime,
                             TrackPoints = string.Join("-", (d.CreateTrackList ?? new List<CreateTrackInfo>()).Select(t => t.Title)) }).ToList(),
                         TravelLightSpots = Stops(s).Where(t => t.Image != null).Select(t => new TravelLightSpotInfo { LightSpotImage = t.Image, LightSpotName = t.Title, LightSpotDescribe = t.Remarks, LightSpotId = t.SaId }).ToList(),
-                        TipsLiker = (int)Count(store, "collect" + TipsType, s.TipsId), IsTipsLiker = Marked(store, user, "collect" + TipsType, s.TipsId),
-                        ThumbNum = (int)Count(store, "like" + TipsType, s.TipsId), IsThumbNum = Marked(store, user, "like" + TipsType, s.TipsId), TipsSpending = Spending(s)
+                        // TipsLiker: the likes the app sends with UsersLiker; ThumbNum: the collections it sends with EnshrineData.
+                        TipsLiker = (int)Count(store, "like" + TipsType, s.TipsId), IsTipsLiker = Marked(store, user, "like" + TipsType, s.TipsId),
+                        ThumbNum = (int)Count(store, "collect" + TipsType, s.TipsId), IsThumbNum = Marked(store, user, "collect" + TipsType, s.TipsId), TipsSpending = Spending(s)
                     },
                     DayListList = day == null ? null : new DayListInfo
                     {
