@@ -1,7 +1,7 @@
 // Stand-in for AMap's location SDK (com.amap.api.location): the client reports the device's position, which
 // here is the setting TOURISM_LOCATION, "lat,lng[,city,adCode[,poiName,address]]" (default: the map's starting
-// point in the app, 26.653325,106.636577, with no place names). StartLocation delivers one fix to the Location handlers
-// on the main looper; a malformed setting delivers a failed fix (ErrorCode 1, ErrorInfo set).
+// point in the app, 26.653325,106.636577, in 贵阳市 (adCode 520115), as the SDK names the place of a fix).
+// StartLocation delivers one fix to the Location handlers on the main looper; a malformed setting delivers a failed fix (ErrorCode 1, ErrorInfo set).
 using System;
 using System.Globalization;
 using Android.Content;
@@ -47,7 +47,7 @@ namespace Com.Amap.Api.Location {
 			new Handler (Looper.MainLooper).Post (() => {
 				if (!IsStarted)
 					return;
-				var fix = Read (System.Environment.GetEnvironmentVariable ("TOURISM_LOCATION") ?? "26.653325,106.636577");
+				var fix = Read (System.Environment.GetEnvironmentVariable ("TOURISM_LOCATION") ?? "26.653325,106.636577,贵阳市,520115");
 				Location?.Invoke (this, new AMapLocationEventArgs (fix));
 			});
 		}
