@@ -8,6 +8,7 @@ using MvvmCross.ViewModels;
 using tourism_android;
 using tourism_android.Mvvm;
 using Xunit;
+using Looper = Android.OS.Looper;
 
 namespace Tourism.Tests
 {
@@ -85,12 +86,15 @@ namespace Tourism.Tests
             Assert.Equal(new[] { "view", "resume", "destroyView" }, first.Calls);
             Assert.Equal(2, host.ChildFragmentManager.BackStackEntryCount);
 
+            // A pop is queued: it runs with the main looper's next pass.
             Assert.True(host.PopBackStackForChild());
+            Looper.MainLooper.RunPending();
             Assert.Contains("destroy", second.Calls);
             Assert.Same(first.View, container.GetChildAt(0));
             Assert.Equal(new[] { "view", "resume", "destroyView", "view", "resume" }, first.Calls);
 
             Assert.True(host.PopBackStackForChild());
+            Looper.MainLooper.RunPending();
             Assert.Equal(0, container.ChildCount);
             Assert.False(host.PopBackStackForChild());
         }

@@ -1,8 +1,12 @@
 // Stand-in for the Java side of QMUI's arch library (com.drasalio.qmui.arch.QMUIFragment and QMUIFragmentActivity):
 // the bodies that part 007's glue reaches. The activity's onCreate gives it a root view holding its context view
 // (getContextViewId); a fragment's onCreate, onCreateView and onViewCreated call the managed hooks QMUI calls
-// (onCreateBefore/After, onCreateView(ViewGroup, Bundle), onViewCreated(View)); startFragment,
-// startFragmentAndDestroyCurrent and popBackStack drive the activity's FragmentManager on its context view.
+// (onCreateBefore/After, onCreateView(ViewGroup, Bundle), onViewCreated(View)); the fragment keeps the root view it
+// made, and shows it again when it comes back (after the one above it is popped) without onCreateView(ViewGroup,
+// Bundle). startFragment, startFragmentAndDestroyCurrent (the new fragment takes the current one's place on the back
+// stack), popBackStack and popBackStackInclusive (down to and including the class's entry) drive the activity's
+// FragmentManager on its context view; the activity's back press goes to the current fragment's onBackPressed, whose
+// default pops it.
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Android.OS;
@@ -16,6 +20,7 @@ namespace Com.Drasalio.Qmui.Arch {
 		const string FragmentType = "com/drasalio/qmui/arch/QMUIFragment", ActivityType = "com/drasalio/qmui/arch/QMUIFragmentActivity";
 		const string Start = "startFragment.(Lcom/drasalio/qmui/arch/QMUIFragment;)I";
 		const string StartAndDestroy = "startFragmentAndDestroyCurrent.(Lcom/drasalio/qmui/arch/QMUIFragment;Z)I";
+		const string PopInclusive = "popBackStackInclusive.(Ljava/lang/Class;)V", RootView = "mCacheRootView.Landroid/view/View;";
 
 		[ModuleInitializer]
 		internal static void Register ()
@@ -24,8 +29,14 @@ namespace Com.Drasalio.Qmui.Arch {
 				JavaSide.CallManaged (self, "onCreateBefore.(Landroid/os/Bundle;)V", a [0]);
 				return JavaSide.CallManaged (self, "onCreateAfter.(Landroid/os/Bundle;)V", a [0]);
 			});
-			JavaSide.Register (FragmentType, "onCreateView.(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;",
-				(self, a) => JavaSide.CallManaged (self, "onCreateView.(Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;", a [1], a [2]));
+			JavaSide.Register (FragmentType, "onCreateView.(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;", (self, a) => {
+				var fields = JavaSide.Fields (self);
+				if (fields.TryGetValue (RootView, out var cached) && cached is View view) {
+					(view.Parent as ViewGroup)?.RemoveView (view);
+					return view;
+				}
+				return fields [RootView] = JavaSide.CallManaged (self, "onCreateView.(Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;", a [1], a [2]);
+			});
 			JavaSide.Register (FragmentType, "onViewCreated.(Landroid/view/View;Landroid/os/Bundle;)V",
 				(self, a) => JavaSide.CallManaged (self, "onViewCreated.(Landroid/view/View;)V", a [0]));
 			JavaSide.Register (FragmentType, "startFragment.(Lcom/drasalio/qmui/arch/QMUIFragment;)V",
@@ -35,6 +46,8 @@ namespace Com.Drasalio.Qmui.Arch {
 			JavaSide.Register (FragmentType, "startFragmentAndDestroyCurrent.(Lcom/drasalio/qmui/arch/QMUIFragment;Z)V",
 				(self, a) => JavaSide.CallManaged (((Fragment) self).Activity, StartAndDestroy, a [0], a [1]));
 			JavaSide.Register (FragmentType, "popBackStack.()V", (self, a) => JavaSide.CallManaged (((Fragment) self).Activity, "popBackStack.()V"));
+			JavaSide.Register (FragmentType, PopInclusive, (self, a) => JavaSide.CallManaged (((Fragment) self).Activity, PopInclusive, a [0]));
+			JavaSide.Register (FragmentType, "onBackPressed.()V", (self, a) => JavaSide.CallManaged (self, "popBackStack.()V"));
 
 			JavaSide.Register (ActivityType, "onCreate.(Landroid/os/Bundle;)V", (self, a) => {
 				var activity = (FragmentActivity) self;
@@ -44,13 +57,8 @@ namespace Com.Drasalio.Qmui.Arch {
 			});
 			JavaSide.Register (ActivityType, Start, (self, a) => ((FragmentActivity) self).SupportFragmentManager.BeginTransaction ()
 				.Replace (ContextViewId (self), (Fragment) a [0], a [0].GetType ().Name).AddToBackStack (a [0].GetType ().Name).Commit ());
-			JavaSide.Register (ActivityType, StartAndDestroy, (self, a) => {
-				var manager = ((FragmentActivity) self).SupportFragmentManager;
-				var transaction = manager.BeginTransaction ();
-				if (CurrentFragment (self) is Fragment current)
-					transaction.Remove (current);
-				return transaction.Add (ContextViewId (self), (Fragment) a [0], a [0].GetType ().Name).Commit ();
-			});
+			JavaSide.Register (ActivityType, StartAndDestroy, (self, a) => ((FragmentActivity) self).SupportFragmentManager
+				.ReplaceDestroyingCurrent (CurrentFragment (self), (Fragment) a [0], ContextViewId (self), a [0].GetType ().Name));
 			JavaSide.Register (ActivityType, "popBackStack.()V", (self, a) => {
 				var activity = (FragmentActivity) self;
 				if (activity.SupportFragmentManager.BackStackEntryCount > 1)
@@ -59,6 +67,11 @@ namespace Com.Drasalio.Qmui.Arch {
 					activity.Finish ();
 				return null;
 			});
+			JavaSide.Register (ActivityType, PopInclusive, (self, a) => {
+				((FragmentActivity) self).SupportFragmentManager.PopBackStack (((Java.Lang.Class) a [0]).SimpleName, FragmentManager.PopBackStackInclusive);
+				return null;
+			});
+			JavaSide.Register (ActivityType, "onBackPressed.()V", (self, a) => CurrentFragment (self) is Fragment current ? JavaSide.CallManaged (current, "onBackPressed.()V") : null);
 			JavaSide.Register (ActivityType, "getCurrentFragment.()Lcom/drasalio/qmui/arch/QMUIFragment;", (self, a) => CurrentFragment (self));
 		}
 

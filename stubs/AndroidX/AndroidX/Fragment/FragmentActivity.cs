@@ -1,6 +1,7 @@
 // Stand-in for AndroidX Fragment (androidx.fragment.app.FragmentActivity): an activity that hosts fragments; back
-// pops its fragments' back stack first, and the answers to a fragment's permission or activity-result requests go
-// back to that fragment. It keeps its view models until it is destroyed.
+// runs the Java side registered for the activity's Java type (QMUIFragmentActivity hands it to its current fragment),
+// by default it pops its fragments' back stack first, and the answers to a fragment's permission or activity-result
+// requests go back to that fragment. It keeps its view models until it is destroyed.
 using System;
 using System.Collections.Generic;
 using Android.App;
@@ -16,6 +17,17 @@ namespace AndroidX.Fragment.App {
 		FragmentManager supportFragmentManager;
 		static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("androidx/fragment/app/FragmentActivity", typeof (FragmentActivity));
 
+		// Java's FragmentActivity.onBackPressed: the fragments' back stack first, then the activity's own (it finishes).
+		static FragmentActivity ()
+		{
+			Java.Interop.JavaSide.Register ("androidx/fragment/app/FragmentActivity", "onBackPressed.()V", (self, a) => {
+				var activity = (FragmentActivity) self;
+				if (!activity.SupportFragmentManager.PopBackStackImmediate ())
+					activity.Finish ();
+				return null;
+			});
+		}
+
 		public FragmentActivity () {}
 		protected FragmentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
@@ -30,11 +42,7 @@ namespace AndroidX.Fragment.App {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onCreate.(Landroid/os/Bundle;)V", this, p);
 		}
 
-		public override void OnBackPressed ()
-		{
-			if (!SupportFragmentManager.PopBackStackImmediate ())
-				base.OnBackPressed ();
-		}
+		public override unsafe void OnBackPressed () => _members.InstanceMethods.InvokeVirtualVoidMethod ("onBackPressed.()V", this, null);
 
 		internal void RequestPermissionsFromFragment (Fragment fragment, string [] permissions, int requestCode)
 		{

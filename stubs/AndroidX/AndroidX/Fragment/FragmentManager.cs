@@ -1,19 +1,24 @@
 // Stand-in for AndroidX Fragment (androidx.fragment.app.FragmentManager and FragmentTransaction): a transaction runs
 // at Commit, in order; adding a fragment runs its lifecycle up to resumed and puts its view into the container view
 // (found by id in the host's view tree), removing it runs the lifecycle down and takes the view out. A transaction
-// added to the back stack is undone by PopBackStack.
+// added to the back stack is undone by popping it: PopBackStack queues the pop for the main looper's next pass
+// (a transaction committed while a pop waits runs after it), PopBackStackImmediate pops at once.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Android.OS;
 using Android.Runtime;
 using Android.Views;
 
 namespace AndroidX.Fragment.App {
 	[Register ("androidx/fragment/app/FragmentManager", DoNotGenerateAcw = true)]
 	public class FragmentManager : Java.Lang.Object {
+		public const int PopBackStackInclusive = 1;
+
 		readonly List<Fragment> added = new List<Fragment> ();
 		readonly List<Fragment> detached = new List<Fragment> ();
 		readonly List<FragmentTransaction> backStack = new List<FragmentTransaction> ();
+		readonly Queue<Action> pending = new Queue<Action> ();
 		readonly FragmentActivity activity;
 
 		internal FragmentManager (FragmentActivity activity, Fragment parent)
@@ -31,18 +36,77 @@ namespace AndroidX.Fragment.App {
 		public FragmentTransaction BeginTransaction () => new FragmentTransaction (this);
 		public Fragment FindFragmentByTag (string tag) => added.Concat (detached).LastOrDefault (f => f.Tag == tag);
 
-		/// <summary>Undoes the last transaction that was added to the back stack.</summary>
-		public void PopBackStack () => PopBackStackImmediate ();
+		/// <summary>Undoes the last transaction that was added to the back stack, on the main looper's next pass.</summary>
+		public void PopBackStack () => Enqueue (() => Pop (null, 0));
 
+		/// <summary>Undoes, on the main looper's next pass, the transactions above the last one added to the back stack under
+		/// name (and that one too with PopBackStackInclusive); nothing when there is none.</summary>
+		public void PopBackStack (string name, int flags) => Enqueue (() => Pop (name, flags));
+
+		/// <summary>Runs what is queued, then undoes the last transaction that was added to the back stack.</summary>
 		public bool PopBackStackImmediate ()
 		{
-			if (backStack.Count == 0)
+			ExecPendingActions ();
+			return Pop (null, 0);
+		}
+
+		bool Pop (string name, int flags)
+		{
+			int index = backStack.Count - 1;
+			if (name != null) {
+				index = backStack.FindLastIndex (t => t.Name == name);
+				if (index < 0)
+					return false;
+				if ((flags & PopBackStackInclusive) == 0)
+					index++;
+			}
+			if (index < 0 || index >= backStack.Count)
 				return false;
-			var last = backStack [backStack.Count - 1];
-			backStack.RemoveAt (backStack.Count - 1);
-			last.Undo ();
+			while (backStack.Count > index) {
+				var last = backStack [backStack.Count - 1];
+				backStack.RemoveAt (backStack.Count - 1);
+				last.Undo ();
+			}
 			return true;
 		}
+
+		void Enqueue (Action action)
+		{
+			pending.Enqueue (action);
+			if (pending.Count == 1)
+				new Handler (Looper.MainLooper).Post (ExecPendingActions);
+		}
+
+		void ExecPendingActions ()
+		{
+			while (pending.Count > 0)
+				pending.Dequeue () ();
+		}
+
+		/// <summary>A commit runs now, or behind what is queued (its back-stack index is then not known yet: -1).</summary>
+		internal int Execute (Func<int> run)
+		{
+			if (pending.Count == 0)
+				return run ();
+			Enqueue (() => run ());
+			return -1;
+		}
+
+		/// <summary>
+		/// The stand-in's own, for QMUI's startFragmentAndDestroyCurrent (which rewrites AndroidX's back-stack records): next
+		/// is added to the container in place of current, which is destroyed, and takes current's place (under name) in the
+		/// back-stack transaction that added current.
+		/// </summary>
+		public int ReplaceDestroyingCurrent (Fragment current, Fragment next, int containerViewId, string name)
+			=> Execute (() => {
+				if (current != null)
+					backStack.LastOrDefault (t => t.Adds (current))?.PutInPlace (current, next, name);
+				var transaction = BeginTransaction ();
+				if (current != null)
+					transaction.Remove (current);
+				transaction.Add (containerViewId, next, name).CommitNow ();
+				return -1;
+			});
 
 		internal void Committed (FragmentTransaction transaction)
 		{
@@ -168,6 +232,7 @@ namespace AndroidX.Fragment.App {
 		internal FragmentTransaction (FragmentManager manager) { this.manager = manager; }
 
 		internal bool AddedToBackStack { get; private set; }
+		internal string Name { get; private set; }
 
 		public FragmentTransaction Add (Fragment fragment, string tag) => Then (Op.Add, fragment, 0, tag);
 		public FragmentTransaction Add (int containerViewId, Fragment fragment) => Then (Op.Add, fragment, containerViewId, null);
@@ -184,10 +249,36 @@ namespace AndroidX.Fragment.App {
 		public FragmentTransaction AddToBackStack (string name)
 		{
 			AddedToBackStack = true;
+			Name = name;
 			return this;
 		}
 
-		public int Commit () => Run ();
+		public int Commit ()
+		{
+			if (committed)
+				throw new Java.Lang.IllegalStateException ("commit already called");
+			committed = true;
+			return manager.Execute (Run);
+		}
+
+		/// <summary>Runs the transaction now, whatever is queued.</summary>
+		public void CommitNow ()
+		{
+			if (committed)
+				throw new Java.Lang.IllegalStateException ("commit already called");
+			committed = true;
+			Run ();
+		}
+
+		internal bool Adds (Fragment fragment) => steps.Any (s => s.Fragment == fragment && (s.Op == Op.Add || s.Op == Op.Replace));
+
+		/// <summary>next stands where fragment was added, and the transaction is named name.</summary>
+		internal void PutInPlace (Fragment fragment, Fragment next, string name)
+		{
+			foreach (var s in steps.Where (s => s.Fragment == fragment && (s.Op == Op.Add || s.Op == Op.Replace)))
+				s.Fragment = next;
+			Name = name;
+		}
 
 		/// <summary>Adds into a container view given as such (a pager's page), not looked up by id.</summary>
 		internal FragmentTransaction Add (ViewGroup container, Fragment fragment, string tag)
@@ -204,9 +295,6 @@ namespace AndroidX.Fragment.App {
 
 		int Run ()
 		{
-			if (committed)
-				throw new Java.Lang.IllegalStateException ("commit already called");
-			committed = true;
 			foreach (var s in steps) {
 				switch (s.Op) {
 				case Op.Add:

@@ -1,6 +1,6 @@
 // Stand-in for AndroidX RecyclerView (androidx.recyclerview.widget): a plain view group that lays out its adapter's
-// items through its layout manager whenever the adapter, the layout manager or the adapter's data changes; every
-// item is created and bound (nothing scrolls out of view, nothing draws).
+// items through its layout manager on the main looper's next pass after the adapter, the layout manager or the
+// adapter's data changes; every item is created and bound (nothing scrolls out of view, nothing draws).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,6 +19,7 @@ namespace AndroidX.RecyclerView.Widget {
 		Adapter adapter;
 		LayoutManager layoutManager;
 		readonly Recycler recycler;
+		bool layoutRequested;
 
 		public RecyclerView (Context context) : this (context, null) {}
 		public RecyclerView (Context context, IAttributeSet attrs) : this (context, attrs, 0) {}
@@ -40,7 +41,7 @@ namespace AndroidX.RecyclerView.Widget {
 			RemoveAllViews ();
 			adapter = value;
 			adapter?.Views.Add (this);
-			LayoutItems ();
+			RequestLayoutPass ();
 		}
 
 		public virtual LayoutManager GetLayoutManager () => layoutManager;
@@ -51,14 +52,24 @@ namespace AndroidX.RecyclerView.Widget {
 			layoutManager = layout;
 			if (layout != null)
 				layout.RecyclerView = this;
-			LayoutItems ();
+			RequestLayoutPass ();
 		}
 
 		public ViewHolder FindViewHolderForLayoutPosition (int position) => recycler.Holder (position);
 
-		/// <summary>Lays out every item again (what a layout pass after a data change does).</summary>
-		internal void LayoutItems ()
+		/// <summary>Asks for a layout pass: it comes on the main looper, once however often it is asked for before.</summary>
+		void RequestLayoutPass ()
 		{
+			if (layoutRequested)
+				return;
+			layoutRequested = true;
+			Post (LayoutItems);
+		}
+
+		/// <summary>Lays out every item again (the layout pass).</summary>
+		void LayoutItems ()
+		{
+			layoutRequested = false;
 			if (adapter == null || layoutManager == null)
 				return;
 			layoutManager.OnLayoutChildren (recycler, new State (adapter.ItemCount));
@@ -83,7 +94,7 @@ namespace AndroidX.RecyclerView.Widget {
 			public virtual void OnViewRecycled (Java.Lang.Object holder) {}
 			public virtual bool OnFailedToRecycleView (Java.Lang.Object holder) => false;
 
-			/// <summary>Every change lays the attached views out again.</summary>
+			/// <summary>Every change asks the attached views for a layout pass.</summary>
 			public void NotifyDataSetChanged () => Changed ();
 			public void NotifyItemChanged (int position) => Changed ();
 			public void NotifyItemChanged (int position, Java.Lang.Object payload) => Changed ();
@@ -96,7 +107,7 @@ namespace AndroidX.RecyclerView.Widget {
 			void Changed ()
 			{
 				foreach (var view in Views.ToList ())
-					view.LayoutItems ();
+					view.RequestLayoutPass ();
 			}
 
 			/// <summary>A holder for the item at position, made or reused, and bound.</summary>

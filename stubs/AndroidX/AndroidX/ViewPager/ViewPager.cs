@@ -1,6 +1,7 @@
 // Stand-in for AndroidX ViewPager (androidx.viewpager.widget): a plain view group that keeps its adapter's pages
-// within the off-screen limit of the current one instantiated (as children of the pager), and tells its page change
-// listeners when the current page changes (arriving at once); nothing draws.
+// within the off-screen limit of the current one instantiated (as children of the pager), from the layout pass that
+// follows setting the adapter on the main looper, and tells its page change listeners when the current page changes
+// (arriving at once); nothing draws.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,6 +22,7 @@ namespace AndroidX.ViewPager.Widget {
 		PagerAdapter adapter;
 		int currentItem;
 		int offscreenPageLimit = 1;
+		bool layoutPending;
 
 		public ViewPager (Context context) : base (context) {}
 		public ViewPager (Context context, IAttributeSet attrs) : base (context, attrs) {}
@@ -41,7 +43,14 @@ namespace AndroidX.ViewPager.Widget {
 				currentItem = 0;
 				if (adapter != null) {
 					adapter.Pagers.Add (this);
-					Populate ();
+					// The pages come with the next layout pass.
+					if (!layoutPending) {
+						layoutPending = true;
+						Post (() => {
+							layoutPending = false;
+							Populate ();
+						});
+					}
 				}
 			}
 		}
@@ -90,10 +99,10 @@ namespace AndroidX.ViewPager.Widget {
 		public void AddOnPageChangeListener (IOnPageChangeListener listener) => listeners.Add (listener);
 		public void SetPageTransformer (bool reverseDrawingOrder, IPageTransformer transformer) => PageTransformer = transformer;
 
-		/// <summary>Instantiates the pages within the limit of the current one and destroys the others.</summary>
+		/// <summary>Instantiates the pages within the limit of the current one and destroys the others (not before the first layout pass).</summary>
 		internal void Populate ()
 		{
-			if (adapter == null)
+			if (adapter == null || layoutPending)
 				return;
 			int count = adapter.Count;
 			if (count == 0) {
