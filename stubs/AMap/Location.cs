@@ -47,7 +47,7 @@ namespace Com.Amap.Api.Location {
 			new Handler (Looper.MainLooper).Post (() => {
 				if (!IsStarted)
 					return;
-				var fix = Read (System.Environment.GetEnvironmentVariable ("TOURISM_LOCATION") ?? "26.653325,106.636577");
+				var fix = Read ();
 				Location?.Invoke (this, new AMapLocationEventArgs (fix));
 			});
 		}
@@ -60,8 +60,10 @@ namespace Com.Amap.Api.Location {
 			Location = null;
 		}
 
-		static AMapLocation Read (string setting)
+		/// <summary>The device's position: the setting TOURISM_LOCATION read as a fix.</summary>
+		internal static AMapLocation Read ()
 		{
+			var setting = System.Environment.GetEnvironmentVariable ("TOURISM_LOCATION") ?? "26.653325,106.636577";
 			var parts = setting.Split (',');
 			string part (int i) => i < parts.Length && parts [i].Trim ().Length > 0 ? parts [i].Trim () : null;
 			if (parts.Length < 2 || !double.TryParse (parts [0], NumberStyles.Float, CultureInfo.InvariantCulture, out var lat)

@@ -1,10 +1,14 @@
 // Stand-in for the WeChat open SDK's com.tencent.mm.opensdk.openapi: the API object made by WXAPIFactory and the
-// event handler. It stands in for the WeChat app too: the app counts as installed, and a sign-in request is
-// answered the way WeChat answers it, by starting the app's "<package>.wxapi.WXEntryActivity" with the response
-// in the intent; HandleIntent there reads it back and calls OnResp. The user's answer is the setting
-// TOURISM_WX_CODE: the auth code handed back; unset, the user denies the sign-in (-4).
+// event handler. It stands in for the WeChat app too: the app counts as installed, to the SDK and to PackageManager
+// (as com.tencent.mm, from when this SDK is loaded), and a sign-in request is answered the way WeChat answers it, by
+// starting the app's "<package>.wxapi.WXEntryActivity" with the response in the intent; HandleIntent there reads it
+// back and calls OnResp. The user's answer is the setting TOURISM_WX_CODE: the auth code handed back; unset, the user
+// denies the sign-in (-4). What is sent to WeChat with an Android send intent (an image to a chat or the moments) is
+// recorded in WeChatApp.Shared.
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using Android.App;
 using Android.Content;
 using Com.Tencent.MM.Opensdk.Modelbase;
@@ -78,5 +82,27 @@ namespace Com.Tencent.MM.Opensdk.Openapi {
 			.SelectMany (a => { try { return a.GetTypes (); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where (t => t != null).ToArray (); } })
 			.FirstOrDefault (t => t.GetCustomAttributes (typeof (ActivityAttribute), false).Cast<ActivityAttribute> ()
 				.Any (a => a.Name == name));
+	}
+
+	/// <summary>The WeChat app on the device: its package, installed for PackageManager, takes the send intents started for it.</summary>
+	public static class WeChatApp {
+		public const string PackageName = "com.tencent.mm";
+
+		/// <summary>One thing shared to WeChat: the screen that took it (ShareImgUI, a chat; ShareToTimeLineUI, the moments), the stream's Uri and its type.</summary>
+		public record Share (string Screen, string Stream, string Type);
+
+		/// <summary>What was shared to WeChat, in order.</summary>
+		public static List<Share> Shared { get; } = new List<Share> ();
+
+		[ModuleInitializer]
+		internal static void Install () => Android.Content.PM.PackageManager.Install (PackageName, StartActivity);
+
+		static void StartActivity (Intent intent)
+		{
+			if (intent.Action != Intent.ActionSend)
+				return;
+			lock (Shared)
+				Shared.Add (new Share (intent.Component?.ClassName, intent.GetParcelableExtra (Intent.ExtraStream)?.ToString (), intent.Type));
+		}
 	}
 }

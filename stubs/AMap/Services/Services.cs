@@ -1,7 +1,9 @@
 // Stand-in for AMap's search services (com.amap.api.services: core, geocoder, help, nearby, poisearch, route,
 // routepoisearch, share, weather): the queries, results and listener interfaces that part 001 names and does not hold.
-// No search service stands behind them: a POI or route search answers, on the main looper, with an empty result
-// for its query (code 1000, success); a weather search, which has no empty answer, with code 1804 (no network).
+// No search service stands behind them: a route search or a POI search by keyword answers, on the main looper, with
+// an empty result for its query (code 1000, success); a nearby POI search (one with a bound) with one point of
+// interest at the searched point, in the city and adCode of the setting TOURISM_LOCATION (none when it names no
+// adCode); a weather search, which has no empty answer, with code 1804 (no network).
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -23,6 +25,7 @@ namespace Com.Amap.Api.Services.Core {
 		public string Title { get; set; }
 		public string Snippet { get; set; }
 		public string AdCode { get; set; }
+		public string CityName { get; set; }
 	}
 }
 
@@ -79,6 +82,9 @@ namespace Com.Amap.Api.Services.Poisearch {
 		public void SearchPOIAsyn ()
 		{
 			var result = new PoiResult (query);
+			var place = Com.Amap.Api.Location.AMapLocationClient.Read ();
+			if (Bound != null && place.AdCode != null)
+				result.Pois.Add (new Core.PoiItem { Distance = 0, CityName = place.City, AdCode = place.AdCode });
 			new Handler (Looper.MainLooper).Post (() => PoiSearched?.Invoke (this, new PoiSearchedEventArgs (result, 1000)));
 		}
 

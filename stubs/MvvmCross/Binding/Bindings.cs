@@ -1,6 +1,7 @@
 // Stand-in for MvvmCross.Binding: the binding builder, binding contexts, and the bindings a text such
 // as "Text Name; Visibility VisibilityMore(Count, 0); Click SaveCommand" makes: a target property set
-// from the source (and again on PropertyChanged), or a target event that executes an ICommand.
+// from the source (and again on PropertyChanged; a bool on a Visibility shows Visible or Gone), or a
+// target event that executes an ICommand.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -511,6 +512,9 @@ namespace MvvmCross.Binding.Bindings
             if (type == typeof(string))
                 return value.ToString();
             var underlying = Nullable.GetUnderlyingType(type) ?? type;
+            // MvvmCross's visibility conversion: true shows the view, false makes it gone.
+            if (underlying == typeof(global::Android.Views.ViewStates) && value is bool visible)
+                return visible ? global::Android.Views.ViewStates.Visible : global::Android.Views.ViewStates.Gone;
             if (underlying.IsEnum)
                 return value is string s ? Enum.Parse(underlying, s) : Enum.ToObject(underlying, value);
             if (value is IConvertible)

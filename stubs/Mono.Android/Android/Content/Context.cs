@@ -1,7 +1,8 @@
 // Stand-in for Android's android.content.Context: the app's environment. One device: its system services, its
 // package (PackageManager), its folders (under Context.DataRoot: the setting TOURISM_ANDROID_DATA, or a folder in the
 // temp directory), its granted permissions and the activities started (an activity class in the app is created and
-// run through its lifecycle on the main looper; any other intent is only recorded in StartedIntents).
+// run through its lifecycle on the main looper; an intent for an app installed with PackageManager.Install, or a
+// chooser over one, is handed to that app on the main looper; any other intent is only recorded in StartedIntents).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -57,7 +58,7 @@ namespace Android.Content {
 			ClipboardService => new ClipboardManager (),
 			InputMethodService => new Android.Views.InputMethods.InputMethodManager (),
 			PowerService => new PowerManager (),
-			SensorService => new Android.Hardware.SensorManager (),
+			SensorService => Android.Hardware.SensorManager.Device,
 			_ => null,
 		});
 
@@ -89,6 +90,12 @@ namespace Android.Content {
 				var activity = (Android.App.Activity) Activator.CreateInstance (type);
 				activity.Intent = intent;
 				Looper.MainLooper.Enqueue (() => activity.PerformLaunch (null));
+				return;
+			}
+			// A chooser over an intent for one app leaves the user that app to pick.
+			var target = intent.Action == Intent.ActionChooser && intent.GetParcelableExtra (Intent.ExtraIntent) is Intent chosen ? chosen : intent;
+			if (PackageManager.App (target.Component?.PackageName ?? target.Package) is Action<Intent> app) {
+				Looper.MainLooper.Enqueue (() => app (target));
 				return;
 			}
 			lock (StartedIntents)

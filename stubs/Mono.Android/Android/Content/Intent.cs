@@ -61,6 +61,7 @@ namespace Android.Content {
 		public Intent PutParcelableArrayListExtra (string name, IList<IParcelable> value) { extras [name] = value; return this; }
 
 		public string GetStringExtra (string name) => extras.TryGetValue (name, out var v) ? v as string : null;
+		public Java.Lang.Object GetParcelableExtra (string name) => extras.TryGetValue (name, out var v) ? v as Java.Lang.Object : null;
 		public Java.IO.ISerializable GetSerializableExtra (string name) => extras.TryGetValue (name, out var v) ? v as Java.IO.ISerializable : null;
 
 		public static Intent CreateChooser (Intent target, string title)

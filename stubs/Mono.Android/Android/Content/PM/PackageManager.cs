@@ -1,5 +1,7 @@
 // Stand-in for Android's android.content.pm.PackageManager (and the pm enums the code names): the app itself and the packages set as installed
-// (the stand-in's own InstalledPackages: e.g. "com.tencent.mm" for WeChat).
+// (the stand-in's own InstalledPackages: e.g. "com.tencent.mm" for WeChat), among them the other apps' stand-ins put on the device with
+// Install, which take the activity intents for their package.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Runtime;
@@ -13,6 +15,16 @@ namespace Android.Content.PM {
 		public static string AppVersionName { get; set; } = "1.0";
 		/// <summary>The stand-in's own: the other packages on the device.</summary>
 		public static HashSet<string> InstalledPackages { get; } = new HashSet<string> ();
+		static readonly Dictionary<string, Action<Intent>> apps = new Dictionary<string, Action<Intent>> ();
+
+		/// <summary>The stand-in's own: installs another app's stand-in; Context.StartActivity hands it the intents for its package.</summary>
+		public static void Install (string packageName, Action<Intent> startActivity)
+		{
+			InstalledPackages.Add (packageName);
+			apps [packageName] = startActivity;
+		}
+
+		internal static Action<Intent> App (string packageName) => packageName != null && apps.TryGetValue (packageName, out var app) ? app : null;
 
 		static IEnumerable<string> All => new [] { AppPackageName }.Concat (InstalledPackages);
 

@@ -1,6 +1,7 @@
 // Stand-in for MvvmCross.Droid.Support.V4.EventSource: the adapter that gives an event-source fragment
-// its view model (from the request in its Arguments, or the cache) and its binding context, and the
-// dialog fragment that raises the lifecycle events.
+// its view model (from the cache, or the request in its Arguments, or a default one when it has Arguments
+// or saved state without a request; none when it has neither) and its binding context, and the dialog
+// fragment that raises the lifecycle events.
 using System;
 using Android.Content;
 using Android.OS;
@@ -38,7 +39,8 @@ namespace MvvmCross.Droid.Support.V4.EventSource
 
         /// <summary>
         /// A view without a view model gets the one cached for it, or else one loaded from the request
-        /// serialized in its Arguments, or else one of the type it names with no parameters.
+        /// serialized in its Arguments, or else, when it has Arguments or saved state, one of the type it
+        /// names with no parameters; with neither it gets none (the view makes its own).
         /// </summary>
         protected virtual void HandleCreateCalled(object sender, MvxValueEventArgs<Bundle> e)
         {
@@ -51,7 +53,10 @@ namespace MvvmCross.Droid.Support.V4.EventSource
                 FragmentView.ViewModel = cached;
                 return;
             }
-            var serialized = FragmentView.ToFragment()?.Arguments?.GetString(ViewModelRequestBundleKey);
+            var arguments = FragmentView.ToFragment()?.Arguments;
+            if (arguments == null && e.Value == null)
+                return;
+            var serialized = arguments?.GetString(ViewModelRequestBundleKey);
             var request = serialized != null
                 ? Mvx.IoCProvider.Resolve<IMvxNavigationSerializer>().Serializer.DeserializeObject<MvxViewModelRequest>(serialized)
                 : viewModelType == null ? null : new MvxViewModelRequest(viewModelType);
