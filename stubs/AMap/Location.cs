@@ -1,7 +1,8 @@
 // Stand-in for AMap's location SDK (com.amap.api.location): the client reports the device's position, which
 // here is the setting TOURISM_LOCATION, "lat,lng[,city,adCode[,poiName,address]]" (default: the map's starting
 // point in the app, 26.653325,106.636577, in 贵阳市 (adCode 520115), as the SDK names the place of a fix).
-// StartLocation delivers one fix to the Location handlers on the main looper; a malformed setting delivers a failed fix (ErrorCode 1, ErrorInfo set).
+// StartLocation delivers one fix to the Location handlers on the main looper; a malformed setting delivers a failed
+// fix (ErrorCode 1, ErrorInfo set).
 using System;
 using System.Globalization;
 using Android.Content;
@@ -47,7 +48,7 @@ namespace Com.Amap.Api.Location {
 			new Handler (Looper.MainLooper).Post (() => {
 				if (!IsStarted)
 					return;
-				var fix = Read (System.Environment.GetEnvironmentVariable ("TOURISM_LOCATION") ?? "26.653325,106.636577,贵阳市,520115");
+				var fix = Read ();
 				Location?.Invoke (this, new AMapLocationEventArgs (fix));
 			});
 		}
@@ -60,8 +61,10 @@ namespace Com.Amap.Api.Location {
 			Location = null;
 		}
 
-		static AMapLocation Read (string setting)
+		/// <summary>The device's position: the setting TOURISM_LOCATION read as a fix.</summary>
+		internal static AMapLocation Read ()
 		{
+			var setting = System.Environment.GetEnvironmentVariable ("TOURISM_LOCATION") ?? "26.653325,106.636577,贵阳市,520115";
 			var parts = setting.Split (',');
 			string part (int i) => i < parts.Length && parts [i].Trim ().Length > 0 ? parts [i].Trim () : null;
 			if (parts.Length < 2 || !double.TryParse (parts [0], NumberStyles.Float, CultureInfo.InvariantCulture, out var lat)

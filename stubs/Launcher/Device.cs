@@ -43,23 +43,22 @@ namespace Launcher {
 		public void OnActivityStopped (Activity activity) {}
 		public void OnActivitySaveInstanceState (Activity activity, Android.OS.Bundle outState) {}
 
-		/// <summary>Runs the main looper until the app has been idle for half a second (nothing run on the looper, no work on the
-		/// thread pool, little time on the processor: the app's requests and the server in it are done), and for at least the given seconds.</summary>
+		/// <summary>Runs the main looper until the app has been idle for half a second (nothing run on the looper, little
+		/// time on the processor: the app's requests and the server in it are done), and for at least the given seconds.</summary>
 		public static void Settle (double seconds)
 		{
 			var process = System.Diagnostics.Process.GetCurrentProcess ();
 			var start = DateTime.UtcNow;
-			var (idle, work, cpu) = (start, ThreadPool.CompletedWorkItemCount, process.TotalProcessorTime);
+			var (idle, cpu) = (start, process.TotalProcessorTime);
 			while (DateTime.UtcNow - start < TimeSpan.FromSeconds (seconds + 20)) {
 				var ran = Looper.MainLooper.RunPending ();
 				Thread.Sleep (20);
 				process.Refresh ();
-				var (nowWork, nowCpu) = (ThreadPool.CompletedWorkItemCount, process.TotalProcessorTime);
-				if (ran > 0 || nowWork != work || nowCpu - cpu > TimeSpan.FromMilliseconds (5))
+				if (ran > 0 || process.TotalProcessorTime - cpu > TimeSpan.FromMilliseconds (5))
 					idle = DateTime.UtcNow;
 				else if (DateTime.UtcNow - start >= TimeSpan.FromSeconds (seconds) && DateTime.UtcNow - idle > TimeSpan.FromMilliseconds (500))
 					return;
-				(work, cpu) = (nowWork, nowCpu);
+				cpu = process.TotalProcessorTime;
 			}
 		}
 
@@ -128,7 +127,7 @@ namespace Launcher {
 		static bool IsShown (View view)
 		{
 			for (; view != null; view = view.Parent as View) {
-				if (view.Visibility != ViewStates.Visible)
+				if (view.Visibility != ViewStates.Visible || view.Parent is AndroidX.ViewPager.Widget.ViewPager pager && !pager.IsOnScreen (view))
 					return false;
 				if (view.Parent == null)
 					return Window.Shown.Any (w => w.Root == view) || view.Context is Activity a && a.Window.DecorView == view;
@@ -138,7 +137,7 @@ namespace Launcher {
 
 		void PrintView (View view, string indent)
 		{
-			if (view.Visibility != ViewStates.Visible)
+			if (view.Visibility != ViewStates.Visible || view.Parent is AndroidX.ViewPager.Widget.ViewPager pager && !pager.IsOnScreen (view))
 				return;
 			var line = $"{indent}[{numbered.Count}] {view.GetType ().Name}";
 			numbered.Add (view);
@@ -215,7 +214,7 @@ namespace Launcher {
 				(span ?? throw new DeviceException ("no link there")).OnClick (textView);
 				return;
 			case "steps":
-				((SensorManager) Android.App.Application.Context.GetSystemService (Context.SensorService)).Report (SensorType.StepCounter, float.Parse (words [1]));
+				SensorManager.SetStepCount (float.Parse (words [1]));
 				return;
 			case "result":
 				Answer (words [1] == "ok", words.Length > 2 ? words [2] : null);
