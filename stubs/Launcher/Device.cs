@@ -2,7 +2,7 @@
 // callbacks), its screen, back key and step counter, and the other apps that answer a request started for a result.
 // Launch creates the application, runs Setup and launches MainActivity; Do runs one of the user's commands (README),
 // drains the main looper until the app is idle and gives back what is on the screen: the activity, the fragments
-// shown, the views of the top window numbered, and the toasts shown since.
+// shown, the views of the top window numbered, and the toasts shown and what was shared to WeChat since.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -113,6 +113,12 @@ namespace Launcher {
 				foreach (var toast in Toast.Shown)
 					WriteLine ("toast: " + toast.Text);
 				Toast.Shown.Clear ();
+			}
+			var shared = Com.Tencent.MM.Opensdk.Openapi.WeChatApp.Shared;
+			lock (shared) {
+				foreach (var share in shared)
+					WriteLine ($"shared to WeChat: {share.Screen} {share.Type} {share.Stream}");
+				shared.Clear ();
 			}
 			return screen.ToString ();
 		}
