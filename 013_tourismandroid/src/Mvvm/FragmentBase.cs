@@ -208,16 +208,14 @@ namespace tourism_android.Mvvm
         #endregion 
 
         /// <summary>
-        /// Wraps a managed model so it can go where a Java ISerializable is required.
+        /// Wraps a managed model so it can go where a Java ISerializable is required; one type
+        /// with Tool.PublicFragmentSerializableMode's, which readers cast to.
         /// </summary>
-        public class SerializableModel<T> : Java.Lang.Object, Java.IO.ISerializable
+        public class SerializableModel<T> : PublicFragmentSerializableMode.SerializableModel<T>
         {
-            public SerializableModel(T model)
+            public SerializableModel(T model) : base(model)
             {
-                Model = model;
             }
-
-            public T Model { get; set; }
         }
     }
 }

@@ -63,7 +63,7 @@ namespace  tourism_android.View
             var value = Arguments.GetSerializable(Class.SimpleName);
             // A missing argument leaves the point detail null, and SendComment then reads PointId
             // from it.
-            inputTipsDetailsModel = value.IsNull() ? null : value.As<FragmentBase<Push_Card_Details.Model>.SerializableModel<ClockPointDetail>>().Model;
+            inputTipsDetailsModel = value.IsNull() ? null : value.As<PublicFragmentSerializableMode.SerializableModel<ClockPointDetail>>().Model;
             return T;
         }
 

@@ -66,7 +66,7 @@ namespace tourism_android.View
             select_edit = root.FindViewById<ImageView>(Resource.Id.tips_edit);
             // Missing or mistyped arguments fall back to an empty TipForDate, so Tips is null and
             // Date is the default DateTime.
-            TipForDate tipForDate = Arguments?.GetSerializable(Class.SimpleName) is not SerializableModel<TipForDate> t ? new TipForDate() : t.Model;
+            TipForDate tipForDate = Arguments?.GetSerializable(Class.SimpleName) is not PublicFragmentSerializableMode.SerializableModel<TipForDate> t ? new TipForDate() : t.Model;
             ViewModel = new Model
             {
                 TipForDateInfo = tipForDate,
@@ -520,7 +520,7 @@ namespace tourism_android.View
         {
             // If the result carries no stop, createTrackInfo is null, and the Day comparison in
             // the posted block dereferences it.
-            CreateTrackInfo createTrackInfo = !(data.GetSerializableExtra("Data") is SerializableModel<CreateTrackInfo> model) ? null : model.Model;
+            CreateTrackInfo createTrackInfo = !(data.GetSerializableExtra("Data") is PublicFragmentSerializableMode.SerializableModel<CreateTrackInfo> model) ? null : model.Model;
             View.Post(() =>
             {
                 foreach (InputCreateTipsForTrackModel item in ViewModel.UploadData.InputCreateTipsForTrackModelList)
@@ -546,7 +546,7 @@ namespace tourism_android.View
             {
                 // Stops returned by the add screen are appended to the page currently shown, not
                 // to the day recorded in the request.
-                List<CreateTrackInfo> createTrackInfos = !(data.GetSerializableExtra("Data") is SerializableModel<List<CreateTrackInfo>> model) ? null : model.Model;
+                List<CreateTrackInfo> createTrackInfos = !(data.GetSerializableExtra("Data") is PublicFragmentSerializableMode.SerializableModel<List<CreateTrackInfo>> model) ? null : model.Model;
                 if (!createTrackInfos.IsNull() && createTrackInfos.Count > 0)
                 {
                     foreach (InputCreateTipsForTrackModel item in ViewModel.UploadData.InputCreateTipsForTrackModelList)

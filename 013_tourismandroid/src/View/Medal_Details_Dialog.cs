@@ -39,7 +39,7 @@ namespace tourism_android.View
             image = view.FindViewById<ImageView>(Resource.Id.image);
             // Arguments must be set before the dialog is shown; with no entry under the simple
             // name Data stays null.
-            ViewModel.Data = Arguments.GetSerializable(Class.SimpleName).IsNull() ? null : ((User_Tips.SerializableModel<MedalDetailsInfo>)Arguments.GetSerializable(Class.SimpleName)).Model;
+            ViewModel.Data = Arguments.GetSerializable(Class.SimpleName).IsNull() ? null : ((PublicFragmentSerializableMode.SerializableModel<MedalDetailsInfo>)Arguments.GetSerializable(Class.SimpleName)).Model;
 
             return view;
         }

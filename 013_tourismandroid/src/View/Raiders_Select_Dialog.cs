@@ -120,7 +120,7 @@ namespace tourism_android.View
             // TravelThemeArray null, so the bind handlers that read them need the argument that
             // Raiders always supplies.
             OutPutData1 = serializable.IsNull() == false ?
-                                       ((FragmentBase<Raiders.Model>.SerializableModel<OutPutData>)serializable).Model :
+                                       ((PublicFragmentSerializableMode.SerializableModel<OutPutData>)serializable).Model :
                                        new OutPutData();
 
 

@@ -99,7 +99,7 @@ namespace tourism_android.View
 
             // The argument is expected under the fragment's SimpleName key; when it is absent the
             // request model stays null.
-            inputTipsDetailsModel = serializable.IsNull() ? null : ((FragmentBase<Starategy_Map.MapModel>.SerializableModel<InputTipsDetailsModel>)serializable).Model;
+            inputTipsDetailsModel = serializable.IsNull() ? null : ((PublicFragmentSerializableMode.SerializableModel<InputTipsDetailsModel>)serializable).Model;
 
             SetPageViewData();
 

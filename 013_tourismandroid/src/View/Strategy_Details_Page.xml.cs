@@ -191,9 +191,6 @@ public class Strategy_Details_Page : FragmentBase<Strategy_Details_Page.Model>
             // The translucent background is set while an overlay is shown in the frame, and reset
             // to 0 (no background) whenever the overlay is popped.
             this.frameLayout.SetBackgroundResource(Resource.Drawable.lucency);
-            // The key of the serialized argument is the share type name, so the share sheet reads
-            // its data under whichever of the two names was chosen above.
-            control.Arguments.PutSerializable(type, new SerializableModel<InputDeleteDataidModel>(new InputDeleteDataidModel { DeleteId = ViewModel.TipsId, DeleteType = 3 }));
             control.CreateRequestParam(new MvvmCross.ViewModels.MvxViewModelRequest<Sharing.SharingModel>
             {
                 ParameterValues = new Dictionary<string, string>
@@ -201,6 +198,9 @@ public class Strategy_Details_Page : FragmentBase<Strategy_Details_Page.Model>
                     { nameof(Sharing.SharingModel.ImageUrl), ViewModel.DetailsData == null?"": ViewModel.DetailsData.TipsImage.RemoteFilePath }
                 }
             });
+            // The key of the serialized argument is the share type name, so the share sheet reads
+            // its data under whichever of the two names was chosen above.
+            control.Arguments.PutSerializable(type, new SerializableModel<InputDeleteDataidModel>(new InputDeleteDataidModel { DeleteId = ViewModel.TipsId, DeleteType = 3 }));
          
             var transitionConfig = AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_CONFIG;
             this.ChildFragmentManager.BeginTransaction()

@@ -72,9 +72,9 @@ namespace tourism_android.View
             var mRes = 2131493136;
             // The arguments bundle is read under this class's simple name as the key.
             var serializable = Arguments.GetSerializable(Class.SimpleName);
-            // The serialized wrapper is cast to Strategy_Index_Page's SerializableModel, which
+            // The serialized wrapper (Strategy_Index_Page's SerializableModel) is read as its base, which
             // unwraps the condition lists.
-            inputTipsDetailsModel = serializable.IsNull() ? null : ((FragmentBase<Strategy_Index_Page.Model>.SerializableModel<
+            inputTipsDetailsModel = serializable.IsNull() ? null : ((PublicFragmentSerializableMode.SerializableModel<
                         Tourism.STD.Models.Phone.Tips.TypeConditionListApp>)(object)serializable).Model;
             // Without the passed-in condition lists there is nothing to show. The bare view is
             // returned with no lists and no ViewModel, so the reset and submit commands stay
