@@ -6,8 +6,8 @@ namespace tourism_android
     public enum ReportlType
     {
         /// <summary>
-        /// 评论
+        /// 评论 (the models' EnumCollectLikeDelReportCommentType.Comment, which the server reads)
         /// </summary>
-        评论
+        评论 = (int)Tourism.STD.EnumCollectLikeDelReportCommentType.Comment
     }
 }
