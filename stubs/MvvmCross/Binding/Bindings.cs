@@ -166,7 +166,8 @@ namespace MvvmCross.Binding.Bindings
 {
     /// <summary>
     /// A dotted property path on the data context ("" or "." is the data context itself); it notes
-    /// each INotifyPropertyChanged object and property it reads.
+    /// each INotifyPropertyChanged object and property it reads. A getter that throws gives no value
+    /// (null), as MvvmCross leaves a source property read error unset rather than failing the view.
     /// </summary>
     public class MvxPathSourceStep : IMvxSourceStep
     {
@@ -191,7 +192,14 @@ namespace MvvmCross.Binding.Bindings
                     return null;
                 if (current is INotifyPropertyChanged npc)
                     Watched.Add(new KeyValuePair<INotifyPropertyChanged, string>(npc, part));
-                current = MvxReflection.FindProperty(current.GetType(), part)?.GetValue(current);
+                try
+                {
+                    current = MvxReflection.FindProperty(current.GetType(), part)?.GetValue(current);
+                }
+                catch (TargetInvocationException)
+                {
+                    return null;
+                }
             }
             return current;
         }
@@ -204,8 +212,17 @@ namespace MvvmCross.Binding.Bindings
             for (var i = 0; i < _parts.Length - 1 && owner != null; i++)
                 owner = MvxReflection.FindProperty(owner.GetType(), _parts[i])?.GetValue(owner);
             var property = owner == null ? null : MvxReflection.FindProperty(owner.GetType(), _parts[^1]);
-            if (property != null && property.CanWrite)
+            if (property == null || !property.CanWrite)
+                return;
+            // A value the property's type cannot take ("" or "abc" for a number) leaves it as it
+            // was, as MvvmCross logs a failed write back rather than failing the view.
+            try
+            {
                 property.SetValue(owner, MvxReflection.ConvertTo(value, property.PropertyType));
+            }
+            catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)
+            {
+            }
         }
     }
 
