@@ -1,11 +1,18 @@
+using System.Collections.Generic;
 using Android.Content;
 using Android.Views;
+using Android.Widget;
 using MultiplePlatform;
 using MvvmCross;
 using MvvmCross.Binding.Bindings;
 using MvvmCross.Binding.Bindings.SourceSteps;
 using MvvmCross.Binding.Combiners;
+using MvvmCross.Platforms.Android.Binding;
+using MvvmCross.Platforms.Android.Binding.BindingContext;
+using MvvmCross.Platforms.Android.Binding.Views;
+using Tourism.STD.Models.Phone.Index;
 using tourism_android;
+using tourism_android.MvxAdapterEx;
 using tourism_android.Tool;
 using Xunit;
 
@@ -81,6 +88,39 @@ namespace Tourism.Tests
             Assert.Equal(111319.49, DistanceEx.Distance(0, 0, 1, 0), 2);
             Assert.Equal(55659.22, DistanceEx.Distance(60, 100, 60, 101), 2);
             Assert.Equal(0, DistanceEx.Distance(39.9, 116.4, 39.9, 116.4));
+        }
+
+        private sealed class Inflater : IMvxLayoutInflaterHolder
+        {
+            public LayoutInflater LayoutInflater { get; } = LayoutInflater.From(new Context());
+        }
+
+        /// <summary>
+        /// The home banner's adapter counts without end so the carousel keeps turning: a page past
+        /// the last item binds the item its position wraps to, and an empty list binds nothing.
+        /// </summary>
+        [Fact]
+        public void CarouselWrapsItsPagesOverTheItems()
+        {
+            var context = new Context();
+            var adapter = new MvxPagerAdapterShuffling<ActivityInfo>(context, new MvxAndroidBindingContext(context, new Inflater()))
+            {
+                ItemTemplateId = Resource.Layout.item_activity_layout,
+                ItemsSource = new List<ActivityInfo>()
+            };
+            var bound = new List<ActivityInfo>();
+            adapter.OnAdapterBind += (s, e) => bound.Add(e.Item);
+            var pager = new FrameLayout(context);
+
+            adapter.InstantiateItem(pager, 0);
+            Assert.Empty(bound);
+
+            var items = new List<ActivityInfo> { new ActivityInfo(), new ActivityInfo() };
+            adapter.ItemsSource = items;
+            adapter.InstantiateItem(pager, 1);
+            adapter.InstantiateItem(pager, 4);
+            adapter.InstantiateItem(pager, 7);
+            Assert.Equal(new[] { items[1], items[0], items[1] }, bound);
         }
     }
 }
