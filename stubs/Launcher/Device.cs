@@ -68,6 +68,7 @@ namespace Launcher {
 			Window.Shown.Clear ();
 			Toast.Shown.Clear ();
 			Activity.PendingRequest = null;
+			Android.OS.PowerManager.IgnoringPackages.Clear ();
 			var application = new Android.App.Application ();
 			var device = new Device ();
 			application.RegisterActivityLifecycleCallbacks (device);
