@@ -65,10 +65,13 @@ namespace Launcher {
 		/// <summary>A new device: the application created, Setup run, MainActivity launched and the looper drained.</summary>
 		public static Device Launch ()
 		{
+			Looper.MainLooper.Clear ();
 			Window.Shown.Clear ();
 			Toast.Shown.Clear ();
 			Activity.PendingRequest = null;
 			Android.OS.PowerManager.IgnoringPackages.Clear ();
+			lock (Com.Tencent.MM.Opensdk.Openapi.WeChatApp.Shared)
+				Com.Tencent.MM.Opensdk.Openapi.WeChatApp.Shared.Clear ();
 			var application = new Android.App.Application ();
 			var device = new Device ();
 			application.RegisterActivityLifecycleCallbacks (device);

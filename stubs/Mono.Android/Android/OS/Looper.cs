@@ -22,6 +22,13 @@ namespace Android.OS {
 				queue.Add ((DateTime.UtcNow.AddMilliseconds (delayMillis), action, owner));
 		}
 
+		/// <summary>The stand-in's own: drops everything queued (a new device starts with an empty queue).</summary>
+		public void Clear ()
+		{
+			lock (queue)
+				queue.Clear ();
+		}
+
 		internal void RemoveAll (object owner)
 		{
 			lock (queue)
