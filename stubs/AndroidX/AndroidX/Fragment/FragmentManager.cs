@@ -132,6 +132,9 @@ namespace AndroidX.Fragment.App {
 				fragment.OnCreate (null);
 				fragment.Created = true;
 			}
+			// A child added while its parent has no view stays created; it gets its view with the parent's.
+			if (ParentFragment != null && ParentFragment.View == null)
+				return;
 			CreateViewAndResume (fragment, container ?? (containerViewId == 0 ? null : ContainerView (containerViewId)));
 		}
 
