@@ -290,8 +290,9 @@ namespace tourism_android.View
             List<LatLonPoint> li;
             using var boud = new LatLngBounds.Builder();
             li = new List<LatLonPoint>();
-            // Every call adds a fresh marker for each stop, and the marker title carries the
-            // stop's TTid. OnMarkerClick relies on that title to find the matching pager page.
+            AMapManager.AMapMarkerForEach(T => T.Remove());
+            // Every call replaces the markers with one for each stop, and the marker title carries
+            // the stop's TTid. OnMarkerClick relies on that title to find the matching pager page.
             var result = ViewModel.TipsInteriorDetailsInfo.ConvertAll(T =>
                {
                    boud.Include(new LatLng((double)T.Lat, (double)T.Lng));
