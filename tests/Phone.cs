@@ -54,7 +54,7 @@ namespace Tourism.Tests
 
         public void Dispose()
         {
-            AppBase.GetService<TokenService>().Dispose();
+            Device.Close();
             AppBase.GetService<SqliteService>().Destroy();
             _web.StopAsync().GetAwaiter().GetResult();
             ClientBase.BaseUrl = _baseUrl;

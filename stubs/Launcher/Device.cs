@@ -83,6 +83,14 @@ namespace Launcher {
 			return device;
 		}
 
+		/// <summary>The app is closed: its activities finish, the top one first, and the looper runs their last steps.</summary>
+		public void Close ()
+		{
+			foreach (var activity in Enumerable.Reverse (activities).ToList ())
+				activity.Finish ();
+			Looper.MainLooper.RunPending ();
+		}
+
 		/// <summary>Runs the command, lets the app settle and gives back the screen (a mistake of the user's is told first).</summary>
 		public string Do (string line)
 		{

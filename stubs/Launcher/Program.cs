@@ -33,6 +33,7 @@ while ((line = Console.ReadLine ()) != null) {
 		break;
 	Console.Write (device.Do (line));
 }
+device.Close ();
 if (web != null)
 	await web.StopAsync ();
 
