@@ -423,7 +423,10 @@ namespace MvvmCross.Binding.Bindings
             if (_property == null)
                 return;
             var value = _source.GetValue();
-            Resubscribe();
+            // The app sets view-model properties off the main thread too (MvvmCross would raise them on it), so two
+            // updates may meet here: the subscriptions change under a lock.
+            lock (_subscribed)
+                Resubscribe();
             _updatingTarget = true;
             try
             {
@@ -471,7 +474,8 @@ namespace MvvmCross.Binding.Bindings
 
         public void Dispose()
         {
-            Unsubscribe();
+            lock (_subscribed)
+                Unsubscribe();
             foreach (var handler in _targetHandlers)
                 handler.Key.RemoveEventHandler(_target, handler.Value);
             _targetHandlers.Clear();

@@ -1,6 +1,7 @@
 // Stand-in for AndroidX Fragment (androidx.fragment.app.DialogFragment): a fragment shown by adding it, with no
 // container, to a manager; its view becomes the content of a dialog that shows while the fragment is started and is
-// dismissed with its view. Dismiss removes the fragment; so does the dialog being dismissed by itself.
+// dismissed with its view. Dismiss removes the fragment on the main looper's next pass; so does the dialog being
+// dismissed by itself.
 using System;
 using Android.App;
 using Android.Content;
@@ -90,7 +91,10 @@ namespace AndroidX.Fragment.App {
 			if (dismissed)
 				return;
 			dismissed = true;
-			ParentFragmentManager?.BeginTransaction ().Remove (this).Commit ();
+			// Android commits the removal for the main looper's next pass: until then the fragment keeps its activity.
+			var removal = ParentFragmentManager?.BeginTransaction ().Remove (this);
+			if (removal != null)
+				new Handler (Looper.MainLooper).Post (() => removal.Commit ());
 		}
 	}
 }

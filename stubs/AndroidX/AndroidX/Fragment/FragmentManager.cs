@@ -2,7 +2,8 @@
 // at Commit, in order; adding a fragment runs its lifecycle up to resumed and puts its view into the container view
 // (found by id in the host's view tree), removing it runs the lifecycle down and takes the view out. A transaction
 // added to the back stack is undone by popping it: PopBackStack queues the pop for the main looper's next pass
-// (a transaction committed while a pop waits runs after it), PopBackStackImmediate pops at once.
+// (a transaction committed while a pop waits runs after it, and one committed off the main thread waits for it),
+// PopBackStackImmediate pops at once.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -83,10 +84,11 @@ namespace AndroidX.Fragment.App {
 				pending.Dequeue () ();
 		}
 
-		/// <summary>A commit runs now, or behind what is queued (its back-stack index is then not known yet: -1).</summary>
+		/// <summary>A commit runs now, or behind what is queued (its back-stack index is then not known yet: -1); one made off
+		/// the main thread (the thread that drains the main looper) waits for it, as Android runs every commit there.</summary>
 		internal int Execute (Func<int> run)
 		{
-			if (pending.Count == 0)
+			if (pending.Count == 0 && (Looper.MyLooper () != null || Looper.MainLooper.Thread == null))
 				return run ();
 			Enqueue (() => run ());
 			return -1;

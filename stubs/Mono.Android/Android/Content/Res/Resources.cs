@@ -1,5 +1,5 @@
 // Stand-in for Android's android.content.res.Resources (and its Theme): the screen's metrics and the configuration;
-// a theme reads a view's styled attributes from the attributes it was inflated with.
+// a theme reads a view's styled attributes from the attributes it was inflated with; a drawable id gives its drawable.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,8 +18,26 @@ namespace Android.Content.Res {
 
 		public Theme NewTheme () => new Theme (this);
 
-		/// <summary>The drawable of a resource id: a plain drawable that keeps the id (nothing draws).</summary>
-		public Android.Graphics.Drawables.Drawable GetDrawable (int id, Theme theme) => new Android.Graphics.Drawables.Drawable (id);
+		/// <summary>The drawable of a resource id: a plain drawable that keeps the id (nothing draws); an &lt;animation-list&gt;
+		/// (drawable/NAME.xml, embedded by the app assembly) gives an AnimationDrawable with its frames and durations.</summary>
+		public Android.Graphics.Drawables.Drawable GetDrawable (int id, Theme theme)
+		{
+			foreach (var (asm, name) in Names ("Drawable", id)) {
+				using var stream = asm.GetManifestResourceStream ("drawable/" + name + ".xml");
+				var root = stream == null ? null : XDocument.Load (stream).Root;
+				if (root?.Name.LocalName != "animation-list")
+					continue;
+				XNamespace android = "http://schemas.android.com/apk/res/android";
+				var drawables = asm.GetType (asm.GetCustomAttributes<AssemblyMetadataAttribute> ().First (a => a.Key == "ResourceDesigner").Value).GetNestedType ("Drawable");
+				var animation = new Android.Graphics.Drawables.AnimationDrawable (id);
+				foreach (var item in root.Elements ("item")) {
+					var frame = drawables.GetField (((string) item.Attribute (android + "drawable")).Substring ("@drawable/".Length).Replace ('.', '_'));
+					animation.AddFrame (GetDrawable ((int) frame.GetRawConstantValue (), theme), (int) item.Attribute (android + "duration"));
+				}
+				return animation;
+			}
+			return new Android.Graphics.Drawables.Drawable (id);
+		}
 
 		/// <summary>The string of a Resource.String id, from the values/strings.xml that an app assembly embeds.</summary>
 		public string GetString (int id)

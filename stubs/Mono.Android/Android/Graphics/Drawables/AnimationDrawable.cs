@@ -1,4 +1,5 @@
-// Stand-in for Android's android.graphics.drawable.AnimationDrawable: frames with durations; Start/Stop only mark it running.
+// Stand-in for Android's android.graphics.drawable.AnimationDrawable (what an <animation-list> drawable gives): frames with
+// durations; Start/Stop only mark it running.
 using System.Collections.Generic;
 using Android.Runtime;
 
@@ -6,6 +7,8 @@ namespace Android.Graphics.Drawables {
 	[Register ("android/graphics/drawable/AnimationDrawable", DoNotGenerateAcw = true)]
 	public class AnimationDrawable : Drawable {
 		readonly List<(Drawable Frame, int Duration)> frames = new List<(Drawable, int)> ();
+
+		internal AnimationDrawable (int resourceId) : base (resourceId) {}
 
 		public int NumberOfFrames => frames.Count;
 		public bool IsRunning { get; private set; }
