@@ -13,10 +13,10 @@ namespace Tourism.Tests
     /// </summary>
     public class ProfileJobTests
     {
-        // Views with neither text nor id: the settings icon on 我的, the rows of SystemSetting, the search icon of
-        // 我的关注 and User_FeedBack's submit button.
-        const string SettingsIcon = "tap 12", PersonalRow = "tap 4", CacheRow = "tap 5", PermissionsRow = "tap 6",
-            VersionRow = "tap 7", SignOutRow = "tap 8", SearchUsersIcon = "tap 6", SubmitFeedback = "tap 8";
+        // Views with neither text nor id: the settings icon on 我的 and the search icon of 我的关注; SystemSetting's cache
+        // and version rows show only the size and the version.
+        const string SettingsIcon = "tap 12", PersonalRow = "tap \"个人资料\"", CacheRow = "tap 5", PermissionsRow = "tap \"权限设置\"",
+            VersionRow = "tap 7", SignOutRow = "tap \"退出当前账号\"", SearchUsersIcon = "tap 6", SubmitFeedback = "tap \"提交\"";
 
         [Fact]
         public void SearchFindsASpotAndAUserTheServerHolds()

@@ -207,8 +207,8 @@ namespace tourism_android.View
 
         void FaseOnClikc(object sender, EventArgs e)
         {
-            // The label is flipped locally before the request, and the tag's Metoo and user id go
-            // to AttentionDataModel as the follow target and type.
+            // The label is flipped locally before the request; the user id and the state the label
+            // now shows (true follows, false unfollows) go to AttentionDataModel.
             var Tag = sender.GetViewTag<UserAttentionInfo>();
             var button = sender as Button;
             var Metoo = Tag.Item.Metoo;
@@ -236,7 +236,7 @@ namespace tourism_android.View
             this.AttentionDataModel(new Tourism.STD.Models.Phone.Public.InputAttentionModel()
             {
                 FocusOnId = Tag.Item.UserID,
-                Type = Tag.Item.Metoo
+                Type = button.Text != "关注"
             });
         }
         void Back_Click()

@@ -112,6 +112,8 @@ namespace Android.Views {
 				view.Enabled = false;
 			if (view is TextView text && (string) element.Attribute (AndroidNs + "text") is string s && !s.StartsWith ("@"))
 				text.Text = s;
+			if (view is TextView hinted && (string) element.Attribute (AndroidNs + "hint") is string h && !h.StartsWith ("@"))
+				hinted.Hint = h;
 			if (view is LinearLayout linear && (string) element.Attribute (AndroidNs + "orientation") == "vertical")
 				linear.Orientation = Orientation.Vertical;
 			return view;
