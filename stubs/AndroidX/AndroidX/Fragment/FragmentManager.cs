@@ -3,7 +3,8 @@
 // (found by id in the host's view tree), removing it runs the lifecycle down and takes the view out. A transaction
 // added to the back stack is undone by popping it: PopBackStack queues the pop for the main looper's next pass
 // (a transaction committed while a pop waits runs after it, and one committed off the main thread waits for it),
-// PopBackStackImmediate pops at once.
+// PopBackStackImmediate pops at once. A pop of several entries runs as one batch: the fragments it re-adds get their
+// views and resume at its end, so one re-added and removed again on the way (a fragment in between) is only destroyed.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,6 +21,7 @@ namespace AndroidX.Fragment.App {
 		readonly List<Fragment> detached = new List<Fragment> ();
 		readonly List<FragmentTransaction> backStack = new List<FragmentTransaction> ();
 		readonly Queue<Action> pending = new Queue<Action> ();
+		List<(Fragment Fragment, ViewGroup Container)> popShows;
 		readonly FragmentActivity activity;
 
 		internal FragmentManager (FragmentActivity activity, Fragment parent)
@@ -63,11 +65,17 @@ namespace AndroidX.Fragment.App {
 			}
 			if (index < 0 || index >= backStack.Count)
 				return false;
+			popShows = new List<(Fragment, ViewGroup)> ();
 			while (backStack.Count > index) {
 				var last = backStack [backStack.Count - 1];
 				backStack.RemoveAt (backStack.Count - 1);
 				last.Undo ();
 			}
+			var shows = popShows;
+			popShows = null;
+			foreach (var (fragment, container) in shows)
+				if (added.Contains (fragment) && fragment.View == null)
+					CreateViewAndResume (fragment, container);
 			return true;
 		}
 
@@ -137,7 +145,7 @@ namespace AndroidX.Fragment.App {
 			// A child added while its parent has no view stays created; it gets its view with the parent's.
 			if (ParentFragment != null && ParentFragment.View == null)
 				return;
-			CreateViewAndResume (fragment, container ?? (containerViewId == 0 ? null : ContainerView (containerViewId)));
+			Show (fragment, container ?? (containerViewId == 0 ? null : ContainerView (containerViewId)));
 		}
 
 		/// <summary>Detach keeps the fragment created (and findable by tag) without its view; Attach gives it a view again in its container.</summary>
@@ -156,7 +164,16 @@ namespace AndroidX.Fragment.App {
 				return;
 			added.Add (fragment);
 			fragment.IsAdded = true;
-			CreateViewAndResume (fragment, fragment.ContainerView);
+			Show (fragment, fragment.ContainerView);
+		}
+
+		/// <summary>The fragment gets its view and resumes, at the end of the pop that runs (see Pop).</summary>
+		void Show (Fragment fragment, ViewGroup container)
+		{
+			if (popShows != null)
+				popShows.Add ((fragment, container));
+			else
+				CreateViewAndResume (fragment, container);
 		}
 
 		void CreateViewAndResume (Fragment fragment, ViewGroup container)
