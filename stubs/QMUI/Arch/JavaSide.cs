@@ -3,10 +3,12 @@
 // (getContextViewId); a fragment's onCreate, onCreateView and onViewCreated call the managed hooks QMUI calls
 // (onCreateBefore/After, onCreateView(ViewGroup, Bundle), onViewCreated(View)); the fragment keeps the root view it
 // made, and shows it again when it comes back (after the one above it is popped) without onCreateView(ViewGroup,
-// Bundle). startFragment, startFragmentAndDestroyCurrent (the new fragment takes the current one's place on the back
-// stack), popBackStack and popBackStackInclusive (down to and including the class's entry) drive the activity's
-// FragmentManager on its context view; the activity's back press goes to the current fragment's onBackPressed, whose
-// default pops it.
+// Bundle) and, as the root view is marked reused, without onViewCreated(View). startFragment,
+// startFragmentAndDestroyCurrent (the new fragment takes the current one's place on the back stack), popBackStack and
+// popBackStackInclusive (down to and including the class's entry) drive the activity's FragmentManager on its context
+// view (a fragment no longer added, with no activity, starts nothing: -1); the activity's back press goes to the
+// current fragment's onBackPressed, whose default pops it.
+using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Android.OS;
@@ -21,6 +23,7 @@ namespace Com.Drasalio.Qmui.Arch {
 		const string Start = "startFragment.(Lcom/drasalio/qmui/arch/QMUIFragment;)I";
 		const string StartAndDestroy = "startFragmentAndDestroyCurrent.(Lcom/drasalio/qmui/arch/QMUIFragment;Z)I";
 		const string PopInclusive = "popBackStackInclusive.(Ljava/lang/Class;)V", RootView = "mCacheRootView.Landroid/view/View;";
+		const string ReusedLayout = "qmui_arch_reused_layout";
 
 		[ModuleInitializer]
 		internal static void Register ()
@@ -37,14 +40,14 @@ namespace Com.Drasalio.Qmui.Arch {
 				}
 				return fields [RootView] = JavaSide.CallManaged (self, "onCreateView.(Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;", a [1], a [2]);
 			});
-			JavaSide.Register (FragmentType, "onViewCreated.(Landroid/view/View;Landroid/os/Bundle;)V",
-				(self, a) => JavaSide.CallManaged (self, "onViewCreated.(Landroid/view/View;)V", a [0]));
+			JavaSide.Register (FragmentType, "onViewCreated.(Landroid/view/View;Landroid/os/Bundle;)V", (self, a) =>
+				JavaSide.Fields ((View) a [0]).TryAdd (ReusedLayout, true) ? JavaSide.CallManaged (self, "onViewCreated.(Landroid/view/View;)V", a [0]) : null);
 			JavaSide.Register (FragmentType, "startFragment.(Lcom/drasalio/qmui/arch/QMUIFragment;)V",
-				(self, a) => JavaSide.CallManaged (((Fragment) self).Activity, Start, a [0]));
+				(self, a) => ((Fragment) self).Activity is { } activity ? JavaSide.CallManaged (activity, Start, a [0]) : -1);
 			JavaSide.Register (FragmentType, "startFragmentAndDestroyCurrent.(Lcom/drasalio/qmui/arch/QMUIFragment;)V",
-				(self, a) => JavaSide.CallManaged (((Fragment) self).Activity, StartAndDestroy, a [0], true));
+				(self, a) => ((Fragment) self).Activity is { } activity ? JavaSide.CallManaged (activity, StartAndDestroy, a [0], true) : -1);
 			JavaSide.Register (FragmentType, "startFragmentAndDestroyCurrent.(Lcom/drasalio/qmui/arch/QMUIFragment;Z)V",
-				(self, a) => JavaSide.CallManaged (((Fragment) self).Activity, StartAndDestroy, a [0], a [1]));
+				(self, a) => ((Fragment) self).Activity is { } activity ? JavaSide.CallManaged (activity, StartAndDestroy, a [0], a [1]) : -1);
 			JavaSide.Register (FragmentType, "popBackStack.()V", (self, a) => JavaSide.CallManaged (((Fragment) self).Activity, "popBackStack.()V"));
 			JavaSide.Register (FragmentType, PopInclusive, (self, a) => JavaSide.CallManaged (((Fragment) self).Activity, PopInclusive, a [0]));
 			JavaSide.Register (FragmentType, "onBackPressed.()V", (self, a) => JavaSide.CallManaged (self, "popBackStack.()V"));
