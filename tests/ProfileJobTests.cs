@@ -58,8 +58,11 @@ namespace Tourism.Tests
             phone.Do("type search_src_text 广州");
             phone.Do("tap \"广州市\"");
             Assert.Contains("fragments: Index (Scenice", phone.Screen);
-            Assert.Contains("\"广州市\"", phone.Screen);
-            Assert.DoesNotContain("\"贵阳市\"", phone.Screen);
+            // The row sets the current city's code in place (no change is announced, and 景区's kept view is not made
+            // again): the spot list reads it at its next refresh.
+            phone.Do("refresh Welletec_scenice_RecyclerView");
+            Assert.Contains("\"广州塔\"", phone.Screen);
+            Assert.DoesNotContain("\"贵州省博物馆\"", phone.Screen);
         }
 
         [Fact]
