@@ -245,7 +245,7 @@ namespace Tourism.Tests
             phone.Do("tap \"贵阳两日游\"");
             phone.Do($"tap {Near(phone.Screen, "#magic_indicator", -1)}"); // the map
             Assert.Contains("fragments: Strategy_Index_Map", phone.Screen);
-            Assert.Equal(2, Regex.Matches(phone.Screen, "marker \\d+ \"贵阳市\"").Count); // a city a day
+            Assert.Equal(new[] { "marker 0 \"1-贵阳市\"", "marker 1 \"2-贵阳市\"" }, Regex.Matches(phone.Screen, "marker \\d+ \".*\"").Select(m => m.Value)); // a city a day, each its own
             phone.Do("tap Strategy_PageView_Map");
             Assert.Contains("fragments: Strategy_Index_Map_Details", phone.Screen);
             Assert.Contains("marker 1 \"scenice-8\"", phone.Screen);

@@ -173,6 +173,9 @@ namespace Tourism.Tests
                 Assert.Contains("toast: 恭喜您上传成功!", phone.Screen);
                 phone.Do("marker 3");
                 phone.Do("tap 5");
+                Assert.Contains("Explore_Map_ReceiveCollection_Dialog", phone.Screen);
+                Assert.Single(phone.Store.Profile.Keepsakes, k => k.UnionId == "union-1001" && k.Name == "苗族银角");
+                phone.Do("tap 3");
 
                 Assert.Contains("Explore_Map_ReceiveTask_Dialog", phone.Screen);
                 foreach (var task in new[] { "task-4", "task-5", "task-6", "task-7" })

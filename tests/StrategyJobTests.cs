@@ -52,7 +52,7 @@ namespace Tourism.Tests
             Assert.Contains("\"D2\"", phone.Screen);
             phone.Do("tap 15"); // the map icon
             Assert.Contains("fragments: Strategy_Index_Map", phone.Screen);
-            Assert.Contains("marker 0 \"贵阳市\"", phone.Screen);
+            Assert.Contains("marker 0 \"1-贵阳市\"", phone.Screen);
         }
 
         /// <summary>
@@ -134,7 +134,7 @@ namespace Tourism.Tests
             Assert.Contains("Discuss", phone.Screen);
             phone.Do("type inputView 这条攻略很好");
             phone.Do("tap \"发送\"");
-            Assert.Contains("#comment \"1\"", phone.Screen);
+            Assert.Contains("#comment \"2\"", phone.Screen); // the seed's comment and this one
             var comment = phone.Store.Comments.Single(c => c.Content == "这条攻略很好");
             Assert.Equal(("tips-2", "union-1001"), (comment.DataId, comment.UnionId));
 

@@ -77,12 +77,15 @@ namespace TourismWeb
                 Clock.Drafts.Remove(user.UnionId);
                 Profile.Footprints.Add(new Footprint
                 {
-                    PointId = place.PointId, PointTypeId = place.TypeId, UnionId = user.UnionId, Title = place.Name, Address = place.Address,
+                    PointId = place.PointId, PointTypeId = place.TypeId, UnionId = user.UnionId, Title = place.Name, CityName = CityNameOf(place), Address = place.Address,
                     Content = card.Text, Time = card.Time, Images = card.Images
                 });
                 return new ClockPointSaveInfo { PointId = card.ClockId, Count = Clock.Cards.Count(c => c.UnionId == user.UnionId), Exp = 10 };
             }
         }
+
+        /// <summary>The name of the place's city (its adCode's first four digits).</summary>
+        public string CityNameOf(ClockPlace place) => Scenice.CityNames.GetValueOrDefault(place.AdCode?.Length >= 4 ? place.AdCode.Substring(0, 4) + "00" : "");
 
         /// <summary>The point of the id, else a new point made from what the user sends (where he stands).</summary>
         public ClockPlace PlaceOrNew(string pointId, string name, string address, string adCode, string typeId, decimal lat, decimal lng)
@@ -177,10 +180,10 @@ namespace TourismWeb
                         IsBigVType = ProfileOf(user)?.VipType ?? 0, PointType = place.TypeId, PointDistance = $"{Km(model.lat, model.lng, c.Lat, c.Lng):0.0}km",
                         UserUpTime = c.Time.ToString("yyyy-MM-dd HH:mm"), DetailsImageList = c.Images.Select(CardImage).ToList(),
                         CommentsList = comments.Select(m => new CommentsInfo { UserDescribe = m.Content, UserName = store.Users.FirstOrDefault(u => u.UnionId == m.UnionId)?.Name }).ToList(),
-                        IsAttention = store.Marks.Contains($"{me.UnionId}|attention|{user.UnionId}"), TipsComment = comments.Count, ThumbNum = Thumbs(c.ClockId),
-                        IsThumbNum = store.Marks.Any(m => m.StartsWith(me.UnionId + "|like") && m.EndsWith("|" + c.ClockId)),
-                        TipsLiker = store.Marks.Count(m => m.EndsWith("|" + c.ClockId) && m.Contains("|collect")),
-                        IsTipsLiker = store.Marks.Any(m => m.StartsWith(me.UnionId + "|collect") && m.EndsWith("|" + c.ClockId)),
+                        IsAttention = store.Marks.Contains($"{me.UnionId}|attention|{user.UnionId}"), TipsComment = comments.Count, TipsLiker = Thumbs(c.ClockId),
+                        IsTipsLiker = store.Marks.Any(m => m.StartsWith(me.UnionId + "|like") && m.EndsWith("|" + c.ClockId)),
+                        ThumbNum = store.Marks.Count(m => m.EndsWith("|" + c.ClockId) && m.Contains("|collect")),
+                        IsThumbNum = store.Marks.Any(m => m.StartsWith(me.UnionId + "|collect") && m.EndsWith("|" + c.ClockId)),
                         IsUsersPoint = c.UnionId == me.UnionId, PointId = c.ClockId, PointAdressId = place.PointId, PointPosition = place.Address, Lat = c.Lat, Lng = c.Lng
                     };
                 }).ToList();
@@ -270,7 +273,7 @@ namespace TourismWeb
                         throw new ReplyException(400, "今天已经打过卡了");
                     store.Profile.Footprints.Add(new Footprint
                     {
-                        PointId = place.PointId, PointTypeId = place.TypeId, UnionId = me.UnionId, Title = place.Name, Address = place.Address,
+                        PointId = place.PointId, PointTypeId = place.TypeId, UnionId = me.UnionId, Title = place.Name, CityName = store.CityNameOf(place), Address = place.Address,
                         Content = model.PointMood.ToString(), IsSpeed = 1, Time = DateTime.Now
                     });
                     return Reply(new OutPutSpeedClockInfo

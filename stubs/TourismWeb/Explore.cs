@@ -58,7 +58,15 @@ namespace TourismWeb
                 return ExploreStarts.TryAdd($"{user.UnionId}|{e.ExploreId}", DateTime.UtcNow);
         }
 
-        /// <summary>Completes a task of a started exploration (answers, when the task asks, must all be right).</summary>
+        /// <summary>When the user last completed one of the tasks.</summary>
+        public DateTime LastDone(User user, List<TaskCompleteDetailsInfo> tasks) { lock (this) return tasks.Select(t => TaskDone.GetValueOrDefault($"{user.UnionId}|{t.TaskId}")).DefaultIfEmpty().Max(); }
+
+        /// <summary>The users who completed some of the tasks, by how many, then by who finished earlier.</summary>
+        public List<User> Ranked(List<TaskCompleteDetailsInfo> tasks) => Users.Select(u => (u, n: tasks.Count(t => Done(u, t.TaskId)))).Where(x => x.n > 0)
+            .OrderByDescending(x => x.n).ThenBy(x => LastDone(x.u, tasks)).Select(x => x.u).ToList();
+
+        /// <summary>Completes a task of a started exploration (answers, when the task asks, must all be right); a collection task
+        /// done the first time gives the guide's collectible of its name, kept as the user's keepsake.</summary>
         public TaskCompleteInfo Complete(User user, string taskId, List<AnswerInformationInfo> answers = null)
         {
             var e = Explorations.FirstOrDefault(x => x.Tasks.Any(t => t.TaskId == taskId)) ?? throw new ReplyException(404, "任务不存在");
@@ -72,11 +80,19 @@ namespace TourismWeb
             if (right)
                 lock (this)
                     first = TaskDone.TryAdd($"{user.UnionId}|{taskId}", DateTime.UtcNow);
+            var spot = Scenice.Spots.FirstOrDefault(s => s.SceniceId == e.SceniceId);
+            var collectible = first && task.TaskType == 4 ? spot?.Collectibles.FirstOrDefault(a => a.Name == task.ArtileInfo?.CollectionName) : null;
+            if (collectible != null)
+                lock (this)
+                    Profile.Keepsakes.Add(new Keepsake { UnionId = user.UnionId, Name = collectible.Name, Integral = collectible.Integral, Address = spot.Name, Time = DateTime.Now });
             var started = ExploreStarts[$"{user.UnionId}|{e.ExploreId}"];
             return new TaskCompleteInfo
             {
                 IsCompleteForTask = right,
                 IsTaskOver = StateOf(user, e) == 2,
+                IsGetCollection = collectible != null,
+                CollectionName = collectible?.Name,
+                CollectionImage = collectible == null ? null : new TempFileInfoOfImage { ServerDirPath = collectible.Image.ServerDirPath, ServerFileName = collectible.Image.ServerFileName },
                 TaskName = task.TaskTitle,
                 Taskintegral = first ? e.TaskIntegral : 0,
                 TaskSpendTime = (DateTime.UtcNow - started).ToString(@"hh\:mm\:ss"),
@@ -156,13 +172,14 @@ namespace TourismWeb
                 var explorations = store.Explorations.Where(e => e.SceniceId == scenicId).ToList();
                 var tasks = explorations.SelectMany(e => e.Tasks.Select(t => (e, t))).ToList();
                 var done = tasks.Count(x => store.Done(user, x.t.TaskId));
+                var rank = store.Ranked(tasks.Select(x => x.t).ToList()).IndexOf(user);
                 return Reply(new TaskForUserCompleteInfo
                 {
                     TaskStatus = mapStates[explorations.Count == 0 ? 0 : explorations.Max(e => store.StateOf(user, e))],
                     TaskTotalNum = explorations.Count, TaskRuningNum = explorations.Count(e => store.StateOf(user, e) == 1), TaskOverNum = explorations.Count(e => store.StateOf(user, e) == 2),
                     TaskTotalIntegral = tasks.Sum(x => x.e.TaskIntegral), TaskIntegral = tasks.Where(x => store.Done(user, x.t.TaskId)).Sum(x => x.e.TaskIntegral),
                     CollectionTotalNum = tasks.Count, CollectionNum = done, Progress = tasks.Count == 0 ? 0 : 100.0 * done / tasks.Count,
-                    TaskPersonNum = store.Users.Count(u => explorations.Any(e => store.Started(u, e)))
+                    TaskPersonNum = store.Users.Count(u => explorations.Any(e => store.Started(u, e))), TaskRank = rank < 0 ? "暂无名次" : (rank + 1).ToString()
                 });
             });
             // The area's exploration page: the user's state over its explorations; IsExplore when the area has explorations,
@@ -248,9 +265,8 @@ namespace TourismWeb
             {
                 var user = UserOf(store, request);
                 var tasks = store.Explorations.Where(e => e.SceniceId == model.ScenicId).SelectMany(e => e.Tasks).ToList();
-                DateTime Last(User u) => tasks.Select(t => store.TaskDone.GetValueOrDefault($"{u.UnionId}|{t.TaskId}")).DefaultIfEmpty().Max();
-                var ranked = store.Users.Select(u => (u, n: tasks.Count(t => store.Done(u, t.TaskId)))).Where(x => x.n > 0)
-                    .OrderByDescending(x => x.n).ThenBy(x => Last(x.u)).Select(x => x.u).ToList();
+                DateTime Last(User u) => store.LastDone(u, tasks);
+                var ranked = store.Ranked(tasks);
                 TempFileInfoOfImage Head(User u) => Store.HeadOf(u) is TempFileInfo p ? new TempFileInfoOfImage { ServerDirPath = p.ServerDirPath, ServerFileName = p.ServerFileName } : null;
                 var mine = ranked.IndexOf(user);
                 return Reply(new RankForSceniceExploreInfo

@@ -66,13 +66,13 @@ namespace TourismWeb
                     TipsTypeList = store.Tips.Conditions.TipsThemeList.Select(t => new TipsTypeInfo { TipsTypeId = t.TipsSpendingId, Name = t.TipsSpendingTitle }).ToList()
                 });
             });
-            // The released strategies of a tip type (a theme), newest first, paged.
+            // The released strategies with a stop in the asked city, of a tip type (a theme), newest first, paged.
             api.MapPost("/Index/IndexHomeTips", (InputHomeTipModel model, HttpRequest request) =>
             {
                 UserOf(store, request);
                 return new InfoModelList<NewHomeTipInfo>
                 {
-                    ListData = PageOf(Released(string.IsNullOrEmpty(model.TipsTypeId) ? null : model.TipsTypeId), model.Page).Select(s => new NewHomeTipInfo
+                    ListData = PageOf(Released(string.IsNullOrEmpty(model.TipsTypeId) ? null : model.TipsTypeId).Where(s => Stops(s).Any(t => t.CityName == NameOf(model.AdCode))), model.Page).Select(s => new NewHomeTipInfo
                     {
                         TipsId = s.TipsId, TipsTitle = s.Info.TipName, TipsDay = Days(s).Count, TipsSpending = Spending(s), TipsTheme = Themes(store.Tips, s),
                         TipsBaImageList = new List<TempFileInfoOfImage> { Cover(s) },

@@ -154,19 +154,25 @@ namespace TourismWeb
             return PageOf(Users.Where(u => ids.Contains(u.UnionId)), page).Select(u => row(u, ProfileOf(u), back.Contains(u.UnionId))).ToList();
         }
 
-        /// <summary>The page of the user's likes or collections of one data type, newest mark last.</summary>
+        /// <summary>The page of the user's likes or collections of one data type (0 spot, 3 strategy, 5 check-in card,
+        /// 7 intangible heritage), newest mark last, each row filled from the data of that type.</summary>
         public List<UserCollectOrLikeInfo> LikedOrCollected(User me, InputUserCollectionAndLikeModel model, string kind)
         {
             var user = UserOrMe(me, model.UserID);
             return PageOf(MarksOf(user.UnionId, kind + model.Type), model.page).Select(id =>
             {
-                var strategy = Tips.Strategies.FirstOrDefault(s => s.TipsId == id);
-                var author = Users.FirstOrDefault(u => u.UnionId == (strategy?.UnionId ?? id));
+                var strategy = model.Type == 3 ? Tips.Strategies.FirstOrDefault(s => s.TipsId == id) : null;
+                var card = model.Type == 5 ? Clock.Cards.FirstOrDefault(c => c.ClockId == id) : null;
+                var spot = model.Type == 0 ? Scenice.Spots.FirstOrDefault(s => s.SceniceId == id) : null;
+                var heritage = model.Type == 7 ? Scenice.Heritage.SelectMany(h => h.Items).FirstOrDefault(i => i.IntangibleId == id) : null;
+                var author = Users.FirstOrDefault(u => u.UnionId == (strategy?.UnionId ?? card?.UnionId));
                 return new UserCollectOrLikeInfo
                 {
-                    DataId = id, DataType = model.Type, Title = strategy?.Info?.TipName, CreateUid = author?.UnionId, UserName = author?.Name,
-                    HeadImage = strategy?.Info?.HeadImage == null ? null : new TempFileInfoOfImage { ServerDirPath = strategy.Info.HeadImage.ServerDirPath, ServerFileName = strategy.Info.HeadImage.ServerFileName },
-                    UserImage = author == null ? null : PicOf(author), CreateTime = strategy?.Created.ToString("yyyy-MM-dd"),
+                    DataId = id, DataType = model.Type, CreateUid = author?.UnionId, UserName = author?.Name,
+                    Title = strategy?.Info?.TipName ?? (card == null ? null : Clock.Places.First(p => p.PointId == card.PointId).Name) ?? spot?.Name ?? heritage?.IntangibleTitle,
+                    HeadImage = strategy?.Info?.HeadImage != null ? new TempFileInfoOfImage { ServerDirPath = strategy.Info.HeadImage.ServerDirPath, ServerFileName = strategy.Info.HeadImage.ServerFileName }
+                        : card?.Images.Count > 0 ? Image(card.Images[0]) : spot?.Image ?? heritage?.ImageUrl,
+                    UserImage = author == null ? null : PicOf(author), CreateTime = (strategy?.Created ?? card?.Time)?.ToString("yyyy-MM-dd"),
                     LikeCount = MarksOf(id, "like" + model.Type, false).Count, IsUserData = author?.UnionId == me.UnionId,
                     IsUsersAttention = author != null && Marks.Contains($"{me.UnionId}|attention|{author.UnionId}")
                 };

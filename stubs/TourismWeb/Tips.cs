@@ -48,8 +48,12 @@ namespace TourismWeb
     public static partial class Server
     {
         static readonly int TipsType = (int)EnumCollectLikeDelReportCommentType.Tips;
-        // TravelPointType 0 sight, 1 food, 2 lodging, as the places' InfoType.
+        // A nearby place's TravelPointType 0 sight, 1 food, 2 lodging, as the places' InfoType.
         static readonly int[] PlaceTypes = { 110000, 50000, 100000 };
+        // A stop's TravelPointType, and the kind its nearby search asks for, as the day page labels them: 0 hotel, 1 food, 2 sight.
+        static readonly int[] StopTypes = { 100000, 50000, 110000 };
+        // A day's TravelType, as the app's TrafficType names it.
+        static readonly string[] Traffic = { "汽车", "飞机", "高铁", "轮船", "大巴" };
 
         private static void MapTips(RouteGroupBuilder api, Store store)
         {
@@ -114,6 +118,7 @@ namespace TourismWeb
                     AmountOfScenicArea = Stops(s).Count(), TipsSpending = Spending(s), TipsLiker = (int)Count(store, "like" + TipsType, s.TipsId), Collection = (int)Count(store, "collect" + TipsType, s.TipsId),
                     IsCollection = Marked(store, user, "collect" + TipsType, s.TipsId), IsLike = Marked(store, user, "like" + TipsType, s.TipsId),
                     IsAttention = Marked(store, user, "attention", s.UnionId), IsUsersTips = s.UnionId == user.UnionId,
+                    Transportation = Transportation(s), TravelForDistance = Distance(s), TipsComment = store.Comments.Count(c => c.DataId == s.TipsId),
                     TipsTabList = Days(s).Select((d, i) => new TipsSpendingInfo { TipsDayId = (i + 1).ToString(), TipsDayTitle = $"第{i + 1}天" }).ToList()
                 });
             });
@@ -133,7 +138,8 @@ namespace TourismWeb
                         TravelLightSpots = Stops(s).Where(t => t.Image != null).Select(t => new TravelLightSpotInfo { LightSpotImage = t.Image, LightSpotName = t.Title, LightSpotDescribe = t.Remarks, LightSpotId = t.SaId }).ToList(),
                         // TipsLiker: the likes the app sends with UsersLiker; ThumbNum: the collections it sends with EnshrineData.
                         TipsLiker = (int)Count(store, "like" + TipsType, s.TipsId), IsTipsLiker = Marked(store, user, "like" + TipsType, s.TipsId),
-                        ThumbNum = (int)Count(store, "collect" + TipsType, s.TipsId), IsThumbNum = Marked(store, user, "collect" + TipsType, s.TipsId), TipsSpending = Spending(s)
+                        ThumbNum = (int)Count(store, "collect" + TipsType, s.TipsId), IsThumbNum = Marked(store, user, "collect" + TipsType, s.TipsId), TipsSpending = Spending(s),
+                        TipsComment = store.Comments.Count(c => c.DataId == s.TipsId)
                     },
                     DayListList = day == null ? null : new DayListInfo
                     {
@@ -141,7 +147,7 @@ namespace TourismWeb
                         TravelDayDetails = (day.CreateTrackList ?? new List<CreateTrackInfo>()).Select(t => new TravelDetailsInfo
                         {
                             DateTime = t.TimePoint.ToString(@"hh\:mm"), TravelPointName = t.Title, TravelPointAdress = t.Address, TravelPointImage = t.Image, TravelPointId = t.SaId, ScenicId = t.SaId,
-                            Lat = t.Lat, Lng = t.Lng, TravelSpending = t.Spending.ToString(), NextDistance = t.TravelForDistance, TravelPointType = t.Modus
+                            Lat = t.Lat, Lng = t.Lng, TravelSpending = t.Spending.ToString(), NextDistance = t.TravelForDistance, TravelPointType = Array.IndexOf(StopTypes, data.Places.FirstOrDefault(p => p.InfoId == t.SaId)?.InfoType ?? 0)
                         }).ToList()
                     }
                 });
@@ -154,7 +160,7 @@ namespace TourismWeb
                 {
                     TipId = s.TipsId, IsCollect = Marked(store, user, "collect" + TipsType, s.TipsId), TipsTitle = s.Info.TipName, TipsJourney = Journey(s), ProducerName = Author(store, s).Name,
                     TipsLiker = Count(store, "like" + TipsType, s.TipsId), TipsSpending = Spending(s), AmountOfScenicArea = Stops(s).Count(), AmountOfPerson = s.Info.NumberOfPeople,
-                    GooffTime = Days(s).FirstOrDefault()?.BeginTime,
+                    GooffTime = Days(s).FirstOrDefault()?.BeginTime, Transportation = Transportation(s), TipsComment = store.Comments.Count(c => c.DataId == s.TipsId),
                     CityList = Cities(s).Select(c => new TipsCityInfo { Clid = c.Clid, CityName = c.Cityname, Lat = c.Lat, Lng = c.Lng, Day = c.Day }).ToList()
                 });
             });
@@ -178,12 +184,14 @@ namespace TourismWeb
                     }).ToList()
                 });
             });
-            // Places of the point's city, of its type (or of every type), the point itself left out.
+            // Places of the point's city (or, for a strategy's id, of its cities), of the kind asked (or of every kind), the point
+            // itself left out.
             api.MapPost("/Tips/GetTipsNearbyInfo", (TipsNearbyInfoModel model) =>
             {
                 var point = data.Places.FirstOrDefault(p => p.InfoId == model.TravelPointId);
-                var list = data.Places.Where(p => p != point && (point == null || p.CityName == point.CityName))
-                    .Where(p => model.IsBoth || p.InfoType == PlaceTypes.ElementAtOrDefault(model.TravelPointType));
+                var cities = point != null ? new List<string> { point.CityName } : data.Strategies.Where(s => s.TipsId == model.TravelPointId).SelectMany(Stops).Select(t => t.CityName).ToList();
+                var list = data.Places.Where(p => p != point && (cities.Count == 0 || cities.Contains(p.CityName)))
+                    .Where(p => model.IsBoth || p.InfoType == StopTypes.ElementAtOrDefault(model.TravelPointType));
                 return Page(list, model.Page, p => new TipsNearbyInfo
                 {
                     NearbyId = p.InfoId, NearbyName = p.InfoName, NearbyAdress = p.InfoAddress, NearbyType = p.InfoTypeList, NearbyImage = p.InfoImage,
@@ -278,12 +286,20 @@ namespace TourismWeb
         static IEnumerable<CreateTrackInfo> Stops(Strategy s) => Days(s).SelectMany(d => d.CreateTrackList ?? new List<CreateTrackInfo>());
 
         static List<CreateTrackInfo> StopsOf(Strategy s, InputTipsDetailsModel model) =>
-            (Days(s).ElementAtOrDefault(model.Day - 1)?.CreateTrackList ?? new List<CreateTrackInfo>()).Where(t => string.IsNullOrEmpty(model.Clid) || t.CityName == model.Clid).ToList();
+            (Days(s).ElementAtOrDefault(model.Day - 1)?.CreateTrackList ?? new List<CreateTrackInfo>()).Where(t => string.IsNullOrEmpty(model.Clid) || Clid(model.Day, t.CityName) == model.Clid).ToList();
 
         static double Spending(Strategy s) => Stops(s).Sum(t => t.Spending);
 
         static string Themes(TipsData data, Strategy s) =>
             string.Join("·", data.Conditions.TipsThemeList.Where(t => s.Info.SelectThemeList?.Contains(t.TipsSpendingId) == true).Select(t => t.TipsSpendingTitle));
+
+        static string Clid(int day, string city) => $"{day}-{city}";
+
+        static string Transportation(Strategy s) => string.Join("·", Days(s).Select(d => Traffic.ElementAtOrDefault(d.TravelType)).Distinct());
+
+        // The trip's length: the straight lines between each day's stops.
+        static string Distance(Strategy s) =>
+            $"{Days(s).Select(d => d.CreateTrackList ?? new List<CreateTrackInfo>()).Sum(l => l.Skip(1).Select((t, i) => Km(l[i].Lat, l[i].Lng, t.Lat, t.Lng)).Sum()):0.0}km";
 
         static string Journey(Strategy s) => string.Join("-", Stops(s).Select(t => t.CityName).Distinct());
 
@@ -296,8 +312,8 @@ namespace TourismWeb
             return names.Select((n, i) => new TravelNameInfo { TravelCityName = n, IsLastone = i == names.Count - 1 }).ToList();
         }
 
-        // The cities of each day (Clid: the city's name), placed at the day's first stop there.
+        // The cities of each day (Clid: the day and the city's name), placed at the day's first stop there.
         static List<TipsCityInfos> Cities(Strategy s) => Days(s).SelectMany((d, i) => (d.CreateTrackList ?? new List<CreateTrackInfo>()).GroupBy(t => t.CityName)
-            .Select(g => new TipsCityInfos { TipId = s.TipsId, Cityname = g.Key, Clid = g.Key, Lat = g.First().Lat, Lng = g.First().Lng, Day = i + 1 })).ToList();
+            .Select(g => new TipsCityInfos { TipId = s.TipsId, Cityname = g.Key, Clid = Clid(i + 1, g.Key), Lat = g.First().Lat, Lng = g.First().Lng, Day = i + 1 })).ToList();
     }
 }
