@@ -48,9 +48,7 @@ namespace TourismWeb
     public static partial class Server
     {
         static readonly int TipsType = (int)EnumCollectLikeDelReportCommentType.Tips;
-        // A nearby place's TravelPointType 0 sight, 1 food, 2 lodging, as the places' InfoType.
-        static readonly int[] PlaceTypes = { 110000, 50000, 100000 };
-        // A stop's TravelPointType, and the kind its nearby search asks for, as the day page labels them: 0 hotel, 1 food, 2 sight.
+        // A stop's or nearby place's TravelPointType, and the kind its nearby search asks for, as the day page labels them: 0 hotel, 1 food, 2 sight.
         static readonly int[] StopTypes = { 100000, 50000, 110000 };
         // A day's TravelType, as the app's TrafficType names it.
         static readonly string[] Traffic = { "汽车", "飞机", "高铁", "轮船", "大巴" };
@@ -196,7 +194,7 @@ namespace TourismWeb
                 {
                     NearbyId = p.InfoId, NearbyName = p.InfoName, NearbyAdress = p.InfoAddress, NearbyType = p.InfoTypeList, NearbyImage = p.InfoImage,
                     Lat = p.Lat.ToString(System.Globalization.CultureInfo.InvariantCulture), Lng = p.Lng.ToString(System.Globalization.CultureInfo.InvariantCulture),
-                    TravelPointType = Array.IndexOf(PlaceTypes, p.InfoType)
+                    TravelPointType = Array.IndexOf(StopTypes, p.InfoType)
                 });
             });
             api.MapPost("/Tips/GetTipInfoList", (InputTipsCityInfoForPhone model) =>
