@@ -1,8 +1,9 @@
 // Stand-in for AMap's location SDK (com.amap.api.location): the client reports the device's position, which
 // here is the setting TOURISM_LOCATION, "lat,lng[,city,adCode[,poiName,address]]" (default: the map's starting
 // point in the app, 26.653325,106.636577, in 贵阳市 (adCode 520115), as the SDK names the place of a fix).
-// StartLocation delivers one fix to the Location handlers on the main looper; a malformed setting delivers a failed
-// fix (ErrorCode 1, ErrorInfo set).
+// StartLocation delivers a fix to the Location handlers on the main looper, and another each Interval of the option
+// until StopLocation (only the one when the option's OnceLocation is set); a malformed setting delivers a failed fix
+// (ErrorCode 1, ErrorInfo set).
 using System;
 using System.Globalization;
 using Android.Content;
@@ -28,10 +29,15 @@ namespace Com.Amap.Api.Location {
 	public class AMapLocationClientOption : Java.Lang.Object {
 		public long Interval { get; private set; } = 2000;
 
+		public bool OnceLocation { get; private set; }
+
 		public AMapLocationClientOption SetInterval (long interval) { Interval = interval; return this; }
+		public AMapLocationClientOption SetOnceLocation (bool once) { OnceLocation = once; return this; }
 	}
 
 	public class AMapLocationClient : Java.Lang.Object {
+		readonly Handler handler = new Handler (Looper.MainLooper);
+
 		public AMapLocationClient (Context context) { Context = context; }
 
 		public Context Context { get; }
@@ -40,20 +46,33 @@ namespace Com.Amap.Api.Location {
 
 		public event EventHandler<AMapLocationEventArgs> Location;
 
+		/// <summary>The stand-in's own: when a started client's next fix is due (the launcher waits for it after a command, as a screen waiting for a fix does).</summary>
+		public static DateTime NextFix { get; private set; }
+
 		public void SetLocationOption (AMapLocationClientOption option) => Option = option;
 
 		public void StartLocation ()
 		{
 			IsStarted = true;
-			new Handler (Looper.MainLooper).Post (() => {
-				if (!IsStarted)
-					return;
-				var fix = Read ();
-				Location?.Invoke (this, new AMapLocationEventArgs (fix));
-			});
+			handler.RemoveCallbacksAndMessages (null);
+			handler.Post (Report);
 		}
 
-		public void StopLocation () => IsStarted = false;
+		void Report ()
+		{
+			if (!Option.OnceLocation) {
+				handler.PostDelayed (Report, Option.Interval);
+				NextFix = DateTime.UtcNow.AddMilliseconds (Option.Interval);
+			}
+			Location?.Invoke (this, new AMapLocationEventArgs (Read ()));
+		}
+
+		public void StopLocation ()
+		{
+			IsStarted = false;
+			handler.RemoveCallbacksAndMessages (null);
+			NextFix = DateTime.MinValue;
+		}
 
 		public void OnDestroy ()
 		{

@@ -17,6 +17,7 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.Fragment.App;
 using Com.Amap.Api.Maps;
+using DiagnosticListener = System.Diagnostics.DiagnosticListener;
 using Looper = Android.OS.Looper;
 using Window = Android.Views.Window;
 
@@ -43,28 +44,58 @@ namespace Launcher {
 		public void OnActivityStopped (Activity activity) {}
 		public void OnActivitySaveInstanceState (Activity activity, Android.OS.Bundle outState) {}
 
-		/// <summary>Runs the main looper until the app has been idle for half a second (nothing run on the looper, little
-		/// time on the processor: the app's requests and the server in it are done), and for at least the given seconds.</summary>
+		// The app's HTTP requests in flight, counted from System.Net.Http's diagnostic events (each request's start and stop).
+		sealed class Requests : IObserver<DiagnosticListener>, IObserver<KeyValuePair<string, object>> {
+			public static int InFlight;
+			static IDisposable watching;
+
+			public static void Watch () => watching ??= DiagnosticListener.AllListeners.Subscribe (new Requests ());
+
+			public void OnNext (DiagnosticListener listener)
+			{
+				if (listener.Name == "HttpHandlerDiagnosticListener")
+					listener.Subscribe (this);
+			}
+
+			public void OnNext (KeyValuePair<string, object> e)
+			{
+				if (e.Key == "System.Net.Http.HttpRequestOut.Start")
+					Interlocked.Increment (ref InFlight);
+				else if (e.Key == "System.Net.Http.HttpRequestOut.Stop")
+					Interlocked.Decrement (ref InFlight);
+			}
+
+			public void OnCompleted () {}
+			public void OnError (Exception error) {}
+		}
+
+		/// <summary>Runs the main looper until the app has been idle for half a second (nothing run on the looper, no HTTP
+		/// request of the app's in flight, little time on the processor: the server in it is done too) and the location fix
+		/// due when it began has come (a later one is not waited for), and for at least the given seconds.</summary>
 		public static void Settle (double seconds)
 		{
 			var process = System.Diagnostics.Process.GetCurrentProcess ();
 			var start = DateTime.UtcNow;
-			var (idle, cpu) = (start, process.TotalProcessorTime);
+			var (idle, cpu, fix) = (start, process.TotalProcessorTime, Com.Amap.Api.Location.AMapLocationClient.NextFix);
 			while (DateTime.UtcNow - start < TimeSpan.FromSeconds (seconds + 20)) {
-				var ran = Looper.MainLooper.RunPending ();
+				var (pass, ran) = (DateTime.UtcNow, Looper.MainLooper.RunPending ());
 				Thread.Sleep (20);
 				process.Refresh ();
-				if (ran > 0 || process.TotalProcessorTime - cpu > TimeSpan.FromMilliseconds (5))
+				if (ran > 0 || Requests.InFlight > 0 || process.TotalProcessorTime - cpu > TimeSpan.FromMilliseconds (5))
 					idle = DateTime.UtcNow;
-				else if (DateTime.UtcNow - start >= TimeSpan.FromSeconds (seconds) && DateTime.UtcNow - idle > TimeSpan.FromMilliseconds (500))
+				else if (DateTime.UtcNow - start >= TimeSpan.FromSeconds (seconds) && DateTime.UtcNow - idle > TimeSpan.FromMilliseconds (500) && pass > fix)
 					return;
 				cpu = process.TotalProcessorTime;
 			}
 		}
 
+		/// <summary>The app has an activity left (a back key without one ends the session).</summary>
+		public bool Running => activities.Count > 0;
+
 		/// <summary>A new device: the application created, Setup run, MainActivity launched and the looper drained.</summary>
 		public static Device Launch ()
 		{
+			Requests.Watch ();
 			Looper.MainLooper.Clear ();
 			Window.Shown.Clear ();
 			Toast.Shown.Clear ();
@@ -91,10 +122,12 @@ namespace Launcher {
 			Looper.MainLooper.RunPending ();
 		}
 
-		/// <summary>Runs the command, lets the app settle and gives back the screen (a mistake of the user's is told first).</summary>
+		/// <summary>Runs the command (after what came due while the user typed it), lets the app settle and gives back the
+		/// screen (a mistake of the user's is told first).</summary>
 		public string Do (string line)
 		{
 			var told = "";
+			Looper.MainLooper.RunPending ();
 			try {
 				Run (line);
 			} catch (DeviceException e) {
@@ -110,7 +143,7 @@ namespace Launcher {
 		{
 			screen = new StringBuilder ();
 			var top = Top;
-			WriteLine ("activity: " + top?.GetType ().Name);
+			WriteLine ("activity: " + top?.GetType ().Name + (top?.State == ActivityLifecycleState.Stopped ? " (stopped)" : ""));
 			if (top is FragmentActivity fragmentActivity)
 				WriteLine ("fragments: " + Fragments (fragmentActivity.SupportFragmentManager));
 			numbered = new List<View> ();
@@ -210,7 +243,17 @@ namespace Launcher {
 					picker.Dismiss ();
 					return;
 				}
-				Top.OnBackPressed ();
+				(Top ?? throw new DeviceException ("the app has no activity left")).OnBackPressed ();
+				return;
+			case "home":
+				if (Top?.State != ActivityLifecycleState.Resumed)
+					throw new DeviceException ("the app is not in the foreground");
+				Top.PerformBackground ();
+				return;
+			case "open":
+				if (Top?.State != ActivityLifecycleState.Stopped)
+					throw new DeviceException ("the app is not in the background");
+				Top.PerformForeground ();
 				return;
 			case "page":
 				var pager = Within<AndroidX.ViewPager.Widget.ViewPager> (Find (words [1])) ?? throw new DeviceException ("no pager there");

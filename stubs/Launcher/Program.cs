@@ -2,7 +2,8 @@
 // 127.0.0.1 (port TOURISM_WEB_PORT, 0 = any free one; seed TOURISM_WEB_SEED), unless the setting TOURISM_API_BASE
 // names a server already running, points the app at it, creates the application, runs Setup, launches MainActivity
 // through its lifecycle and drains the main looper (Device). Then it reads commands from standard input, one a line
-// (README), hands each to the device and prints the screen after it.
+// (README), hands each to the device and prints the screen after it, until quit (or back when the app has no activity
+// left).
 using System;
 using System.IO;
 using System.Linq;
@@ -29,7 +30,7 @@ while ((line = Console.ReadLine ()) != null) {
 	if (line.Length == 0)
 		continue;
 	Console.WriteLine ("> " + line);
-	if (line == "quit")
+	if (line == "quit" || line == "back" && !device.Running)
 		break;
 	Console.Write (device.Do (line));
 }

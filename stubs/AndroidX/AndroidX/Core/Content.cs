@@ -26,12 +26,13 @@ namespace AndroidX.Core.Content.Resources {
 
 	[Register ("androidx/core/content/res/ResourcesCompat", DoNotGenerateAcw = true)]
 	public class ResourcesCompat : Java.Lang.Object {
-		/// <summary>The font resource's typeface, named after the resource (nothing draws, so no font file is read).</summary>
+		/// <summary>The font resource's typeface (a font file kept as another kind of resource, e.g. a mipmap, loads too),
+		/// named after the resource (nothing draws, so no font file is read).</summary>
 		public static Typeface GetFont (Context context, int id)
 		{
 			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
 				var designer = asm.GetCustomAttributes<AssemblyMetadataAttribute> ().FirstOrDefault (a => a.Key == "ResourceDesigner")?.Value;
-				var name = designer == null ? null : asm.GetType (designer)?.GetNestedType ("Font")?.GetFields ()
+				var name = designer == null ? null : asm.GetType (designer)?.GetNestedTypes ().SelectMany (t => t.GetFields ())
 					.FirstOrDefault (f => f.IsLiteral && (int) f.GetRawConstantValue () == id)?.Name;
 				if (name != null)
 					return Typeface.Create (name, TypefaceStyle.Normal);

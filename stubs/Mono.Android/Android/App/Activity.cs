@@ -2,7 +2,9 @@
 // activities override. Nothing on the platform calls the lifecycle by itself: StartActivity (or the launcher) runs
 // PerformLaunch on the main looper, pausing the activity on top of the task; Finish runs pause/stop/destroy and
 // resumes the activity beneath; each step is reported to Application's lifecycle callbacks. An activity of another
-// app started for a result stays pending (PendingRequest) until the host answers it through PerformActivityResult.
+// app started for a result stays pending (PendingRequest) until the host answers it through PerformActivityResult;
+// meanwhile the app's activity is paused and stopped under it, and the answer restarts it, hands the result back and
+// resumes it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -72,8 +74,13 @@ namespace Android.App {
 		{
 			if (intent.Component?.Type != null)
 				StartActivity (intent);
-			else
+			else {
 				PendingRequest = (this, intent, requestCode);
+				Looper.MainLooper.Enqueue (() => {
+					if (State == ActivityLifecycleState.Resumed)
+						PerformBackground ();
+				});
+			}
 		}
 
 		public void SetResult (Result resultCode, Intent data = null) { ResultCode = resultCode; ResultData = data; }
@@ -133,8 +140,19 @@ namespace Android.App {
 		/// <summary>The stand-in's own: a new intent for the running activity, as Android hands it over.</summary>
 		public void PerformNewIntent (Intent intent) => OnNewIntent (intent);
 
-		/// <summary>The stand-in's own: the result of an activity started for one, handed back.</summary>
-		public void PerformActivityResult (int requestCode, Result resultCode, Intent data) => OnActivityResult (requestCode, resultCode, data);
+		/// <summary>The stand-in's own: the result of an activity started for one, handed back (to a stopped activity
+		/// after it restarts and before it resumes, as Android does).</summary>
+		public void PerformActivityResult (int requestCode, Result resultCode, Intent data)
+		{
+			var stopped = State == ActivityLifecycleState.Stopped;
+			if (stopped) {
+				OnRestart ();
+				Step (ActivityLifecycleState.Started, OnStart);
+			}
+			OnActivityResult (requestCode, resultCode, data);
+			if (stopped)
+				Step (ActivityLifecycleState.Resumed, OnResume);
+		}
 
 		void Step (ActivityLifecycleState state, Action body)
 		{
