@@ -22,7 +22,7 @@ namespace Tourism.Tests
             phone.Do("tap \"打卡\"");
             Assert.Contains("PushCardPager", phone.Screen);
             Assert.Contains("\"金阳夜市\"", phone.Screen);
-            phone.Do("tap " + Number(phone.Screen, "MagicIndicator #magicIndicator", 2));
+            phone.Do("tap " + Number(phone.Screen, @"ImageView\n\s+\[\d+\] ViewPager #viewPager")); // the icon after the categories' titles
             Assert.Contains("fragments: Push_Card_Wait_Page", phone.Screen);
             phone.Do("tap \"开始打卡\"");
             Assert.Contains("fragments: Push_Card_Release", phone.Screen);
