@@ -200,6 +200,8 @@ namespace Launcher {
 				else if (view is EditText && !string.IsNullOrEmpty (text.Hint))
 					line += $" hint=\"{text.Hint}\"";
 			}
+			if (view is ImageView image && Bumptech.Glide.Glide.SourceOf (image) is object source)
+				line += $" image=\"{System.IO.Path.GetFileName (source.ToString ())}\"";
 			if (view is CompoundButton button)
 				line += button.Checked ? " checked" : " unchecked";
 			if (view.Selected)
