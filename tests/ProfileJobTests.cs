@@ -91,8 +91,8 @@ namespace Tourism.Tests
         }
 
         /// <summary>
-        /// The user's own page offers editing (and binding only while no phone is bound); another user's offers
-        /// following, which the server then holds. The passport of a user whose phone is bound only tells so.
+        /// The user's own page offers editing (and binding only while no phone is bound); 我的关注 and another user's
+        /// page offer following, which the server then holds. The passport of a user whose phone is bound only tells so.
         /// </summary>
         [Fact]
         public void OwnPageOffersEditingAnotherUsersOffersFollowing()
@@ -112,6 +112,11 @@ namespace Tourism.Tests
 
             phone.Do("back");
             phone.Do("tap attention");
+            // The list's button sends the state it now shows: unfollowing a mutual follow drops it, following holds it.
+            Assert.Contains("\"关注\"", phone.Do("tap \"相互关注\""));
+            Assert.DoesNotContain("union-1001|attention|union-1002", phone.Store.Marks);
+            phone.Do("tap \"关注\"");
+            Assert.Contains("union-1001|attention|union-1002", phone.Store.Marks);
             phone.Do("tap \"海边旅人\"");
             Assert.Contains("\"攻略达人\"", phone.Screen);
             Assert.DoesNotContain("编辑资料", phone.Screen);
