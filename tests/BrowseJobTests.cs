@@ -251,7 +251,7 @@ namespace Tourism.Tests
             Assert.Contains("marker 1 \"scenice-8\"", phone.Screen);
             phone.Do("marker 1");
             phone.Do("marker 0");
-            Assert.Equal(new[] { "marker 0 \"scenice-6\"", "marker 1 \"scenice-8\"" }, Regex.Matches(phone.Screen, "marker \\d+ \".*\"").Select(m => m.Value));
+            Assert.Equal(new[] { "marker 0 \"scenice-6\"", "marker 1 \"scenice-8\"", "marker 2 \"hotel-2\"" }, Regex.Matches(phone.Screen, "marker \\d+ \".*\"").Select(m => m.Value));
         }
     }
 }

@@ -178,8 +178,15 @@ namespace Tourism.Tests
                 phone.Do("tap 3");
 
                 Assert.Contains("Explore_Map_ReceiveTask_Dialog", phone.Screen);
+                Assert.Contains("#image image=\"explore-2.png\"", phone.Screen);
                 foreach (var task in new[] { "task-4", "task-5", "task-6", "task-7" })
                     Assert.True(phone.Store.TaskDone.ContainsKey("union-1001|" + task), task);
+
+                // The ranking's row: the user's name, rank and time.
+                phone.Do("tap 3");
+                phone.Do("tap User_explore_status");
+                phone.Do("tap " + Number(phone.Screen, "Button$"));
+                Assert.Matches(@"#RankImage\n\s+\[\d+\] TextView ""山行者""\n\s+\[\d+\] TextView ""1""\n\s+\[\d+\] TextView ""\d{4}-", phone.Screen);
             }
             finally
             {

@@ -53,6 +53,14 @@ namespace Tourism.Tests
             phone.Do("tap 15"); // the map icon
             Assert.Contains("fragments: Strategy_Index_Map", phone.Screen);
             Assert.Contains("marker 0 \"1-贵阳市\"", phone.Screen);
+
+            // Day 2's food stop lists the city's other food place, and no sight.
+            phone.Do("back");
+            phone.Do("page viewPager 2");
+            phone.Do($"tap {Number(phone, "附近的美食")}");
+            Assert.Contains("fragments: Strategy_Toursim_Scenice_Details", phone.Screen);
+            Assert.Contains("\"青云市集\"", phone.Screen);
+            Assert.DoesNotContain("甲秀楼", phone.Screen);
         }
 
         /// <summary>

@@ -94,6 +94,7 @@ namespace TourismWeb
                 CollectionName = collectible?.Name,
                 CollectionImage = collectible == null ? null : new TempFileInfoOfImage { ServerDirPath = collectible.Image.ServerDirPath, ServerFileName = collectible.Image.ServerFileName },
                 TaskName = task.TaskTitle,
+                TaskImage = new TempFileInfoOfImage { ServerDirPath = e.Image.ServerDirPath, ServerFileName = e.Image.ServerFileName },
                 Taskintegral = first ? e.TaskIntegral : 0,
                 TaskSpendTime = (DateTime.UtcNow - started).ToString(@"hh\:mm\:ss"),
                 TaskForCollectionNum = e.Tasks.Count(t => Done(user, t.TaskId)),
