@@ -75,7 +75,10 @@ namespace Com.Drasalio.Qmui.Arch.Record {
 				try {
 					// Returns the ID of the stored screen record; QMUILatestVisitStorage.NotExist
 					// (-1) is the value defined for a missing record.
-					return JNIEnv.CallIntMethod (Handle, id_getActivityRecordId);
+					if (((object) this).GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod (Handle, id_getActivityRecordId);
+					else
+						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, id_getActivityRecordId);
 				} finally {
 				}
 			}
@@ -88,7 +91,10 @@ namespace Com.Drasalio.Qmui.Arch.Record {
 				if (id_getFragmentRecordId == IntPtr.Zero)
 					id_getFragmentRecordId = JNIEnv.GetMethodID (class_ref, "getFragmentRecordId", "()I");
 				try {
-					return JNIEnv.CallIntMethod (Handle, id_getFragmentRecordId);
+					if (((object) this).GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod (Handle, id_getFragmentRecordId);
+					else
+						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, id_getFragmentRecordId);
 				} finally {
 				}
 			}
@@ -101,7 +107,10 @@ namespace Com.Drasalio.Qmui.Arch.Record {
 			if (id_clearActivityStorage == IntPtr.Zero)
 				id_clearActivityStorage = JNIEnv.GetMethodID (class_ref, "clearActivityStorage", "()V");
 			try {
-				JNIEnv.CallVoidMethod  (Handle, id_clearActivityStorage);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_clearActivityStorage);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_clearActivityStorage);
 			} finally {
 			}
 		}
@@ -113,7 +122,10 @@ namespace Com.Drasalio.Qmui.Arch.Record {
 			if (id_clearAll == IntPtr.Zero)
 				id_clearAll = JNIEnv.GetMethodID (class_ref, "clearAll", "()V");
 			try {
-				JNIEnv.CallVoidMethod  (Handle, id_clearAll);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_clearAll);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_clearAll);
 			} finally {
 			}
 		}
@@ -125,7 +137,10 @@ namespace Com.Drasalio.Qmui.Arch.Record {
 			if (id_clearFragmentStorage == IntPtr.Zero)
 				id_clearFragmentStorage = JNIEnv.GetMethodID (class_ref, "clearFragmentStorage", "()V");
 			try {
-				JNIEnv.CallVoidMethod  (Handle, id_clearFragmentStorage);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_clearFragmentStorage);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_clearFragmentStorage);
 			} finally {
 			}
 		}
@@ -139,7 +154,10 @@ namespace Com.Drasalio.Qmui.Arch.Record {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (intent);
-				JNIEnv.CallVoidMethod  (Handle, id_getAndWriteActivityArgumentsToIntent_Landroid_content_Intent_, __args);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getAndWriteActivityArgumentsToIntent_Landroid_content_Intent_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_getAndWriteActivityArgumentsToIntent_Landroid_content_Intent_, __args);
 			} finally {
 			}
 		}
@@ -153,7 +171,10 @@ namespace Com.Drasalio.Qmui.Arch.Record {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (bundle);
-				JNIEnv.CallVoidMethod  (Handle, id_getAndWriteFragmentArgumentsToBundle_Landroid_os_Bundle_, __args);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getAndWriteFragmentArgumentsToBundle_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_getAndWriteFragmentArgumentsToBundle_Landroid_os_Bundle_, __args);
 			} finally {
 			}
 		}
@@ -306,7 +327,10 @@ namespace Com.Drasalio.Qmui.Arch.Record {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (id);
 				__args [1] = new JValue (native_arguments);
-				JNIEnv.CallVoidMethod  (Handle, id_saveActivityRecordInfo_ILjava_util_Map_, __args);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_saveActivityRecordInfo_ILjava_util_Map_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_saveActivityRecordInfo_ILjava_util_Map_, __args);
 			} finally {
 				// Runs even if the Java call throws, so repeated saves do not fill the local
 				// reference table.
@@ -342,7 +366,10 @@ namespace Com.Drasalio.Qmui.Arch.Record {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (id);
 				__args [1] = new JValue (native_arguments);
-				JNIEnv.CallVoidMethod  (Handle, id_saveFragmentRecordInfo_ILjava_util_Map_, __args);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_saveFragmentRecordInfo_ILjava_util_Map_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_saveFragmentRecordInfo_ILjava_util_Map_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_arguments);
 			}

@@ -111,6 +111,9 @@ namespace Android.Runtime {
 		public static int CallIntMethod (IntPtr self, IntPtr method, JValue* args) => JavaSide.As<int> (Call (self, method, true, args));
 		public static IntPtr CallObjectMethod (IntPtr self, IntPtr method) => JavaSide.ToHandle (Call (self, method, true, null));
 		public static IntPtr CallObjectMethod (IntPtr self, IntPtr method, JValue* args) => JavaSide.ToHandle (Call (self, method, true, args));
+		public static void CallNonvirtualVoidMethod (IntPtr self, IntPtr klass, IntPtr method) => Call (self, method, false, null);
+		public static void CallNonvirtualVoidMethod (IntPtr self, IntPtr klass, IntPtr method, JValue* args) => Call (self, method, false, args);
+		public static int CallNonvirtualIntMethod (IntPtr self, IntPtr klass, IntPtr method) => JavaSide.As<int> (Call (self, method, false, null));
 		public static void CallStaticVoidMethod (IntPtr klass, IntPtr method) => Call (klass, method, false, null);
 		public static void CallStaticVoidMethod (IntPtr klass, IntPtr method, JValue* args) => Call (klass, method, false, args);
 
