@@ -28,6 +28,7 @@ namespace tourism_android.Controls
         protected CardViewForLeftRightView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference,
             transfer)
         {
+            welletecMoveDirectionJudge = new WelletecMoveDirectionJudge();
         }
 
         public override bool DispatchTouchEvent(MotionEvent? e)
@@ -62,9 +63,9 @@ namespace tourism_android.Controls
                     }
                 }
             }
-            else if (e?.Action == MotionEventActions.Up)
+            else if (e?.Action == MotionEventActions.Up || e?.Action == MotionEventActions.Cancel)
             {
-                // Clearing the direction on up lets the next gesture be judged afresh.
+                // Clearing the direction on up or cancel lets the next gesture be judged afresh.
                 welletecMoveDirectionJudge.Reset();
             }
             
