@@ -34,16 +34,22 @@ namespace tourism_android.Controls
         private int mMenuViewWidth;
 
         public SlideRecyclerView(Context context) : base(context)
-        { }
+        {
+            mTouchSlop = ViewConfiguration.Get(context).ScaledTouchSlop;
+            mScroller = new Scroller(context);
+        }
         public SlideRecyclerView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
-            // Only this constructor creates the scroller and reads the touch slop; with the other
-            // constructors mScroller stays null and the Down handling reads IsFinished on null.
+            // Creates the scroller and reads the touch slop; the Down handling reads IsFinished
+            // on the scroller.
             mTouchSlop = ViewConfiguration.Get(context).ScaledTouchSlop;
             mScroller = new Scroller(context);
         }
         public SlideRecyclerView(Context context, IAttributeSet attrs, int defStyle) : base(context, attrs, defStyle)
-        { }
+        {
+            mTouchSlop = ViewConfiguration.Get(context).ScaledTouchSlop;
+            mScroller = new Scroller(context);
+        }
         protected SlideRecyclerView(nint javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         { }
 
