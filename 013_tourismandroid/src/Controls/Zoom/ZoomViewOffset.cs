@@ -21,8 +21,6 @@ namespace tourism_android.Controls.Zoom
             IsFirst = true;
             this.beginPoint = beginPoint;
             this._lastScale = 0;
-            this.targetRect = RectangleF.Empty;
-            this.beginRect = RectangleF.Empty;
         }
 
         private PointF beginPoint = PointF.Empty;
@@ -61,9 +59,9 @@ namespace tourism_android.Controls.Zoom
             {
                 return y;
             }
-            // Divides the absolute top by the span, not the offset from targetRect.Top, so the
-            // result is not a 0 to 1 fraction of travel.
-            return y / temp;
+            // Divides the offset from targetRect.Top by the span, so the result is a 0 to 1
+            // fraction of travel.
+            return (y - targetRect.Top) / temp;
         }
 
         private float DiffOfWidth(float scale)
