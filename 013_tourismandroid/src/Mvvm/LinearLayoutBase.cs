@@ -25,6 +25,22 @@ namespace tourism_android.Mvvm
         {
         }
 
+        public LinearLayoutBase(Context context) : base(context)
+        {
+        }
+
+        public LinearLayoutBase(Context context, IAttributeSet attrs) : base(context, attrs)
+        {
+        }
+
+        public LinearLayoutBase(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
+        {
+        }
+
+        public LinearLayoutBase(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base(context, attrs, defStyleAttr, defStyleRes)
+        {
+        }
+
         #region 属性
 
         public new TViewModel ViewModel
