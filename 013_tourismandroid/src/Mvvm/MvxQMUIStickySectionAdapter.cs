@@ -272,9 +272,9 @@ namespace tourism_android.Mvvm
         /// </summary>
         private void BindDataContext(MvxQMUIStickySectionViewHolder holder, int position, QMUISection section, int itemIndex)
         {
-            // GetItem returns the section model, not the row object. The row is then picked from
+            // The section model is looked up, not the row object. The row is then picked from
             // that section's Items by itemIndex.
-            var source = this.GetItem(position) as IQMUIStickySectionDataModel;
+            var source = this.GetSectionDataModel(position);
             var bindingHolder = (IMvxRecyclerViewHolder)holder;
 
             if (itemIndex > -1)
@@ -300,6 +300,22 @@ namespace tourism_android.Mvvm
 
             bindingHolder.Click += OnItemViewClick;
             bindingHolder.LongClick += OnItemViewLongClick;
+        }
+        /// <summary>
+        /// Maps a view position to its section model, counting only the elements that
+        /// CreateSectionModels turns into sections.
+        /// </summary>
+        private IQMUIStickySectionDataModel GetSectionDataModel(int viewPosition)
+        {
+            var sectionIndex = this.GetSectionIndex(this.GetItemsSourcePosition(viewPosition));
+            if (sectionIndex < 0 || _itemsSource == null)
+                return null;
+            foreach (var element in _itemsSource)
+            {
+                if (element is IQMUIStickySectionDataModel data && sectionIndex-- == 0)
+                    return data;
+            }
+            return null;
         }
         /// <summary>
         /// 带Loading属性
@@ -559,10 +575,6 @@ namespace tourism_android.Mvvm
         {
             this._SetItemsSource(value);
             var target = CreateSectionModels(value);
-            if (target.Count == 0)
-            {
-                return;
-            }
             base.SetData(target);
         }
 
@@ -639,7 +651,7 @@ namespace tourism_android.Mvvm
 
             if (Android.OS.Looper.MainLooper == Android.OS.Looper.MyLooper())
             {
-                NotifyDataSetChanged(e);
+                base.SetData(CreateSectionModels(_itemsSource));
                 return;
             }
 
