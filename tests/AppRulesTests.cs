@@ -55,8 +55,8 @@ namespace Tourism.Tests
 
         /// <summary>
         /// The binding builder registers the three visibility combiners by the names the layouts
-        /// use; numbers compare across types, text is read as a number (whole numbers where both
-        /// sides are text), and a missing first value is always Gone.
+        /// use; numbers compare across types, text is read as a number, and a missing first value
+        /// is always Gone.
         /// </summary>
         [Fact]
         public void VisibilityCombinersCompareValues()
@@ -66,7 +66,7 @@ namespace Tourism.Tests
             Assert.Equal(ViewStates.Visible, Combine("VisibilityMore", 3, 2.5));
             Assert.Equal(ViewStates.Gone, Combine("VisibilityMore", 2L, 2m));
             Assert.Equal(ViewStates.Visible, Combine("VisibilityMore", "5", null));
-            Assert.Equal(ViewStates.Gone, Combine("VisibilityMore", "2.5", "2"));
+            Assert.Equal(ViewStates.Visible, Combine("VisibilityMore", "2.5", "2"));
             Assert.Equal(ViewStates.Gone, Combine("VisibilityMore", null, -1));
 
             Assert.Equal(ViewStates.Visible, Combine("VisibilityLess", 2, 2));

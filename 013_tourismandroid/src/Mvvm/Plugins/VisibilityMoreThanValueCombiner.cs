@@ -164,15 +164,15 @@ namespace tourism_android.Mvvm.Plugins
 
         protected override bool CombineStringAndNull(string input1, out object value)
         {
-            // Text is parsed as Int32 here, so "0.5" falls back to 0 and is Gone.
-            value = input1.ToInt32(0) > 0 ? ViewStates.Visible : ViewStates.Gone;
+            // Text is parsed as decimal here, so "0.5" is Visible.
+            value = input1.ToDecimal(decimal.Zero) > decimal.Zero ? ViewStates.Visible : ViewStates.Gone;
             return true;
         }
 
         protected override bool CombineStringAndString(string input1, string input2, out object value)
         {
-            // Both sides are parsed as Int32, so "2.5" against "2" compares 0 with 2 and is Gone.
-            value = input1.ToInt32(0) > input2.ToInt32(0) ? ViewStates.Visible : ViewStates.Gone;
+            // Both sides are parsed as decimal, so "2.5" against "2" is Visible.
+            value = input1.ToDecimal(decimal.Zero) > input2.ToDecimal(decimal.Zero) ? ViewStates.Visible : ViewStates.Gone;
             return true;
         }
 
