@@ -113,6 +113,10 @@ namespace tourism_android.Services
                           }
                           App.Logger<TokenService>().LogError(_lastException, _lastException.Message);
                       }
+                      else if (T.Status == TaskStatus.RanToCompletion)
+                      {
+                          _lastException = null;
+                      }
                   });
 
                 task.Wait();
@@ -140,8 +144,8 @@ namespace tourism_android.Services
         {
             var observers = _observers.ToArray();
             _observers.Clear();
-            // A stored error wins over a token. _lastException is never reset, so once set, every
-            // later pass and subscriber gets OnError.
+            // A stored error wins over a token. _lastException is reset when a pass succeeds, so
+            // until then every pass and subscriber gets OnError.
             if (_lastException.IsNotNull())
             {
                 for (int i = 0; i < observers.Length; i++)
