@@ -845,6 +845,7 @@ namespace tourism_android.Tool
                         {
 
                             bool isSave = bmp.Compress(Bitmap.CompressFormat.Jpeg, 100, stream);
+                            stream.Flush();
                             MediaStore.Images.Media.InsertImage(context.ContentResolver, currentFile.AbsolutePath, "title", null);
                             if (isSave)
                                 Toast.MakeText(context, "已保存图片至相册~", ToastLength.Short)?.Show();
@@ -944,8 +945,9 @@ namespace tourism_android.Tool
             if (not >= 1)
                 return bitmap;
             using var matrix = new Matrix();
-            // The matrix in this branch only rotates, using the file's EXIF angle, and does not
-            // scale. The source bitmap is released once the copy exists.
+            // The matrix in this branch scales by the ratio and rotates, using the file's EXIF
+            // angle. The source bitmap is released once the copy exists.
+            matrix.PostScale(not, not);
             matrix.PostRotate(GetBitmapDegree(filePath));
             var bitmapEnd = Bitmap.CreateBitmap(bitmap, 0, 0, bitmap.Width, bitmap.Height, matrix, true);
             bitmap.DisposeEx();
