@@ -41,7 +41,7 @@ namespace tourism_android.Tool
                         String type = split[0];
                         if ("primary".Equals(type))
                         {
-                            path = context.ExternalCacheDir + "/" + split[1];
+                            path = Android.OS.Environment.ExternalStorageDirectory + "/" + split[1];
                             return path;
                         }
                     }
