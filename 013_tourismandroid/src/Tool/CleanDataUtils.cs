@@ -22,7 +22,7 @@ namespace tourism_android.Tool
             // checked and counted separately.
             foreach (Java.IO.File filesDir in context.GetExternalCacheDirs())
             {
-                if (global::Android.OS.Environment.GetExternalStorageState(filesDir).Equals(global::Android.OS.Environment.MediaMounted))
+                if (filesDir != null && global::Android.OS.Environment.GetExternalStorageState(filesDir).Equals(global::Android.OS.Environment.MediaMounted))
                 {
                     cacheSize += GetFolderSize(filesDir);
                 }
@@ -37,7 +37,7 @@ namespace tourism_android.Tool
         {
             foreach (Java.IO.File filesDir in context.GetExternalCacheDirs())
             {
-                if (global::Android.OS.Environment.GetExternalStorageState(filesDir).Equals(global::Android.OS.Environment.MediaMounted))
+                if (filesDir != null && global::Android.OS.Environment.GetExternalStorageState(filesDir).Equals(global::Android.OS.Environment.MediaMounted))
                 {
                     DeleteDir(filesDir);
                 }
