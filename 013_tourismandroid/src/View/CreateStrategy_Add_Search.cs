@@ -210,11 +210,20 @@ namespace tourism_android.View
                 // view. If the view is already gone, View is null and the result is dropped.
                 View?.Post(() =>
                 {
-                    // An empty page stops the load-more spinner and leaves the current list and
-                    // Data untouched.
+                    // An empty page stops the load-more spinner. On a reload it also ends the
+                    // refresh and shows the empty list; otherwise the current list and Data stay.
                     if (result.Data.InfoList.Count == 0)
                     {
                         HideDialog();
+                        if (reload)
+                        {
+                            ViewModel.Data = result.Data;
+                            smartRefreshLayout?.FinishRefresh(true);
+                            scenicRecyclerView?.GetAdapter<MvxRecyclerAdapter<TipsAllInfoForPhone>>(adapter =>
+                            {
+                                adapter.ItemsSource = ViewModel.Data.InfoList;
+                            });
+                        }
                         smartRefreshLayout?.FinishLoadMore(true);
                         return;
                     }
@@ -245,7 +254,16 @@ namespace tourism_android.View
 
                     }
                 });
-            }, error => error.ShowMsgForException(this, true));
+            }, error =>
+            {
+                if (!reload)
+                {
+                    ViewModel.InputData.PageInfo.Index--;
+                }
+                smartRefreshLayout?.FinishRefresh(false);
+                smartRefreshLayout?.FinishLoadMore(false);
+                error.ShowMsgForException(this, true);
+            });
         }
 
         public class Model : MvxViewModel
