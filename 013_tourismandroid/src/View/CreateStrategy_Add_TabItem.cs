@@ -150,7 +150,7 @@ namespace tourism_android.View
                     food.Visibility = ViewStates.Visible;
                 }
             }
-            using var select = obj.Holder.ItemView.FindViewById<CheckBox>(Resource.Id.selectView);
+            var select = obj.Holder.ItemView.FindViewById<CheckBox>(Resource.Id.selectView);
 
             // Selection is matched by InfoId alone, so a new instance of the same tip from a
             // reloaded page still shows as checked.
@@ -182,11 +182,11 @@ namespace tourism_android.View
 
             foreach (var item in ViewModel.SelectData.InfoList)
             {
-                // The match needs both InfoId and InfoImage; the object removed is the tagged
-                // item, so if it is not the same instance held in the list, nothing is removed.
-                if (item.InfoId == ViewTag.Item.InfoId && item.InfoImage == ViewTag.Item.InfoImage)
+                // The match is by InfoId alone, as in the bind; the object removed is the matched
+                // entry held in the list.
+                if (item.InfoId == ViewTag.Item.InfoId)
                 {
-                    ViewModel.SelectData.InfoList.Remove(ViewTag.Item);
+                    ViewModel.SelectData.InfoList.Remove(item);
                     //将结果返回上一层
                     if (this.ParentFragment is CreateStrategy_Add CreateStrategy_Add)
                     {
@@ -286,6 +286,12 @@ namespace tourism_android.View
             }, (error) =>
             {
                 HideDialog();
+                if (!reload)
+                {
+                    Page.Index--;
+                }
+                smartRefreshLayout?.FinishRefresh(false);
+                smartRefreshLayout?.FinishLoadMore(false);
                 ShowMsgEx.ShowMsgForException(error, this, true);
             });
         }
