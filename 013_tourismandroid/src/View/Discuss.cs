@@ -249,7 +249,7 @@ namespace tourism_android.View
 
         /// <summary>
         /// reload = true resets to page 0 and replaces the list. false advances the page index by
-        /// one and appends. The index moves before the request, and no failure handler rolls it
+        /// one and appends. The index moves before the request, and a failed load-more moves it
         /// back.
         /// </summary>
         void GetLoadingData(bool reload)
@@ -313,6 +313,19 @@ namespace tourism_android.View
                });
            }, (error) =>
            {
+               diclist?.Post(() =>
+               {
+                   if (reload)
+                   {
+                       smartRefreshLayout?.FinishRefresh(false);
+                   }
+                   else
+                   {
+                       ViewModel.InputModel.Page.Index -= 1;
+                       smartRefreshLayout?.FinishLoadMore(false);
+                   }
+                   error.ShowMsgForException(this, true);
+               });
            });
         }
 
