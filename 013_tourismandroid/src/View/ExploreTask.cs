@@ -102,9 +102,9 @@ namespace tourism_android.View
                 {
                     tagView.Click -= OpenTask_Click;
                     tagView.Click += OpenTask_Click;
-                    // The tag is the screen's view model, while ExploreTask_OnAdapterBind tags the
-                    // page's own model. OpenTask_Click reads whichever tag was set last.
-                    tagView.CreateViewTag(ViewModel);
+                    // The tag is the page's own model, as in ExploreTask_OnAdapterBind, so
+                    // OpenTask_Click acts on the page whose button was tapped.
+                    tagView.CreateViewTag(model);
                     image?.LoadImage(model.ExplorationInfo.ExporeImage);
                     recyclerView?.GetAdapter<MvxRecyclerAdapter<TaskInfoForExplorationInfo>>(adapterd =>
                     {
@@ -175,6 +175,7 @@ namespace tourism_android.View
                     HideDialog();
                 }, (error) =>
                 {
+                    HideDialog();
                     ShowMsgEx.ShowMsgForException(error, this);
                 });
             }
