@@ -282,8 +282,8 @@ namespace tourism_android.View
         private RecyclerView ListView;
 
         /// <summary>
-        /// Releases the views and the remembered selections, and detaches the step sensor handler
-        /// so the service no longer holds this fragment.
+        /// Releases the views and the remembered selections, and detaches the step sensor and
+        /// location handlers so the services no longer hold this fragment.
         /// </summary>
         public override void Free()
         {
@@ -306,6 +306,13 @@ namespace tourism_android.View
             TemporaryExplore_title_button = null;
 
             App.GetService<SensorService>().SensorChanged -= Explore_Map_SensorChanged;
+
+            if (Context != null)
+            {
+                var locationService = Context.CallAMapLocationForGlobalService();
+                locationService.OnLocation -= Explore_Map_OnLocation;
+                locationService.OnLocation -= GetMyLocation_OnLocation;
+            }
         }
 
         #region 最开始获取会加载第一次数据
@@ -559,7 +566,11 @@ namespace tourism_android.View
                 // posted UI work.
                 HideDialog();
 
-            }, error => this.ShowMsgForException(error));
+            }, error =>
+            {
+                HideDialog();
+                this.ShowMsgForException(error);
+            });
         }
 
         private class DataInfo
