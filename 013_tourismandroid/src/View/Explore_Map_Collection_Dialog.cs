@@ -120,6 +120,7 @@ namespace tourism_android.View
             image = null;
             // Detaches the step handler so a sensor event after disposal does not submit the task.
             AppBase.GetService<SensorService>().SensorChanged -= AccuracyChange;
+            this.Context.CallAMapLocationForGlobalService().OnLocation -= GetMyLocation_OnLocation;
 
 
         }
@@ -227,10 +228,11 @@ namespace tourism_android.View
 
         /// <summary>
         /// The first step-sensor event after the range check triggers submission. The sensor
-        /// handler stays attached, so later events before the dialog closes can submit again.
+        /// handler detaches itself, so later events do not submit again.
         /// </summary>
         private void AccuracyChange(object sender, SensorChangedEventArgs e)
         {
+            AppBase.GetService<SensorService>().SensorChanged -= AccuracyChange;
 
             // The raw step value from the sensor is stored. DifferenceCount is the step count sent
             // as Pedometer.
