@@ -213,8 +213,7 @@ namespace tourism_android.View
                 isBigV.SetImageIsBigV(obj.DataContext.IsBigV);
 
                 Android.Widget.ImageView rankImage = obj.Holder.ItemView.FindViewById<Android.Widget.ImageView>(Resource.Id.RankImage);
-                // Only ranks 1 to 3 set a medal image; other rows keep whatever image the recycled
-                // view already had.
+                // Only ranks 1 to 3 set a medal image; other rows clear the image.
                 if (obj.DataContext.RankingNum == 1)
                 {
                     rankImage.SetImageResource(Resource.Drawable.goldmedal);
@@ -226,6 +225,10 @@ namespace tourism_android.View
                 else if (obj.DataContext.RankingNum == 3)
                 {
                     rankImage.SetImageResource(Resource.Drawable.bronzemedal);
+                }
+                else
+                {
+                    rankImage.SetImageDrawable(null);
                 }
             }
         }
@@ -252,8 +255,7 @@ namespace tourism_android.View
             }
             else
             {
-                // The index is advanced before the request and is not rolled back if the call
-                // fails.
+                // The index is advanced before the request and is rolled back if the call fails.
                 ViewModel.InputData.PageInfo.Index++;
             }
             this.CallTokenServiceForFunction(async (token) =>
@@ -308,9 +310,21 @@ namespace tourism_android.View
                 });
             }, (error) =>
             {
-                // Errors are shown to the user; the refresh or load-more spinner is not finished
-                // on this path.
+                // Errors are shown to the user; the refresh or load-more spinner is finished as
+                // failed.
                 ShowMsgEx.ShowMsgForException(error, this, true);
+                View?.Post(() =>
+                {
+                    if (reload)
+                    {
+                        smartRefreshLayout?.FinishRefresh(false);
+                    }
+                    else
+                    {
+                        ViewModel.InputData.PageInfo.Index--;
+                        smartRefreshLayout?.FinishLoadMore(false);
+                    }
+                });
             });
         }
 
