@@ -188,7 +188,8 @@ namespace tourism_android.View
             }
 
             // Only unstarted tasks keep a working start button. A recycled holder that was
-            // disabled earlier is not made clickable again here.
+            // disabled earlier is made clickable again here.
+            welletec_explore_list_begin_btn.Clickable = true;
             if (obj.DataContext.ExploreStatus != 0)
             {
                 welletec_explore_list_begin_btn.Click -= Button_Click;
