@@ -153,6 +153,12 @@ namespace tourism_android.View
             base.OnDismiss(dialog);
         }
 
+        public override void OnDestroyView()
+        {
+            AppBase.GetService<SensorService>().SensorChanged -= StepsForSharedPreferences_SensorChanged;
+            base.OnDestroyView();
+        }
+
         #endregion 虚方法
 
         /// <summary>
