@@ -164,6 +164,7 @@ namespace tourism_android.View
         //当Dialog被取消显示时， 在onDetach()之前调用。
         public override void OnDismiss(IDialogInterface dialog)
         {
+            Context.CallAMapLocationForGlobalService().OnLocation -= GetMyLocation_OnLocation;
             base.OnDismiss(dialog);
         }
 
