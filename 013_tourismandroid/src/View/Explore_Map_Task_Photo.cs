@@ -50,6 +50,8 @@ namespace tourism_android.View
 
             imageViewer.DisposeEx();
             imageViewer = null;
+            // Detaches the step handler so a sensor event after disposal does not submit the task.
+            AppBase.GetService<SensorService>().SensorChanged -= AccuracyChange;
         }
 
         public override void OnCreate(Bundle savedInstanceState)
@@ -486,6 +488,9 @@ namespace tourism_android.View
 
         public override void OnDismiss(IDialogInterface dialog)
         {
+            if (Context != null)
+                Context.CallAMapLocationForGlobalService().OnLocation -= GetMyLocation_OnLocation;
+
             base.OnDismiss(dialog);
         }
 
