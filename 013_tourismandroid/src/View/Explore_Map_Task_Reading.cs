@@ -30,11 +30,12 @@ namespace tourism_android.View
         private Android.Webkit.WebView webView;
 
         /// <summary>
-        /// Releases the web view and detaches the sensor handler in case the dialog is freed before
-        /// a step reading arrives.
+        /// Releases the web view and detaches the location and sensor handlers in case the dialog is
+        /// freed before a usable fix or a step reading arrives.
         /// </summary>
         public override void Free()
         {
+            Android.App.Application.Context.CallAMapLocationForGlobalService().OnLocation -= GetMyLocation_OnLocation;
             webView.DisposeEx();
             webView = null;
             AppBase.GetService<SensorService>().SensorChanged -= AccuracyChange;
