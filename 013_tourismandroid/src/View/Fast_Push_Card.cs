@@ -143,7 +143,8 @@ namespace tourism_android.View {
                 image.SetImageResource(0);
             }
             //设置名称
-            using (Com.Drasalio.Qmui.Widget.Textview.QMUISpanTouchFixTextView customerCenter = e.Holder.ItemView.FindViewById<Com.Drasalio.Qmui.Widget.Textview.QMUISpanTouchFixTextView>(Resource.Id.customerCenter)) {
+            Com.Drasalio.Qmui.Widget.Textview.QMUISpanTouchFixTextView customerCenter = e.Holder.ItemView.FindViewById<Com.Drasalio.Qmui.Widget.Textview.QMUISpanTouchFixTextView>(Resource.Id.customerCenter);
+            {
                 //设置签到状态
                 if (e.DataContext.PointType == 0) {
                     //景点
@@ -295,6 +296,17 @@ namespace tourism_android.View {
                     PointPreferential = "",
                     IsSingin = false
                 };
+                if (ViewModel.InputData.IsNull()) {
+                    ViewModel.InputData = new InputSpeedClockModel() {
+                        LocationLat = (decimal)e.Latitude,
+                        LocationLng = (decimal)e.Longitude,
+                        PageInfo = new NetCore.PageInfo() {
+                            Index = 0,
+                            Count = 0,
+                            PageSize = 10
+                        },
+                    };
+                }
                 OpenSingInDialog();
                 ViewModel.PositionShowDialog = false;
                 this.Context.CallAMapLocationForGlobalService().OnLocation -= new EventHandler<LocationEventArgs>(Scenice_OnLocation);
@@ -378,8 +390,8 @@ namespace tourism_android.View {
             if (reload) {
                 ViewModel.InputData.PageInfo.Index = 0;
             } else {
-                // Index is advanced before the request and is not rolled back on failure, so a
-                // failed load skips that page.
+                // Index is advanced before the request and rolled back on failure, so a failed
+                // load is asked for again.
                 ViewModel.InputData.PageInfo.Index++;
             }
 
@@ -425,6 +437,16 @@ namespace tourism_android.View {
                     }
                 });
             }, (Exception error) => {
+                if (!reload) {
+                    ViewModel.InputData.PageInfo.Index--;
+                }
+                this.View?.Post(() => {
+                    if (reload) {
+                        smartRefreshLayout?.FinishRefresh(false);
+                    } else {
+                        smartRefreshLayout?.FinishLoadMore(false);
+                    }
+                });
                 error.ShowMsgForException(this, true);
             });
         }
