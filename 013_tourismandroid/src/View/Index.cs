@@ -191,6 +191,10 @@ namespace tourism_android.View
             // the back stack, otherwise PopBackStack would remove the wrong entry.
             if (ViewModel.ShowSharing)
             {
+                if (!System.ExtSystem.IsNull(buttomFrame))
+                {
+                    buttomFrame.Background = null;
+                }
                 ChildFragmentManager.PopBackStack();
                 ViewModel.ShowSharing = false;
             }
@@ -365,7 +369,7 @@ namespace tourism_android.View
             AppBase.GetService<Services.SensorService>().SensorChanged -= AccuracyChange;
             // The sensor's first value is taken as the current step total. DifferenceCount is what
             // gets reported as Pedometer.
-            var countInfo = new StepsForSharedPreferences(Context, true, (int)e.Event.Values[0]);
+            var countInfo = new StepsForSharedPreferences(Context ?? Android.App.Application.Context, true, (int)e.Event.Values[0]);
             ToolEx.CallTokenServiceForFunction(this, async (token) =>
             {
 
