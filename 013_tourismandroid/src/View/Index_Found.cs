@@ -98,6 +98,7 @@ namespace tourism_android.View
 			// must be removed here or they keep firing on a dead view.
 			this.CallCityService().Notify -= Index_Found_Notify;
 			Context.CallAMapLocationForGlobalService().OnLocation -= Index_Found_OnLocation;
+			PickerManager.Selected -= PickerManager_Selected;
 		    weatherSearch.DisposeEx();
 		    weatherSearch = null;
 		}
@@ -337,29 +338,30 @@ namespace tourism_android.View
 		#region 附近展品适配器
 		private void RecyclerView_OnAdapterBind(MvxViewHolderBoundEventArgs<Tourism.STD.Models.Phone.Index.NearbyCollectionInfo> e)
 		{
-			// Items without an image are left unbound, which also means their click handler and
-			// tag are not refreshed.
+			// The click handler and tag are refreshed for every item; items without an image
+			// clear the previous one and skip the image loading.
+			e.Holder.ItemView.Click -= LandscapeItems_ItemClick;
+			e.Holder.ItemView.Click += LandscapeItems_ItemClick;
+			e.Holder.ItemView.CreateViewTag(e.DataContext);
+			var image = e.Holder.ItemView.FindViewById<ImageView>(Resource.Id.welletec_landscapeitems_image);
 			if (e.DataContext.CollectionImage.IsNull())
 			{
+				image.SetImageDrawable(null);
 				return;
 			}
 
-			var image = e.Holder.ItemView.FindViewById<ImageView>(Resource.Id.welletec_landscapeitems_image);
 			if (!e.DataContext.CollectionImage.ServerFileName.IsNullOrEmpty())
 			{
 				image.SetImageResource(0);
 			}
 			image.RefreshDrawableState();
 			image.LoadImage(e.DataContext.CollectionImage.RemoteFilePath);
-			e.Holder.ItemView.Click -= LandscapeItems_ItemClick;
-			e.Holder.ItemView.Click += LandscapeItems_ItemClick;
-			e.Holder.ItemView.CreateViewTag(e.DataContext);
 		}
 
 		private void LandscapeItems_ItemClick(object sender, System.EventArgs e)
 		{
 			var viewtag = sender.GetViewTag<Tourism.STD.Models.Phone.Index.NearbyCollectionInfo>();
-			System.Console.WriteLine(viewtag.Item.CollectionImage.RemoteFilePath);
+			System.Console.WriteLine(viewtag.Item.CollectionImage?.RemoteFilePath);
 			StartFragment(new LandscapeItems
 			{
 				Arguments = new Android.OS.Bundle(),
@@ -377,9 +379,8 @@ namespace tourism_android.View
 		#region 游记适配器
 		private void RaidersView_OnAdapterBind(MvxViewHolderBoundEventArgs<Tourism.STD.Models.Phone.Index.StrategyInfo> e)
 		{
-			// The found view is disposed when this block ends, but the handlers and tag stay
-			// attached to the Java view.
-			using (var picture = e.Holder.ItemView.FindViewById<OvalImageView>(Resource.Id.welletec_index_found_item_picture))
+			// The found views are kept, not disposed: their click handlers get them as sender.
+			var picture = e.Holder.ItemView.FindViewById<OvalImageView>(Resource.Id.welletec_index_found_item_picture);
 			{
 				if (!e.DataContext.StrategyImage.ServerFileName.IsNullOrEmpty())
 				{
@@ -412,7 +413,7 @@ namespace tourism_android.View
 				usernames.Click += User_ItemClick;
 				usernames.CreateViewTag(e.DataContext);
 				var likeimage = e.Holder.ItemView.FindViewById<ImageView>(Resource.Id.welletec_index_found_item_collectimage);
-				using (var thumbsUp = e.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.welletec_index_found_item_collect))
+				var thumbsUp = e.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.welletec_index_found_item_collect);
 				{
 					if (e.DataContext.IsCollection)
 					{
@@ -445,8 +446,11 @@ namespace tourism_android.View
 			using (var thumbsUpNum = view.FindViewById<QMUILinkTextView>(Resource.Id.welletec_index_found_item_collectnum))
 			{
 				var item = ViewModel.Data.StrategyList.FirstOrDefault(T => T.StrategyId == tag.Item.StrategyId);
-				// The item is read before the null check that follows, so a guide that has left
-				// StrategyList fails at this line.
+				// A guide that has left StrategyList is not toggled.
+				if (item.IsNull())
+				{
+					return;
+				}
 				if (item.IsCollection)
 				{
 					if (!item.IsNull())
