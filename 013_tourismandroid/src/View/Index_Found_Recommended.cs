@@ -431,6 +431,11 @@ namespace tourism_android.View
                 return view == @object;
             }
 
+            public override void DestroyItem(ViewGroup container, int position, Java.Lang.Object @object)
+            {
+                container.RemoveView((View)@object);
+            }
+
             public override int Count
             {
                 get
