@@ -188,6 +188,7 @@ namespace tourism_android.View
             hander.RemoveCallbacksAndMessages(null);
             hander?.Dispose();
             hander = null;
+            PickerManager.Selected -= PickerManager_Selected;
         }
 
         private RecyclerView recyclerView;
@@ -446,10 +447,10 @@ namespace tourism_android.View
                     ViewModel.FirstItemIndex = 1;
                     // With N banners the valid range is 1 to N-2, for example 5 banners give 1 to
                     // 3. OnPageSelected uses these bounds.
-                    ViewModel.LastItemIndex = (result.Data.ActivityList.Count > 0 ? result.Data.ActivityList.Count : result.Data.CityImageList.Count) - 2;
+                    ViewModel.LastItemIndex = (result.Data.ActivityList?.Count > 0 ? result.Data.ActivityList.Count : result.Data.CityImageList.Count) - 2;
                     var circleNavigator = new CircleNavigator(Context)
                     {
-                        CircleCount = result.Data.ActivityList.Count > 0 ? result.Data.ActivityList.Count : result.Data.CityImageList.Count,
+                        CircleCount = result.Data.ActivityList?.Count > 0 ? result.Data.ActivityList.Count : result.Data.CityImageList.Count,
                         CircleColor = Color.ParseColor("#FFFFFF")
                     };
                     circleNavigator.CircleClick -= CircleNavigator_CircleClick;
@@ -722,7 +723,7 @@ namespace tourism_android.View
 
         void Dama_OnAdapterBind(object sender, MvxAdapterBindEventArgs<ActivityInfo> e)
         {
-            using (var view = e.View)
+            var view = e.View;
             {
                 view.Click -= GoActivity;
                 view.Click += GoActivity;
