@@ -158,7 +158,7 @@ namespace tourism_android.View
             ImageView userHeadImage = e.Holder.ItemView.FindViewById<ImageView>(Resource.Id.discoveryPage_SubClass_Item_Ima);
             userHeadImage.LoadImage(e.DataContext.UserHeadImage);
 
-            using var UserView = e.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.discoveryPage_SubClass_Item_Menu);
+            LinearLayout UserView = e.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.discoveryPage_SubClass_Item_Menu);
             UserView.CreateViewTag(e.DataContext);
             // Holders are recycled, so the handler is removed before it is added to keep one
             // handler per view. The tag is rewritten on each bind so the click reads the current
@@ -321,6 +321,13 @@ namespace tourism_android.View
 
             #region Tos：操作获取城市Code
 
+            // The code is replaced with the city service's current value before every request, so
+            // a change of city is picked up. An empty value from the service keeps the current code.
+            var cityCode = this.CallCityService()?.CityInfo?.AdCode;
+            if (!cityCode.IsNullOrEmpty(true))
+            {
+                ViewModel.Data.AdCode = cityCode;
+            }
             // With no city code there is nothing to request. The list is marked as having no more
             // data, and the index is restored so a later attempt does not skip a page.
             if (ViewModel.Data.AdCode.IsNullOrEmpty(true))
@@ -336,10 +343,6 @@ namespace tourism_android.View
                 ViewModel.Data.Page.Index = index;
                 return;
             }
-            // The code is replaced with the city service's current value before every request, so
-            // a change of city is picked up. This can set it to null when the service has no city
-            // yet.
-            ViewModel.Data.AdCode = this.CallCityService()?.CityInfo?.AdCode;
             #endregion
 
             #region Token：请求数据
@@ -386,6 +389,18 @@ namespace tourism_android.View
                 });
             }, error =>
             {
+                ViewModel.Data.Page.Index = index;
+                recyclerView?.Post(() =>
+                {
+                    if (reload)
+                    {
+                        smartRefreshLayout?.FinishRefresh(false);
+                    }
+                    else
+                    {
+                        smartRefreshLayout?.FinishLoadMore(false);
+                    }
+                });
                 error.ShowMsgForException(this, true);
             });
             #endregion
