@@ -50,8 +50,8 @@ namespace tourism_android.View
         private List<CityInfoForPublic> citySelectList;
 
         /// <summary>
-        /// This drops the city subscription so a freed fragment no longer receives reloads. It is
-        /// the counterpart of the subscription made in OnCreateView.
+        /// This drops the city and picker subscriptions so a freed fragment no longer receives
+        /// reloads. It is the counterpart of the subscriptions made in OnCreateView.
         /// </summary>
         public override void Free()
         {
@@ -60,6 +60,7 @@ namespace tourism_android.View
             viewPager.DisposeEx();
             viewPager = null;
             ServicesEx.CallCityService<Knowledge>(this).Notify -= Knowledge_Notify;
+            PickerManager.Selected -= PickerManager_Selected;
         }
 
         protected override Android.Views.View OnCreateView(ViewGroup p0, Bundle savedInstanceState)
@@ -336,6 +337,10 @@ namespace tourism_android.View
                             TypeId = "",
                             TypeName = "热门推荐",
                         });
+                        viewPager.Adapter = new MvxFragmentPagerAdapter(
+                                                    Context,
+                                                    ChildFragmentManager,
+                                                    new List<MvxViewPagerFragmentInfo>());
                         result.Data.KnowledgeCla.ForEach(item =>
                         {
                             SetLoadingData(item);
