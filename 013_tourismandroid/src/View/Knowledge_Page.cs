@@ -143,7 +143,9 @@ namespace tourism_android.View
             // 查找图片视图
             var itemViewForImage = e.Holder.ItemView.FindViewById<ImageView>(Resource.Id.Knowledge_Item_image);
             // ImageUrl, its RemoteFilePath and the image view must all be present. If any is
-            // missing the bind stops here, and the holder keeps whatever image it showed before.
+            // missing the bind stops here, after clearing the image the holder showed before.
+            if (e.DataContext.ImageUrl.IsNull() == true || e.DataContext.ImageUrl.RemoteFilePath.IsNullOrEmpty() == true)
+                itemViewForImage?.SetImageDrawable(null);
             if (e.DataContext.ImageUrl.IsNull() == true) return;
             if (e.DataContext.ImageUrl.RemoteFilePath.IsNullOrEmpty() == true) return;
             if (itemViewForImage.IsNull() == true) return;
@@ -233,6 +235,14 @@ namespace tourism_android.View
                 });
             }, error =>
             {
+                ViewModel.Data.Page.Index = oldIndex;
+                recyclerView?.Post(() =>
+                {
+                    if (reload == true)
+                        smartRefreshLayout?.FinishRefresh(false);
+                    else
+                        smartRefreshLayout?.FinishLoadMore(false);
+                });
                 error.ShowMsgForException(this, true);
             });
         }
