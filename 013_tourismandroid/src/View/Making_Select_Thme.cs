@@ -101,8 +101,9 @@ namespace tourism_android.View
             // The tag carries the bound item so the click handler can find it on whichever holder
             // was reused.
             themeName.CreateViewTag(e.DataContext);
-            // Only selected items get the highlight here; a recycled button is not reset to the
-            // unselected colour, so a previous highlight can remain.
+            // A recycled button is first reset to the unselected colour, then only selected items
+            // get the highlight.
+            SetBorderColor(themeName, "#F7F9FA");
             foreach (var item in ViewModel.ThemeData.SelectThemeList)
             {
                 if (e.DataContext.Id == item.Id)
