@@ -835,7 +835,7 @@ namespace tourism_android.View
             }
             // The cover check reads MakingTipsNextData, which the add and remove methods keep in
             // step with the shown picture, not TemporaryData.
-            if (ViewModel.MakingTipsNextData.Files.IsNull() || ViewModel.MakingTipsNextData.Files.Count < 1)
+            if (ViewModel.MakingTipsNextData.Files.IsNull() || ViewModel.MakingTipsNextData.Files.Count < 1 || ViewModel.MakingTipsNextData.Files.Any(T => T.ServerFileName.IsNullOrEmpty(true)))
             {
                 ShowErrToast("你未上传攻略封面图！"); return;
             }
