@@ -530,9 +530,24 @@ namespace tourism_android.View
 
                     case 1:
 
-                        var sceneryFragment = new Scenery();
+                        var sceneryFragment = new Scenery
+                        {
+                            Arguments = new Bundle()
+                        };
+
+                        sceneryFragment.CreateRequestParam(new MvvmCross.ViewModels.MvxViewModelRequest<Scenery.ScenertModel>
+                        {
+                            ParameterValues = new Dictionary<string, string>
+                            {
+                                { "sceniceId" ,ViewModel.SceniceId}
+                            }
+                        });
 
                         StartFragmentForChild(Resource.Id.fragment, sceneryFragment);
+
+                        sceneryFragment.GouItemClick -= Map_ChangeData;
+
+                        sceneryFragment.GouItemClick += Map_ChangeData;
 
                         break;
 
