@@ -110,6 +110,10 @@ namespace tourism_android.View
             {
                 return;
             }
+            if (ViewModel.MapData == null)
+            {
+                return;
+            }
 
             // MapData must already be loaded here; before the detail request finishes, the
             // destination coordinates are not available.
