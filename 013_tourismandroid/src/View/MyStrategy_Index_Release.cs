@@ -211,6 +211,14 @@ namespace tourism_android.View
                 });
             }, (error) =>
             {
+                if (reload)
+                {
+                    smartRefreshLayout?.FinishRefresh(false);
+                }
+                else
+                {
+                    smartRefreshLayout?.FinishLoadMore(false);
+                }
                 error.ShowMsgForException(this, true);
                 HideDialog();
 
