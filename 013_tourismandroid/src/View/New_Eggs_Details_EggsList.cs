@@ -512,11 +512,18 @@ namespace tourism_android.View
                 });
             },(error)=>
             {
-                // The error path only finishes the refresh animation; a failed load-more still
-                // leaves its footer state to the refresh layout.
+                // The error path finishes the refresh or load-more animation that started the
+                // request.
                 this.View?.Post(() =>
                 {
-                    this.smartRefreshLayout?.FinishRefresh();
+                    if (reload)
+                    {
+                        this.smartRefreshLayout?.FinishRefresh();
+                    }
+                    else
+                    {
+                        this.smartRefreshLayout?.FinishLoadMore();
+                    }
                 });
 
                 error.ShowMsgForException(this,true);
