@@ -44,6 +44,8 @@ namespace tourism_android.View
         
         public override void Free()
         {
+            var locationService = Context?.CallAMapLocationForGlobalService<Android.Content.Context>();
+            if (locationService != null) locationService.OnLocation -= Intangible_OnLocation;
             magicIndicator.DisposeEx();
             magicIndicator = null;
             viewPager.DisposeEx();
