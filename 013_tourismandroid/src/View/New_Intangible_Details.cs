@@ -326,7 +326,7 @@ namespace tourism_android.View
         private void LoadingData(bool reload = true)
         {
             // A reload resets to page 0; load-more advances the index before the request, e.g. 0
-            // then 1 then 2, and a failed request keeps the advanced index.
+            // then 1 then 2, and a failed load-more steps the index back.
             if (reload)
             {
                 ViewModel.InputData.page.Index = 0;
@@ -407,6 +407,11 @@ namespace tourism_android.View
             }, error =>
             {
                 HideDialog();
+                if (!reload)
+                {
+                    ViewModel.InputData.page.Index -= 1;
+                    smartRefreshLayout?.FinishLoadMore(false);
+                }
                 error.ShowMsgForException(this, true);
             });
         }
