@@ -181,6 +181,13 @@ namespace tourism_android.View
                 });
             }, (error) =>
             {
+                smartRefreshLayout?.Post(() =>
+                {
+                    if (reload)
+                        smartRefreshLayout?.FinishRefresh(false);
+                    else
+                        smartRefreshLayout?.FinishLoadMore(false);
+                });
                 // Any failure from the token call or the request is shown to the user on this
                 // page.
                 error.ShowMsgForException(this, true);
