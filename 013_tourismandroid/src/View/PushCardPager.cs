@@ -51,6 +51,7 @@ namespace tourism_android.View
             // The location handler is detached here as well, because Free can run before any fix
             // arrives and would otherwise leave the global service holding this fragment.
             ServicesEx.CallAMapLocationForGlobalService(this).OnLocation -= PushCardPager_OnLocation;
+            ServicesEx.CallPushCardService(this).Notify -= PushCardPager_Select;
 
 
             recyclerView.DisposeEx();
@@ -215,6 +216,9 @@ namespace tourism_android.View
 
                 var response = await client.GetInfoModelList_v2Async(ViewModel.ClockData);
 
+                if (ViewModel.IsNull())
+                    return;
+
                 ViewModel.Data = response.Data;
 
                 // The server's PageInfo becomes the paging state, so the next Index++ counts from
@@ -278,12 +282,17 @@ namespace tourism_android.View
             error =>
             {
                 //因为是在 StaggeredGridLayout 状态下显示,所以闪烁了一下
+                if (!reload && ViewModel != null)
+                    ViewModel.ClockData.Page.Index = index;
+
                 this.View?.Post(() =>
                                 {
-                                    // On failure only the refresh spinner is finished; a failed
-                                    // load-more is not finished here and its page index stays
-                                    // advanced.
-                                    smartRefreshLayout?.FinishRefresh(true);
+                                    // On failure the matching spinner is finished; a failed
+                                    // load-more has its page index restored above.
+                                    if (reload)
+                                        smartRefreshLayout?.FinishRefresh(true);
+                                    else
+                                        smartRefreshLayout?.FinishLoadMore(false);
                                 });
 
                 error.ShowMsgForException(this, true);
