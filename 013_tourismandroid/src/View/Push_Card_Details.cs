@@ -215,6 +215,11 @@ namespace tourism_android.View
         private void CommentsClick(object sender, EventArgs e)
         {
             var viewTag = sender.GetViewTag<ClockPointDetail>();
+            var rowView = recyclerView?.FindContainingItemView(sender as Android.Views.View);
+            if (rowView != null)
+            {
+                commentTextView = rowView.FindViewById<QMUISpanTouchFixTextView>(Resource.Id.btn_Comment);
+            }
             // The throttle keeps repeated taps from opening several dialogs.
             ViewModel.ClickForThrottle.Throttle(() => CommentsDialog(viewTag.Item.PointId));
         }
@@ -349,6 +354,15 @@ namespace tourism_android.View
             }, (error) =>
             {
                 error.ShowMsgForException(this, true);
+                if (reload)
+                {
+                    smartRefreshLayout?.FinishRefresh(false);
+                }
+                else
+                {
+                    ViewModel.InputData.Page.Index -= 1;
+                    smartRefreshLayout?.FinishLoadMore(false);
+                }
             });
         }
 
@@ -373,8 +387,9 @@ namespace tourism_android.View
             //  是否是大V
             using var userIsBigV = e.Holder.ItemView.FindViewById<Android.Widget.ImageView>(Resource.Id.img_IsBigVUserPoint);
 
-            // This field points at the comment counter of the most recently bound row, and
-            // CityView_CloseClick1 increments whichever counter it holds.
+            // This field points at the comment counter of the most recently bound row until a tap
+            // that opens a comment panel points it at the tapped row; CityView_CloseClick1
+            // increments whichever counter it holds.
             commentTextView = e.Holder.ItemView.FindViewById<QMUISpanTouchFixTextView>(Resource.Id.btn_Comment);
 
             using var commentsView = e.Holder.ItemView.FindViewById<QMUIRoundRelativeLayout>(Resource.Id.rl_comments);
@@ -489,10 +504,30 @@ namespace tourism_android.View
             });
 
 
+            //  头像
+            userImage.LoadImage(e.DataContext.UserPic);
+
+            //  是否是大V
+            userIsBigV.SetImageIsBigV(e.DataContext.IsBigVType);
+
+            // At most the first three comments are shown, and tapping any of them opens the full
+            // comment dialog for that post.
+            gv.SetAdapter(new MvxRecyclerAdapter<CommentsInfo>(tourism_android.Tool.AndroidEx.ConvertToAndroid(BindingContext))
+            {
+                ItemTemplateId = Resource.Layout.content,
+                ItemsSource = e.DataContext.CommentsList.Skip(0).Take(3).ToList(),
+                ItemClick = new MvxCommand<CommentsInfo>(T =>
+                {
+                    commentTextView = e.Holder.ItemView.FindViewById<QMUISpanTouchFixTextView>(Resource.Id.btn_Comment);
+                    ViewModel.ClickForThrottle.Throttle(() => CommentsDialog(e.DataContext.PointId));
+                })
+            });
+
+            tourism_android.Tool.AndroidEx.ConvertAdapter<MvxRecyclerAdapter<CommentsInfo>>(gv.GetAdapter()).MvxViewHolderBound += Comments_OnAdapterBind;
+
             var ImageView = e.Holder.ItemView.FindViewById<Android.Widget.ImageView>(Resource.Id.img_CardImage);
 
-            // Each early return below also skips the image click, avatar, badge and comment-list
-            // setup that follow.
+            // Each early return below also skips the image click setup that follows.
             if (e.DataContext.DetailsImageList.IsNull())
             {
                 return;
@@ -540,26 +575,6 @@ namespace tourism_android.View
             ImageView.Click -= Image_Click;
             ImageView.Click += Image_Click;
             ImageView.CreateViewTag(e.DataContext);
-
-            //  头像
-            userImage.LoadImage(e.DataContext.UserPic);
-
-            //  是否是大V
-            userIsBigV.SetImageIsBigV(e.DataContext.IsBigVType);
-
-            // At most the first three comments are shown, and tapping any of them opens the full
-            // comment dialog for that post.
-            gv.SetAdapter(new MvxRecyclerAdapter<CommentsInfo>(tourism_android.Tool.AndroidEx.ConvertToAndroid(BindingContext))
-            {
-                ItemTemplateId = Resource.Layout.content,
-                ItemsSource = e.DataContext.CommentsList.Skip(0).Take(3).ToList(),
-                ItemClick = new MvxCommand<CommentsInfo>(T =>
-                {
-                    ViewModel.ClickForThrottle.Throttle(() => CommentsDialog(e.DataContext.PointId));
-                })
-            });
-
-            tourism_android.Tool.AndroidEx.ConvertAdapter<MvxRecyclerAdapter<CommentsInfo>>(gv.GetAdapter()).MvxViewHolderBound += Comments_OnAdapterBind;
         }
 
         /// <summary>

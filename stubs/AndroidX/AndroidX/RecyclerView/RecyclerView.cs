@@ -56,6 +56,16 @@ namespace AndroidX.RecyclerView.Widget {
 		}
 
 		public ViewHolder FindViewHolderForLayoutPosition (int position) => recycler.Holder (position);
+		/// <summary>The row (direct child of this list) that holds view, or null.</summary>
+		public View FindContainingItemView (View view)
+		{
+			var parent = view?.Parent;
+			while (parent != null && parent != this) {
+				view = parent as View;
+				parent = view?.Parent;
+			}
+			return parent == this ? view : null;
+		}
 
 		/// <summary>Asks for a layout pass: it comes on the main looper, once however often it is asked for before.</summary>
 		void RequestLayoutPass ()
