@@ -268,7 +268,8 @@ namespace tourism_android.View
         private void ChangeMore()
         {
            
-            // Throws if no location fix has arrived yet, because ViewModel.Lat is null until then.
+            // Does nothing if no location fix has arrived yet, because ViewModel.Lat is null until then.
+            if (ViewModel.InputData == null || ViewModel.Lat == null || ViewModel.Lng == null) return;
             ViewModel.InputData.Lat = decimal.Parse(ViewModel.Lat);
             ViewModel.InputData.Lng = decimal.Parse(ViewModel.Lng);
             // With no items loaded the list restarts from page 0, otherwise the next page is
@@ -292,6 +293,7 @@ namespace tourism_android.View
 
         private void PublicEggs()
         {
+            if (ViewModel.InputData == null || ViewModel.Lat == null || ViewModel.Lng == null) { mNormalPopup?.Dismiss(); return; }
             ViewModel.InputData.Type = 1;
             ViewModel.InputData.Lat = decimal.Parse(ViewModel.Lat);
             ViewModel.InputData.Lng = decimal.Parse(ViewModel.Lng);
@@ -301,6 +303,7 @@ namespace tourism_android.View
 
         private void AboutMyself()
         {
+            if (ViewModel.InputData == null || ViewModel.Lat == null || ViewModel.Lng == null) { mNormalPopup?.Dismiss(); return; }
             ViewModel.InputData.Type = 0;
             ViewModel.InputData.Lat = decimal.Parse(ViewModel.Lat);
             ViewModel.InputData.Lng = decimal.Parse(ViewModel.Lng);
@@ -583,6 +586,7 @@ namespace tourism_android.View
 
         void ClickMyPosition()
         {
+            if (ViewModel.Lat == null || ViewModel.Lng == null) return;
             var zoomNum = AMapManager.AMap.CameraPosition.Zoom;
             // Below zoom 14 the camera jumps to 17. Anything closer keeps the user's current zoom.
             if (zoomNum < 14)
@@ -596,7 +600,7 @@ namespace tourism_android.View
         {
             // Fixes without an area code are ignored entirely, so Lat and Lng stay null until one
             // arrives. Until then the commands that run decimal.Parse or double.Parse on them
-            // throw.
+            // do nothing.
             if (e == null) return;
             if ((e.AdCode.IsNullOrEmpty())) return;
             // The first fix with a usable area code builds the query, loads page 0 at zoom 17 and
