@@ -174,6 +174,7 @@ namespace tourism_android.View
 				return;
 			}
 			ViewModel.RemoveUploadImageBitmap(viewTag.Item.Id);
+			ViewModel.InputData.Image = null;
 			RefreshRv();
 		}
 
@@ -366,11 +367,10 @@ namespace tourism_android.View
 				var fileInfo = new FileInfo(bitMapInfo.LocalPath);
 				if (!fileInfo.Exists)
 				{
-					// When the file is missing this returns without calling HideDialog, so the
-					// progress dialog opened above stays on screen.
+					View?.Post(() => HideDialog());
 					return;
 				}
-				using (var filestream = fileInfo.Open(FileMode.Open))
+				using (var filestream = fileInfo.OpenRead())
 				using (var bitmap = await AndroidEx.DegreeImage(filestream, bitMapInfo.Degree))
 				using (var stream = await AndroidEx.ScaleImage(bitmap, 1920f))
 				{
@@ -732,6 +732,8 @@ namespace tourism_android.View
 				//无开启条件
 				case 0:
 					ViewModel.TemporaryData.IsShowConditionsPassword = false;
+					ViewModel.TemporaryData.ConditionsBeginTime = "";
+					ViewModel.TemporaryData.ConditionsEndTime = "";
 					ViewModel.InputData.OpenBeginTime = DateTime.MinValue;
 					ViewModel.InputData.OpenEndTime = DateTime.MinValue;
 					ViewModel.TemporaryData.IsShowConditionsTime = false;
@@ -741,6 +743,8 @@ namespace tourism_android.View
 				case 1:
 					ViewModel.TemporaryData.IsShowConditionsPassword = true;
 					ViewModel.TemporaryData.IsShowConditionsTime = false;
+					ViewModel.TemporaryData.ConditionsBeginTime = "";
+					ViewModel.TemporaryData.ConditionsEndTime = "";
 					ViewModel.InputData.OpenBeginTime = DateTime.MinValue;
 					ViewModel.InputData.OpenEndTime = DateTime.MinValue;
 					break;
