@@ -137,6 +137,7 @@ namespace tourism_android.View
 
             ImageView select = obj.Holder.ItemView.FindViewById<ImageView>(Resource.Id.iv_select);
             select.Visibility = ViewStates.Visible;
+            select.SetImageResource(ViewModel.ListData.Exists(u => u.UserID == obj.DataContext.UserID) ? Resource.Mipmap.select_ok : Resource.Mipmap.select_return);
 
             var invite_render = obj.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.ll_render);
             invite_render.CreateViewTag(obj.DataContext);
@@ -165,9 +166,9 @@ namespace tourism_android.View
             else
             {
                 select.SetImageResource(Resource.Mipmap.select_return);
-                // Remove uses the object's own equality, not UserID. A second instance of the same
-                // user may therefore stay in the list after untick.
-                ViewModel.ListData.Remove(invite_data.Item);
+                // Removal matches by UserID, so every instance of the same user leaves the list
+                // on untick.
+                ViewModel.ListData.RemoveAll(u => u.UserID == invite_data.Item.UserID);
             }
 
         }
@@ -219,6 +220,10 @@ namespace tourism_android.View
             },
             (error) =>
             {
+                if (reload)
+                    smartRefreshLayout?.FinishRefresh(false);
+                else
+                    smartRefreshLayout?.FinishLoadMore(false);
                 error.ShowMsgForException(this, true);
                 // Any load failure closes the whole dialog after the message is shown.
                 HideDialog();
