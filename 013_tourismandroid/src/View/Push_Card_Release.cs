@@ -718,6 +718,11 @@ namespace tourism_android.View
 
                     View?.Post(() =>
                     {
+                        if (result.Data.IsNull())
+                        {
+                            HideDialog();
+                            return;
+                        }
                         ClockId = result.Data.PointId;
                         Push_Card_Release_Dialog cityView = new Push_Card_Release_Dialog();
                         cityView.CloseClick += Push_Card_Release_Dialog_CloseClick;
@@ -817,7 +822,7 @@ namespace tourism_android.View
                     Uri uri = data.Data;
                     url = CameraExcepImageUrl.GetFilePathByUri(this.Context, uri);
                 }
-                if (url.IsNullOrEmpty(true))
+                if (url.IsNullOrEmpty(true) || !File.Exists(url))
                 {
                     return;
                 }
@@ -844,9 +849,13 @@ namespace tourism_android.View
             this.CallTokenServiceForFunction(async token =>
             {
                 var b = new FileInfo(uploadImageBitmap.LocalPath);
+                if (!b.Exists)
+                {
+                    View?.Post(() => HideDialog());
+                }
                 if (b.Exists)
                 {
-                    using (var fs = b.Open(FileMode.Open))
+                    using (var fs = b.OpenRead())
                     {
                         // The EXIF rotation is applied before scaling to 1920, so the server
                         // receives an upright image.
