@@ -350,7 +350,7 @@ namespace tourism_android.View
         public bool OnEditorAction(TextView v, [GeneratedEnum] Android.Views.InputMethods.ImeAction actionId, Android.Views.KeyEvent e)
         {
             // Only the Enter key is marked as handled.
-            return e.KeyCode == Keycode.Enter;
+            return e?.KeyCode == Keycode.Enter;
         }
 
         /// <summary>
