@@ -113,7 +113,7 @@ namespace tourism_android.View
             }
             /// <summary>
             /// Removed items are disposed and their file entries are dropped from the save model.
-            /// Ids of the remaining items are left as they are.
+            /// The remaining items are renumbered, so an id stays its position plus one.
             /// </summary>
             public void RemoveUploadImageBitmap(int id)
             {
@@ -126,14 +126,15 @@ namespace tourism_android.View
                         ClockPointSaveModel?.Files?.Remove(item.ImageForFile);
                         continue;
                     }
+                    item.Id = list.Count + 1;
                     list.Add(item);
                 }
                 uploadImageBitmap = list;
             }
             public void AddUploadImageBitmap(UploadImageBitmap value)
             {
-                // Ids are one-based and come from the current count, so after a delete a new id
-                // can repeat one that is already in use.
+                // Ids are one-based and come from the current count; a delete renumbers the rest,
+                // so a new id never repeats one that is already in use.
                 value.Id = uploadImageBitmap.Count + 1;
                 uploadImageBitmap.Add(value);
                 ClockPointSaveModel.Files.Add(value.ImageForFile);
