@@ -100,8 +100,8 @@ namespace tourism_android.View
             public float Distance => distance;
 
             /// <summary>
-            /// This flag is true once the first fix has been applied. Later fixes only recentre the
-            /// camera and do not update LocationPoint.
+            /// This flag is true once the first fix has been applied. Later fixes update
+            /// LocationPoint and recentre the camera.
             /// </summary>
             public bool IsFirst { get; set; }
         }
@@ -210,6 +210,7 @@ namespace tourism_android.View
             }
             else
             {
+                ViewModel.LocationPoint = new PointF((float)e.Latitude, (float)e.Longitude);
                 PositionMarkers(e.Latitude, e.Longitude, 14f);
             }
 
