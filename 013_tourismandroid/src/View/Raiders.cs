@@ -124,11 +124,14 @@ namespace tourism_android.View
         }
 
         /// <summary>
-        /// Fired by the city service; the request still carries the CityCode read in OnStart, so
-        /// only a new OnStart picks up a different city.
+        /// Fired by the city service; the request takes the current CityCode before reloading.
         /// </summary>
         private void Raiders_Notify(object sender, EventArgs e)
         {
+            if (InputTipsModel != null)
+            {
+                InputTipsModel.CityCode = this.CallCityService().CityInfo?.AdCode;
+            }
             PullData();
         }
 
@@ -181,9 +184,8 @@ namespace tourism_android.View
         #endregion 列表绑定事件
 
         /// <summary>
-        /// Rebuilds the request on every start: page 0 with size 10, no themes, and the travel day
-        /// kept in the view model, so themes picked earlier are dropped after the fragment stops
-        /// and starts again.
+        /// Rebuilds the request on every start: page 0 with size 10, the themes picked earlier, and
+        /// the travel day kept in the view model.
         /// </summary>
         public override void OnStart()
         {
@@ -192,7 +194,7 @@ namespace tourism_android.View
             {
                 Page = new PageInfo(0, 10),
                 CityCode = this.CallCityService().CityInfo?.AdCode,
-                TravelThemeIdArray = new(),
+                TravelThemeIdArray = InputTipsModel?.TravelThemeIdArray ?? new(),
                 TravelDayId = ViewModel.TravelDayId.IsNull() ? string.Empty : ViewModel.TravelDayId,
             };
 
