@@ -311,15 +311,14 @@ namespace tourism_android.View
                     DateRecyclerView?.GetAdapter<MvxRecyclerAdapter<TypeGuidName>>(adapter =>
                     {
                         adapter.ItemsSource = ViewModel.TipsFiltrateInfo.TravelDayArray;
-                        // Items are reported as inserted at 0 while the old ones are replaced, so
-                        // the adapter's change notices do not match what it held before.
-                        adapter.NotifyItemRangeInserted(0, ViewModel.TipsFiltrateInfo.TravelDayArray.Count);
+                        // The old items are replaced, so the whole data set is reported as changed.
+                        adapter.NotifyDataSetChanged();
                     });
 
                     ThemeRecyclerView?.GetAdapter<MvxRecyclerAdapter<TypeGuidName>>(adapter =>
                     {
                         adapter.ItemsSource = ViewModel.TipsFiltrateInfo.TravelThemeArray;
-                        adapter.NotifyItemRangeInserted(0, ViewModel.TipsFiltrateInfo.TravelThemeArray.Count);
+                        adapter.NotifyDataSetChanged();
                     });
                 });
             }, error =>
