@@ -150,10 +150,10 @@ namespace tourism_android.View
                 {
                     recyclerView?.GetAdapter<MvxRecyclerAdapter<ArticleMapInfo>>(adapter =>
                     {
-                        // ItemsSource is replaced before NotifyItemRangeInserted so the adapter
-                        // already holds the inserted range when it is notified.
+                        // The list is replaced, also when OnStart runs again, so the whole data
+                        // set is reported as changed.
                         adapter.ItemsSource = result.Data.ArticleInfo;
-                        adapter.NotifyItemRangeInserted(0, result.Data.ArticleInfo.Count);
+                        adapter.NotifyDataSetChanged();
                     });
                 }));
 
@@ -218,10 +218,10 @@ namespace tourism_android.View
                 case MotionEventActions.Up:
                     TouchEnd(e.Event, (trans, scale) =>
                     {
-                        // Closes only when the release point's screen Y is beyond two thirds of
-                        // the panel's bottom edge measured at touch-down, e.g. bottom 1200 closes
-                        // past 800. The value tested is the raw Y, not the drag distance.
-                        if (Math.Abs(scale) > (loc[2] / 1.5))
+                        // Closes only when the downward drag distance from touch-down is beyond
+                        // two thirds of the panel's bottom edge measured at touch-down, e.g.
+                        // bottom 1200 closes past a drag of 800.
+                        if (startY != 0 && scale - startY > (loc[2] / 1.5))
                         {
                             // Slides the panel down to the measured bottom and fades it out before
                             // the screen closes.
