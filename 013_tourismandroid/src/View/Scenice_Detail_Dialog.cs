@@ -51,9 +51,8 @@ namespace tourism_android.View
 
             this.webview = view.FindViewById<Com.Drasalio.Qmui.Widget.Webview.QMUIWebView>(Resource.Id.dialog_scenice_details);
 
-            // This model holds the close command, but GetLoadingData replaces ViewModel with a new
-            // Model without it when the dialog starts, so the command does not stay on the active
-            // model.
+            // This model holds the close command, and GetLoadingData gives the new Model it creates
+            // when the dialog starts the same command, so it stays on the active model.
             ViewModel = new Model()
             {
                 ClickCommand = new MvxCommand(Click)
@@ -74,7 +73,10 @@ namespace tourism_android.View
 
         void GetLoadingData()
         {
-            ViewModel = new Model();
+            ViewModel = new Model()
+            {
+                ClickCommand = new MvxCommand(Click)
+            };
             this.CallTokenServiceForFunction(async token =>
             {
 
