@@ -425,8 +425,8 @@ namespace tourism_android.View
         {
 
             // Reload restarts at page 0; anything else advances one page. The index moves before
-            // the request, so a failed request still leaves it advanced, and the next load-more
-            // skips that page.
+            // the request, and a failed load-more moves it back, so the next load-more asks for
+            // that page again.
             if (reload == true)
             {
                 ViewModel.InputData.Page.Index = 0;
@@ -496,11 +496,11 @@ namespace tourism_android.View
                             .GetAdapter<MvxRecyclerAdapter<SceniceSelectInfo>>((adapter) =>
                             {
 
-                                // A reload replaces the source list rather than appending. The new
-                                // count is reported as inserted from position 0.
+                                // A reload replaces the source list rather than appending, so the
+                                // whole data set is reported as changed.
                                 adapter.ItemsSource = xResult.Data.SceniceSelectList;
 
-                                adapter.NotifyItemRangeInserted(0, xResult.Data.SceniceSelectList.Count);
+                                adapter.NotifyDataSetChanged();
 
                             });
 
@@ -542,6 +542,16 @@ namespace tourism_android.View
             {
 
                 error.ShowMsgForException(this, true);
+
+                smartRefreshLayout?.Post(() =>
+                {
+                    if (reload == false && ViewModel.InputData.Page.Index > 0)
+                    {
+                        ViewModel.InputData.Page.Index--;
+                    }
+                    smartRefreshLayout?.FinishRefresh(false);
+                    smartRefreshLayout?.FinishLoadMore(false);
+                });
 
             });
 
@@ -757,12 +767,13 @@ namespace tourism_android.View
                 {
 
                     // This runs on the UI thread via Post. It is skipped entirely if the view was
-                    // freed before the response arrived.
-                    ViewModel.DataCount = xResult.Data.ContentArray.Count;
+                    // freed before the response arrived. A null Data or ContentArray counts as an
+                    // empty list.
+                    ViewModel.DataCount = xResult.Data?.ContentArray?.Count ?? 0;
 
                     var xData = new List<PhotoInfo>();
 
-                    for (var i = 0; i < xResult.Data.ContentArray.Count; i++)
+                    for (var i = 0; i < ViewModel.DataCount; i++)
                     {
                         // IdIndex is the list index, so Id() matches the adapter position used
                         // when the viewer opens.
@@ -780,10 +791,11 @@ namespace tourism_android.View
                     {
 
                         // The viewer and the adapter share the same list, so their positions line
-                        // up.
+                        // up. The list is replaced, also when OnStart runs again, so the whole data
+                        // set is reported as changed.
                         adapter.ItemsSource = xData;
 
-                        adapter.NotifyItemRangeInserted(0, xData.Count);
+                        adapter.NotifyDataSetChanged();
 
                     });
 
