@@ -168,6 +168,7 @@ namespace tourism_android.View
         #region
         public void OnTabReselected(TabLayout.Tab tab)
         {
+            mManager.ScrollToPositionWithOffset(tab.Position, 0);
         }
 
         /// <summary>
