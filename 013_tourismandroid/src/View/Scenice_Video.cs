@@ -252,12 +252,11 @@ namespace tourism_android.View
                 recyclerView?.Post(() =>
                 {
                     ViewModel.ContentInfos = result.Data?.ContentArray;
-                    // ContentInfos above tolerates a null Data or ContentArray, but this line and
-                    // the loop below dereference both directly, so an empty list must come back as
-                    // an empty array for this code to run.
-                    ViewModel.DataCount = result.Data.ContentArray.Count;
+                    // A null Data or ContentArray is treated as an empty list, so the count is
+                    // zero and the loop below adds nothing.
+                    ViewModel.DataCount = result.Data?.ContentArray?.Count ?? 0;
                     List<PhotoInfo> photos = new List<PhotoInfo>();
-                    for (int i = 0; i < result.Data.ContentArray.Count; i++)
+                    for (int i = 0; i < (result.Data?.ContentArray?.Count ?? 0); i++)
                     {
                         ContentInfo item = result.Data.ContentArray[i];
                         photos.Add(new PhotoInfo
@@ -272,10 +271,9 @@ namespace tourism_android.View
                     recyclerView?.GetAdapter<MvxRecyclerAdapter<PhotoInfo>>(adapter =>
                     {
                         adapter.ItemsSource = photos;
-                        // The adapter starts empty, so this reports the whole list as inserted at
-                        // position 0. If OnStart runs again with data already present, the count
-                        // reported here no longer matches what was actually added.
-                        adapter.NotifyItemRangeInserted(0, photos.Count);
+                        // The whole list is replaced, so the adapter is told its data changed,
+                        // which also holds when OnStart runs again with data already present.
+                        adapter.NotifyDataSetChanged();
                     });
                 });
             }, error => error.ShowMsgForException(this, true));
