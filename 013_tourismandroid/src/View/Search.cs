@@ -353,19 +353,22 @@ namespace tourism_android.View
 
                                 // Each hot term becomes one tag view in the float layout, in the
                                 // order the server sends them.
+                                if (!IsNull(result.Data.HotSearchArray))
                                 foreach (var item in result.Data.HotSearchArray)
                                 {
                                     SetCityLabelData(item);
                                 }
+                                if (newText != SearchText)
+                                    return;
                                 ViewModel.DataCount = result.Data.AssociationalArray.Count;
 
 
                                 // The whole suggestion list is replaced, and the adapter is told
-                                // that all of the new rows were inserted from position 0.
+                                // that its whole data set changed.
                                 recyclerView?.GetAdapter<MvxAdapterEx.MvxRecyclerAdapter<AssociationalInfo>>((adapter) =>
                                 {
                                     adapter.ItemsSource = result.Data.AssociationalArray;
-                                    adapter.NotifyItemRangeInserted(0, result.Data.AssociationalArray.Count);
+                                    adapter.NotifyDataSetChanged();
                                 });
                             }));
                         }, (error) =>
