@@ -370,7 +370,7 @@ namespace tourism_android.View
             protected override void InitFromBundle(IMvxBundle parameters)
             {
                 // A missing ImageUrl becomes an empty string, never null.
-                ImageUrl = parameters.Data["ImageUrl"].IsNull() ? "" : parameters.Data["ImageUrl"];
+                ImageUrl = !parameters.Data.TryGetValue("ImageUrl", out var imageUrl) || imageUrl.IsNull() ? "" : imageUrl;
             }
         }
     }
