@@ -296,7 +296,7 @@ namespace tourism_android.View
         public void PermissionsCall(string id)
         {
             List<LatLonPoint> li;
-            this.AMapManager.AMapMarkerForEach(T => { T.Remove(); });
+            this.AMapManager.AMap?.Clear(true);
             using (LatLngBounds.Builder boud = new LatLngBounds.Builder())
             {
                 li = new List<LatLonPoint>();
@@ -328,9 +328,12 @@ namespace tourism_android.View
 
                 // The bounds cover every stop, so the camera frames the whole list; the insets are
                 // in pixels, with a larger bottom inset of 900 that keeps markers above the card
-                // pager. Every stop is passed to Include before Build, so an empty TipsDetailsList
-                // leaves the builder with no points when Build runs.
-                AMapManager.AMap?.MoveCamera(CameraUpdateFactory.NewLatLngBoundsRect(boud.Build(), 300, 300, 300, 900));
+                // pager. Every stop is passed to Include before Build, and Build runs only when at
+                // least one stop was included.
+                if (li.Count > 0)
+                {
+                    AMapManager.AMap?.MoveCamera(CameraUpdateFactory.NewLatLngBoundsRect(boud.Build(), 300, 300, 300, 900));
+                }
             }
         }
 
