@@ -182,6 +182,7 @@ public class Strategy_Details_Page : FragmentBase<Strategy_Details_Page.Model>
     {
         ViewModel.ClickForThrottle.Throttle(() =>
         {
+            if (ExtSystem.IsNull(ViewModel.DetailsData)) return;
             var type = ViewModel.DetailsData.IsUsersTips ? ShareDialogType.MyselfShare.ToString() : ShareDialogType.OtherTypeShare.ToString();
             var control = new Sharing { Arguments = new Bundle() };
             // Removing the handler before adding it keeps exactly one subscription even if the
@@ -368,6 +369,7 @@ public class Strategy_Details_Page : FragmentBase<Strategy_Details_Page.Model>
     private void FouseOnClick()
     {
         var model = ViewModel.DetailsData;
+        if (ExtSystem.IsNull(model)) return;
         if (model.IsAttention)
         {
             model.IsAttention = false;
