@@ -81,7 +81,7 @@ namespace tourism_android.View
         {
             // The layout is inflated per page, so the handler is removed before being added to
             // keep one subscription when a view is rebound.
-            using var map = e.View.FindViewById<LinearLayout>(Resource.Id.Strategy_PageView_Map);
+            var map = e.View.FindViewById<LinearLayout>(Resource.Id.Strategy_PageView_Map);
             map.Click -= Map_Details;
             map.Click += Map_Details;
             // The item is stored on the view so the shared click handler can recover which city
@@ -267,13 +267,9 @@ namespace tourism_android.View
         /// </summary>
         private void RemoveMarkers()
         {
-            // Every marker on screen is removed before redrawing, so repeated calls never stack
-            // duplicate pins.
-            var list = AMapManager.AMap?.MapScreenMarkers;
-            foreach (var t in list)
-            {
-                t.Remove();
-            }
+            // Every marker on the map is removed before redrawing, so repeated calls never stack
+            // duplicate pins; MapScreenMarkers would miss the pins outside the visible area.
+            AMapManager.AMap?.Clear(true);
         }
 
         /// <summary>
