@@ -246,6 +246,11 @@ namespace tourism_android.View
         TipsConditionModelApp InputModel = InitTipsConditionModelApp();
 
         /// <summary>
+        /// 列表重新加载的序号
+        /// </summary>
+        private int loadVersion;
+
+        /// <summary>
         /// 获取搜索参数
         /// </summary>
         void GetSearchData()
@@ -300,6 +305,7 @@ namespace tourism_android.View
             {
                 InputModel.Page.Index++;
             }
+            int version = reload ? ++loadVersion : loadVersion;
 
             // Page.Index has already been set above, before the request, so the request always
             // carries the page this call meant to load.
@@ -319,6 +325,7 @@ namespace tourism_android.View
                     // append.
                     if (reload)
                     {//重新加载
+                        if (version != loadVersion) return;
                         smartRefreshLayout?.FinishRefresh(true);
 
                         recyclerView?.GetAdapter<MvxRecyclerAdapter<TipsInfoApp>>(adapter =>
@@ -345,7 +352,23 @@ namespace tourism_android.View
                         recyclerView?.GetAdapter().NotifyItemRangeInserted(OriginalLength, result.ListData.Count);
                     }
                 });
-            }, error => ShowMsgEx.ShowMsgForException(error, this, true));
+            }, error =>
+            {
+                recyclerView?.Post(() =>
+                {
+                    if (reload)
+                    {
+                        smartRefreshLayout?.FinishRefresh(false);
+                        return;
+                    }
+                    if (version == loadVersion)
+                    {
+                        InputModel.Page.Index--;
+                    }
+                    smartRefreshLayout?.FinishLoadMore(false);
+                });
+                ShowMsgEx.ShowMsgForException(error, this, true);
+            });
         }
 
 
@@ -553,7 +576,7 @@ namespace tourism_android.View
             var HeadImage = e.Holder.ItemView.FindViewById<ImageView>(Resource.Id.HeadImage);
             HeadImage.LoadImage(e.DataContext.UserHeadImage);
             //用户信息
-            using (var UserView = e.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.UserView))
+            var UserView = e.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.UserView);
             {
                 UserView.CreateViewTag(e.DataContext);
                 UserView.Click -= UserView_Click;
