@@ -183,6 +183,10 @@ namespace tourism_android.View
                 selectModel.SpendButtonView.Id = e.DataContext.TipsDayId;
                 selectModel.SpendButtonView.Button = bt;
             }
+            else
+            {
+                SetBorderColor(bt, "#F7F9FA");
+            }
         }
 
         private void BudgetSelectClick(object sender, EventArgs e)
@@ -236,17 +240,26 @@ namespace tourism_android.View
 
 
             // Every stored theme id that matches this item highlights the button and records it,
-            // so several theme buttons can be highlighted at once.
+            // so several theme buttons can be highlighted at once; any other item shows unselected.
+            SetBorderColor(bt, "#F7F9FA");
             foreach (var item in this.GetGlobalData().GlobalInfo.TravelThemeId)
             {
                 if (e.DataContext.TipsSpendingId == item)
                 {
                     SetBorderColor(bt, "#FFD164");
-                    selectModel.ThemeButtonView.Add(new ButtonView
+                    var recorded = selectModel.ThemeButtonView.Where(T => T.Id == e.DataContext.TipsSpendingId).FirstOrDefault();
+                    if (recorded.IsNull())
                     {
-                        Id = e.DataContext.TipsSpendingId,
-                        Button = bt
-                    });
+                        selectModel.ThemeButtonView.Add(new ButtonView
+                        {
+                            Id = e.DataContext.TipsSpendingId,
+                            Button = bt
+                        });
+                    }
+                    else
+                    {
+                        recorded.Button = bt;
+                    }
                 }
             }
         }
@@ -410,6 +423,10 @@ namespace tourism_android.View
                 SetBorderColor(bt, "#FFD164");
                 selectModel.DayButtonView.Id = e.DataContext.TipsThemeId;
                 selectModel.DayButtonView.Button = bt;
+            }
+            else
+            {
+                SetBorderColor(bt, "#F7F9FA");
             }
         }
 
