@@ -127,13 +127,17 @@ namespace tourism_android.View
                 };
             }
 
-            // Only the stored choice is highlighted; other buttons keep their layout background
-            // until they are rebound or cleared.
+            // Only the stored choice is highlighted; other buttons are reset to the plain
+            // background so recycled holders carry no old highlight.
             if (e.DataContext.Id == sort.GlobalInfo.SortingId)
             {
                 SetBorderColor(carid, "#FFD164");
                 this.buttonView.Id = e.DataContext.Id;
                 this.buttonView.Button = carid;
+            }
+            else
+            {
+                SetBorderColor(carid, "#F7F9FA");
             }
         }
 
