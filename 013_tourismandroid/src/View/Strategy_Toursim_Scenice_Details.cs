@@ -190,6 +190,12 @@ namespace tourism_android.View
             this.AMapManager.AMap.MyLocationEnabled = false;//关闭定位图层
         }
 
+        public override void OnDestroyView()
+        {
+            this.Context.CallAMapLocationForGlobalService().OnLocation -= Scenice_OnLocation;
+            base.OnDestroyView();
+        }
+
         /// <summary>
         /// 设置定位样式
         /// </summary>
