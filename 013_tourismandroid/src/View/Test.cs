@@ -62,7 +62,7 @@ namespace tourism_android.View
 
             // The adapter starts with an empty page list, and SetLoadingData appends to that list
             // after the reply.
-            viewPager.Adapter = new MvxFragmentPagerAdapter(Context, FragmentManager, new List<MvxViewPagerFragmentInfo>());
+            viewPager.Adapter = new MvxFragmentPagerAdapter(Context, ChildFragmentManager, new List<MvxViewPagerFragmentInfo>());
             // Set up again now that the pager has an adapter, so the tab segment follows its
             // pages.
             tabbar.SetupWithViewPager(viewPager);
@@ -85,6 +85,8 @@ namespace tourism_android.View
                 // added.
                 View?.Post(() =>
                 {
+                    ((viewPager.Adapter as MvxFragmentPagerAdapter)?.Fragments as List<MvxViewPagerFragmentInfo>)?.Clear();
+                    viewPager.Adapter?.NotifyDataSetChanged();
                     if (callResult.Data.TabArray.Count > 0)
                     {
                         callResult.Data.TabArray.ForEach(item =>
