@@ -198,11 +198,11 @@ namespace tourism_android.View
         {
             var Icon = obj.Holder.ItemView.FindViewById<ImageView>(Resource.Id.UserIcon);
             AndroidEx.LoadImage(Icon, obj.DataContext.UserImage);
-            using var Attention = obj.Holder.ItemView.FindViewById<Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.Attention);
+            var Attention = obj.Holder.ItemView.FindViewById<Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.Attention);
             Attention.Click -= FaseOnClikc;
             Attention.Click += FaseOnClikc;
             Attention.CreateViewTag(obj.DataContext);
-            using var userView = obj.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.userView);
+            var userView = obj.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.userView);
             userView.CreateViewTag(obj.DataContext);
             userView.Click -= UserView_Click;
             userView.Click += UserView_Click;
@@ -348,10 +348,22 @@ namespace tourism_android.View
             },
            (error) =>
            {
-               // On failure neither refresh nor load-more is finished here. The load-more index
-               // also stays advanced.
+               // On failure the refresh or load-more is finished, and the load-more index goes
+               // back so the same page is asked for again.
                HideDialog();
                tourism_android.Tool.ShowMsgEx.ShowMsgForException(error, this, true);
+               View?.Post(() =>
+               {
+                   if (reload)
+                   {
+                       smartRefreshLayout?.FinishRefresh(false);
+                   }
+                   else
+                   {
+                       ViewModel.InputData.PageInfo.Index--;
+                       smartRefreshLayout?.FinishLoadMore(false);
+                   }
+               });
            });
 
         }
