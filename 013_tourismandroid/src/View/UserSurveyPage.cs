@@ -53,11 +53,11 @@ namespace tourism_android.View
 
             webView = view.FindViewById<WebView>(Resource.Id.webView);
 
-            // MixedContentMode exists only from API 21. Allowing mixed content lets the page load
-            // http resources inside https.
+            // MixedContentMode exists only from API 21. Blocking mixed content keeps the page from
+            // loading http resources inside https.
             if ((int)Build.VERSION.SdkInt >= 21)
             {
-                webView.Settings.MixedContentMode = MixedContentHandling.AlwaysAllow;
+                webView.Settings.MixedContentMode = MixedContentHandling.NeverAllow;
             }
             var webSettings = webView.Settings;
 
