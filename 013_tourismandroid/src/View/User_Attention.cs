@@ -157,6 +157,18 @@ namespace tourism_android.View
             {
                 ShowMsgEx.ShowMsgForException(error, this, true);
                 HideDialog();
+                this.View?.Post(() =>
+                {
+                    if (reload)
+                    {
+                        this.smartRefreshLayout?.FinishRefresh(false);
+                    }
+                    else
+                    {
+                        ViewModel.InPutdata.Page.Index--;
+                        this.smartRefreshLayout?.FinishLoadMore(false);
+                    }
+                });
             });
         }
 
@@ -165,14 +177,14 @@ namespace tourism_android.View
             var headView = obj.Holder.ItemView.FindViewById<ImageView>(Resource.Id.imageView23);
             headView.LoadImage(obj.DataContext.HeadImage);
 
-            using (var View1Button = obj.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.view1))
+            var View1Button = obj.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.view1);
             {
                 View1Button.CreateViewTag(obj.DataContext);
                 // Rows are recycled, so the handler is removed before adding to keep one handler
                 // per view; the tag carries the current row's data.
                 View1Button.Click -= UserView_Click;
                 View1Button.Click += UserView_Click;
-                using (var oldButton = obj.Holder.ItemView.FindViewById<QMUIRoundButton>(Resource.Id.old))
+                var oldButton = obj.Holder.ItemView.FindViewById<QMUIRoundButton>(Resource.Id.old);
                 {
                     oldButton.Click -= FaseOnClikc;
                     oldButton.Click += FaseOnClikc;
