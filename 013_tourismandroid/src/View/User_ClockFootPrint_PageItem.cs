@@ -119,12 +119,11 @@ namespace tourism_android.View
                 {
                     foreach (var list in item.ImageList)
                     {
-                        // The counter i keeps running across all rows and pages, so each photo's
-                        // Id is its position in imageViewer.Photos; the first photo of the second
-                        // row, after a row of 3, gets Id 3.
-                        image.Add(new ImageDetails() { Id = i, ImageForFile = list });
+                        // The counter i keeps running across all rows and pages until a reload, so
+                        // each photo's Id is its position in imageViewer.Photos; the first photo of
+                        // the second row, after a row of 3, gets Id 3.
                         // The viewer is created lazily on the first photo and then shared by every
-                        // row, collecting photos in the order rows are bound.
+                        // row, collecting photos in the order rows are first bound.
                         if (imageViewer.IsNull())
                         {
                             imageViewer = new ImageViewer<ImageDetails>(this, BindingContext.ConvertToAndroid())
@@ -132,12 +131,18 @@ namespace tourism_android.View
                                 Photos = new List<ImageDetails>()
                             };
                         }
-                        imageViewer.Photos.Add(new ImageDetails() { Id = i, ImageForFile = list });
+                        var shown = imageViewer.Photos.FirstOrDefault(T => T.ImageForFile == list);
+                        if (shown.IsNull())
+                        {
+                            shown = new ImageDetails() { Id = i, ImageForFile = list };
+                            imageViewer.Photos.Add(shown);
+                            i += 1;
+                        }
+                        image.Add(new ImageDetails() { Id = shown.Id, ImageForFile = list });
                         // Removing before adding keeps exactly one OnLoad handler, although this
                         // runs once per photo.
                         imageViewer.OnLoad -= ImageViewer_OnLoad;
                         imageViewer.OnLoad += ImageViewer_OnLoad;
-                        i += 1;
                     }
 
                 }
@@ -267,6 +272,8 @@ namespace tourism_android.View
                     if (reload)
                     {
                         smartRefreshLayout?.FinishRefresh(true);
+                        imageViewer?.Photos.Clear();
+                        i = 0;
                         recyclerView?.GetAdapter<MvxRecyclerAdapter<ClockForTimInfo>>((adapter) =>
                         {
                             // A reload replaces the list outright; no removal is signalled before
@@ -301,8 +308,20 @@ namespace tourism_android.View
             {
                 //显示异常信息
                 error.ShowMsgForException(this, true);
-                // Errors close the loading dialog but leave the refresh or load-more indicator
-                // running.
+                // Errors close the loading dialog and stop the refresh or load-more indicator; a
+                // failed load-more steps the page back so the same page is asked for again.
+                this.View?.Post(() =>
+                {
+                    if (reload)
+                    {
+                        smartRefreshLayout?.FinishRefresh(false);
+                    }
+                    else
+                    {
+                        ViewModel.UpInputMyTipsModel.Page.Index -= 1;
+                        smartRefreshLayout?.FinishLoadMore(false);
+                    }
+                });
                 HideDialog();
             }));
         }
@@ -380,7 +399,7 @@ namespace tourism_android.View
         public void OnLoadMore(IRefreshLayout p0)
         {
             // Paging moves forward before the request, so the request asks for the next page; a
-            // failed request still leaves the index advanced.
+            // failed request steps it back.
             ViewModel.UpInputMyTipsModel.Page.Index += 1;
             PullData(false);
         }
