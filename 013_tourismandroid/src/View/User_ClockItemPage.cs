@@ -142,11 +142,12 @@ namespace tourism_android.View
 
             }, ((error) =>
             {
-                // On failure only the refresh indicator is finished; a failed load more leaves its
-                // indicator running and the page index already advanced.
+                // On failure the refresh and load more indicators are finished; a failed load more
+                // leaves the page index already advanced.
                 this.View?.Post(() =>
                 {
                     smartRefreshLayout?.FinishRefresh(true);
+                    smartRefreshLayout?.FinishLoadMore(false);
                 });
                 //显示异常信息
                 error.ShowMsgForException(this, true);
@@ -167,16 +168,17 @@ namespace tourism_android.View
             // details.
             view.CreateViewTag(e.DataContext);
 
-            // Without a head image the avatar and picture are not loaded, so a recycled holder may
-            // keep the previous card's images.
-            if (e.DataContext.HeadImage.IsNull() || ((TempFileInfo)e.DataContext.HeadImage).RemoteFilePath.IsNullOrEmpty(true))
-            {
-                return;
-            }
-
             var userImage = e.Holder.ItemView.FindViewById<Android.Widget.ImageView>(Resource.Id.userImage);
             userImage.LoadImage(e.DataContext.UserImage);
             var imageview = e.Holder.ItemView.FindViewById<Android.Widget.ImageView>(Resource.Id.HvImageView);
+
+            // Without a head image the picture is cleared instead of loaded, so a recycled holder
+            // does not keep the previous card's picture.
+            if (e.DataContext.HeadImage.IsNull() || ((TempFileInfo)e.DataContext.HeadImage).RemoteFilePath.IsNullOrEmpty(true))
+            {
+                imageview.SetImageDrawable(null);
+                return;
+            }
             // Sizes the picture for one of 2 columns with a 10 value given for spacing, before the
             // image loads, so the staggered layout gets its height.
             recyclerView.SetImageViewSize(imageview, e.DataContext.HeadImage, 2, 10);
