@@ -142,6 +142,13 @@ namespace tourism_android.View
                 },
                 error =>
                 {
+                    recyclerView?.Post(() =>
+                    {
+                        if (reload)
+                            smartRefreshLayout?.FinishRefresh(false);
+                        else
+                            smartRefreshLayout?.FinishLoadMore(false);
+                    });
                     //显示错误提示信息
                     error.ShowMsgForException(this, true);
                 }
@@ -160,27 +167,33 @@ namespace tourism_android.View
             itemView.Click += GoToDetails;
             //将对象绑定的视图身上
             itemView.CreateViewTag(e.DataContext);
+            //发布者头像
+            var image_userhead = e.Holder.ItemView.FindViewById<ImageView>(Resource.Id.image_userhead);
+            //加V标签
+            var image_v = e.Holder.ItemView.FindViewById<ImageView>(Resource.Id.image_v);
+            //缩略图
+            var image_thumbnail = e.Holder.ItemView.FindViewById<ImageView>(Resource.Id.image_thumbnail);
             // Rows without a head image, or with an empty image path, get only the click and tag.
-            // The avatar, V badge and thumbnail are left as they are.
+            // The avatar, V badge and thumbnail left from a recycled row are cleared.
             if (e.DataContext.HeadImage == null)
             {
+                image_userhead.SetImageDrawable(null);
+                image_v.SetImageDrawable(null);
+                image_thumbnail.SetImageDrawable(null);
                 return;
             }
             if (e.DataContext.HeadImage.RemoteFilePath.IsNullOrEmpty(true))
             {
+                image_userhead.SetImageDrawable(null);
+                image_v.SetImageDrawable(null);
+                image_thumbnail.SetImageDrawable(null);
                 return;
             }
-            //发布者头像
-            var image_userhead = e.Holder.ItemView.FindViewById<ImageView>(Resource.Id.image_userhead);
             // The avatar uses UserImage, but it is still loaded only when HeadImage passes the
             // checks above.
             image_userhead.LoadImage(e.DataContext.UserImage);
 
-            //加V标签
-            var image_v = e.Holder.ItemView.FindViewById<ImageView>(Resource.Id.image_v);
             image_v.SetImageIsBigV(e.DataContext.VipType);
-            //缩略图
-            var image_thumbnail = e.Holder.ItemView.FindViewById<ImageView>(Resource.Id.image_thumbnail);
             //根据图片宽高比计算和 设置 当前显示的缩略图大小
             recyclerView.SetImageViewSize(
                 image_thumbnail,
