@@ -232,6 +232,7 @@ namespace tourism_android.View
                 });
             }, (error) =>
               {
+                  this.HideDialog();
                   error.ShowMsgForException(this);
               });
         }
