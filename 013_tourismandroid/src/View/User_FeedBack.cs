@@ -94,6 +94,7 @@ namespace tourism_android.View
                     }
                     else
                     {
+                        item.Id = newValue.Count + 1;
                         newValue.Add(item);
                     }
                 }
@@ -108,8 +109,8 @@ namespace tourism_android.View
             {
                 // Ids are 1-based and equal the list position plus one; UploadFile relies on this
                 // to call NotifyItemChanged(Id - 1) and ImageViewer_OnGetView subtracts one to
-                // find the holder. Removing a middle photo does not renumber the rest, so a later
-                // add can repeat an existing Id (remove Id 1 of 2, then Count + 1 gives 2 again).
+                // find the holder. Removing a photo renumbers the rest, so Count + 1 is always a
+                // new Id.
                 value.Id = uploadImageBitmap.Count + 1;
                 uploadImageBitmap.Add(value);
                 InOutputUser.ImageList.Add(value.ImageForFile);
@@ -489,8 +490,9 @@ namespace tourism_android.View
                 }
 
 
-                // Covers an unknown request code and a URI that did not resolve to a file path.
-                if (imagepath.IsNullOrEmpty())
+                // Covers an unknown request code, a URI that did not resolve to a file path, and
+                // a path whose file does not exist.
+                if (imagepath.IsNullOrEmpty() || !File.Exists(imagepath))
                 {
                     return;
                 }
@@ -517,7 +519,7 @@ namespace tourism_android.View
                 FileInfo imageFile = new FileInfo(uploadImageBitmap.LocalPath);
                 if (imageFile.Exists)
                 {
-                    using (var filestream = imageFile.Open(FileMode.Open))
+                    using (var filestream = imageFile.OpenRead())
                     {
                         //根据图片的角度进行处理
                         using (Bitmap bitmap = await filestream.DegreeImage(uploadImageBitmap.Degree))
