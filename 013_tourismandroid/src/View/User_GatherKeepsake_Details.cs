@@ -45,6 +45,11 @@ namespace tourism_android.View
         /// </summary>
         int i = 0;
 
+        /// <summary>
+        /// Id already given to each picture entry, so a rebound row reuses its ids.
+        /// </summary>
+        readonly Dictionary<object, int> photoIds = new Dictionary<object, int>();
+
         ImageViewer<ImageDetails> imageViewer;
 
         /// <summary>
@@ -103,9 +108,11 @@ namespace tourism_android.View
             // gains entries at indices 5 to 7.
             foreach (var v in e.DataContext.GetherkeepsakeList)
             {
+                var known = photoIds.TryGetValue(v, out var id);
+                if (!known) { id = i; }
                 list.Add(new ImageDetails
                 {
-                    Id = i,
+                    Id = id,
                     Image = v.Image,
                     Integral = v.Integral,
                     Name = v.Name
@@ -118,14 +125,16 @@ namespace tourism_android.View
                         Photos = new List<ImageDetails>()
                     };
                 }
-                // Rebinding a row that scrolled back into view adds its pictures again with new
-                // ids, so the viewer list only grows.
-                imageViewer.Photos.Add(new ImageDetails { Id = i, Image = v.Image });
+                // Rebinding a row that scrolled back into view reuses the ids it already has.
+                if (!known)
+                {
+                    imageViewer.Photos.Add(new ImageDetails { Id = i, Image = v.Image });
+                    photoIds[v] = i;
+                    i++;
+                }
                 // This subscribes again for every picture, so one load raises ImageViewer_OnLoad
                 // as many times as there are subscriptions.
                 imageViewer.OnLoad += ImageViewer_OnLoad;
-
-                i++;
             }
 
             // Two columns, orientation 1 (vertical), giving a staggered waterfall of pictures.
@@ -184,6 +193,9 @@ namespace tourism_android.View
                     {
                         return;
                     }
+                    photoIds.Clear();
+                    imageViewer?.Photos.Clear();
+                    i = 0;
                     rlView.GetAdapter().ConvertAdapter<MvxRecyclerAdapter<ArticlePersonaInfo>>().ItemsSource = result.ListData;
                     rlView.GetAdapter().NotifyDataSetChanged();
                 });
