@@ -275,11 +275,11 @@ namespace tourism_android.View
                 });
             }, (error) =>
             {
-                // On error only the refresh indicator is finished; a pending load-more indicator
-                // is not finished here.
+                // On error both the refresh and the load-more indicators are finished.
                 this.View?.Post(() =>
                 {
                     smartRefreshLayout?.FinishRefresh(true);
+                    smartRefreshLayout?.FinishLoadMore(false);
                 });
 
                 error.ShowMsgForException(this, true);
@@ -303,7 +303,7 @@ namespace tourism_android.View
             AndroidEx.SetImageIsBigV(iv_user_medal, e.DataContext.VipType);
 
 
-            using var btGz = e.Holder.ItemView.FindViewById<Button>(Resource.Id.bt_gz);
+            var btGz = e.Holder.ItemView.FindViewById<Button>(Resource.Id.bt_gz);
 
             // Removing the handler before adding it stops a recycled holder from firing the click
             // more than once; the bound item is read from the view tag.
@@ -312,7 +312,7 @@ namespace tourism_android.View
 
             btGz.CreateViewTag(e.DataContext);
 
-            using var btQgz = e.Holder.ItemView.FindViewById<Button>(Resource.Id.bt_qgz);
+            var btQgz = e.Holder.ItemView.FindViewById<Button>(Resource.Id.bt_qgz);
             btQgz.Click -= FaseOnClikc;
             btQgz.Click += FaseOnClikc;
             btQgz.CreateViewTag(e.DataContext);
@@ -337,12 +337,12 @@ namespace tourism_android.View
             }
             
 
-            using var llVip = e.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.ll_vip);//vip时显示iv_headimg2->ll_vip为vip叠加显示逻辑
+            var llVip = e.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.ll_vip);//vip时显示iv_headimg2->ll_vip为vip叠加显示逻辑
             llVip.Click -= MoreClick;
             llVip.Click += MoreClick;
             llVip.CreateViewTag(e.DataContext);
 
-            using var ll_user_medal = e.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.ll_user_medal);
+            var ll_user_medal = e.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.ll_user_medal);
             ll_user_medal.Click -= MoreClick;
             ll_user_medal.Click += MoreClick;
             ll_user_medal.CreateViewTag(e.DataContext);
@@ -352,8 +352,12 @@ namespace tourism_android.View
             view.Click += GoToDetails;
             view.CreateViewTag(e.DataContext);
 
-            // Items without a head image, or whose image has no remote path, keep whatever
-            // background the recycled view already had.
+            // The picture slots are cleared first, so items without a head image, or whose image
+            // has no remote path, do not keep the picture of the recycled view's previous item.
+            foreach (var slot in new[] { Resource.Id.iv_review, Resource.Id.iv_push_card, Resource.Id.iv_non_heritage, Resource.Id.iv_het_hee_headimg })
+            {
+                e.Holder.ItemView.FindViewById<ImageView>(slot).SetImageDrawable(null);
+            }
             if (e.DataContext.HeadImage.IsNull())
             {
                 return;
