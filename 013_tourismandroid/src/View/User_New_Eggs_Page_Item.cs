@@ -128,7 +128,7 @@ namespace tourism_android.View
                     // Order matters: the popup is dismissed before the row is removed from the
                     // lists.
                     this.ShowErrToast("删除成功");
-                    mNormalPopup.Dismiss();
+                    mNormalPopup?.Dismiss();
                     Reavh();
                 });
             }, (Exception error) =>
@@ -526,6 +526,17 @@ namespace tourism_android.View
             }, (Exception error) =>
             {
                 ShowMsgEx.ShowMsgForException(error, this, true);
+                View?.Post(() =>
+                {
+                    if (reload)
+                    {
+                        smartRefreshLayout?.FinishRefresh(false);
+                    }
+                    else
+                    {
+                        smartRefreshLayout?.FinishLoadMore(false);
+                    }
+                });
             });
         }
         public void OnRefresh(IRefreshLayout p0)
