@@ -58,7 +58,11 @@ namespace tourism_android.View
             public UserInfoForPublic UserData
             {
                 get { return _UserData; }
-                set { SetProperty(ref _UserData, value); }
+                set
+                {
+                    SetProperty(ref _UserData, value);
+                    RaisePropertyChanged(nameof(NotBigV));
+                }
             }
             public bool NotBigV
             {
