@@ -111,10 +111,13 @@ namespace tourism_android.View
             ToolEx.CallTokenServiceForFunction(this, async token =>
             {
                 var data = await HttpApi.CreateClient<ClientForPhoneApiUser>(token).GetUserVermicelli_v2Async(ViewModel.InPutdata);
-                // Posted to the view; unlike the tips page there is no null check on the list
-                // after Free.
+                // Posted to the view; the list is checked for null in case Free has already run.
                 View?.Post(() =>
                 {
+                    if (VermicelliViewList == null)
+                    {
+                        return;
+                    }
                     if (reload)
                     {
                         smartRefreshLayout?.FinishRefresh(true);
@@ -144,6 +147,17 @@ namespace tourism_android.View
             {
                 ShowMsgEx.ShowMsgForException(error, this, true);
                 HideDialog();
+                View?.Post(() =>
+                {
+                    if (reload)
+                    {
+                        smartRefreshLayout?.FinishRefresh(false);
+                    }
+                    else
+                    {
+                        smartRefreshLayout?.FinishLoadMore(false);
+                    }
+                });
             });
         }
 
@@ -208,16 +222,14 @@ namespace tourism_android.View
 
             vermicelliImage.LoadImage(obj.DataContext.HeadImage);
 
-            // The holder's views are wrapped in using, which disposes the managed wrappers after
-            // each bind.
-            using (var userView = obj.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.userView))
+            var userView = obj.Holder.ItemView.FindViewById<LinearLayout>(Resource.Id.userView);
             {
                 userView.CreateViewTag(obj.DataContext);
                 // Remove-then-add keeps a single handler on recycled rows.
                 userView.Click -= UserView_Click;
                 userView.Click += UserView_Click;
 
-                using (var paidLike = obj.Holder.ItemView.FindViewById<Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.PaidLike))
+                var paidLike = obj.Holder.ItemView.FindViewById<Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.PaidLike);
                 {
                     paidLike.Click -= FaseOnClikc;
                     paidLike.Click += FaseOnClikc;
