@@ -165,15 +165,15 @@ namespace tourism_android.Mvvm.Plugins
 
         protected override bool CombineStringAndNull(string input1, out object value)
         {
-            // Text is parsed as Int32 here, so "-0.5" falls back to 0 and is Visible.
-            value = input1.ToInt32(0) <= 0 ? ViewStates.Visible : ViewStates.Gone;
+            // Text is parsed as decimal here, so "0.5" is Gone.
+            value = input1.ToDecimal(decimal.Zero) <= decimal.Zero ? ViewStates.Visible : ViewStates.Gone;
             return true;
         }
 
         protected override bool CombineStringAndString(string input1, string input2, out object value)
         {
-            // Both sides are parsed as Int32, so "3" against "2.9" compares 3 with 0 and is Gone.
-            value = input1.ToInt32(0) <= input2.ToInt32(0) ? ViewStates.Visible : ViewStates.Gone;
+            // Both sides are parsed as decimal, so "3" against "2.9" is Gone.
+            value = input1.ToDecimal(decimal.Zero) <= input2.ToDecimal(decimal.Zero) ? ViewStates.Visible : ViewStates.Gone;
             return true;
         }
 
