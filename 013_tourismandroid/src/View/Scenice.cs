@@ -74,6 +74,7 @@ namespace tourism_android.View
             // Unsubscribes from the city service, which outlives this fragment; otherwise later
             // city changes would call PullData on a released view.
             this.CallCityService().Notify -= Scenice_Notify;
+            PickerManager.Selected -= PickerManager_Selected;
             mSearchView.DisposeEx();
             mSearchView = null;
         }
