@@ -74,6 +74,7 @@ namespace tourism_android.View
             magicIndicator.DisposeEx(); magicIndicator = null;
             viewPager.DisposeEx(); viewPager = null;
             this.CallCityService().Notify -= Index_Found_Notify;
+            PickerManager.Selected -= PickerManager_Selected;
         }
         protected override Android.Views.View OnCreateView(ViewGroup p0, Bundle p1)
         {
