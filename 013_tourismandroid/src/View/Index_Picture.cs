@@ -112,6 +112,7 @@ namespace tourism_android.View
             // Unsubscribes from the city service, which outlives this fragment; without this the
             // handler would keep firing PullData on a freed view.
             this.CallCityService<Index_Picture>().Notify -= Index_Picture_Notify;
+            PickerManager.Selected -= PickerManager_Selected;
         }
         private ImageView back;
         private QMUITabSegment tabbar;
