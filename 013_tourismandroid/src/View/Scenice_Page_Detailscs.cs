@@ -716,7 +716,16 @@ namespace tourism_android.View
 
 
 
-            }, error => ShowMsgEx.ShowMsgForException(error, this, true));
+            }, error =>
+            {
+                if (!reload) ViewModel.InputData.Page.Index--;
+                recyclerView?.Post(() =>
+                {
+                    if (reload) smartRefreshLayout?.FinishRefresh(false);
+                    else smartRefreshLayout?.FinishLoadMore(false);
+                });
+                ShowMsgEx.ShowMsgForException(error, this, true);
+            });
 
         }
         /// <summary>
