@@ -105,8 +105,8 @@ namespace tourism_android.View
         /// </summary>
         private void GetLoadingData(bool reload)
         {
-            // Runs the request with a token; on failure the error is shown and neither
-            // FinishRefresh nor FinishLoadMore is called.
+            // Runs the request with a token; on failure the error is shown, the refresh or
+            // load-more is finished and a load-more's page index is put back.
             ToolEx.CallTokenServiceForFunction(this, async token =>
             {
                 var data = await HttpApi.CreateClient<ClientForPhoneApiUser>(token).GetUserLikeTipsList_v2Async(ViewModel.InputData);
@@ -148,7 +148,16 @@ namespace tourism_android.View
                         recyclerView?.GetAdapter().NotifyItemRangeInserted(count, data.ListData.Count);
                     }
                 });
-            }, error => ShowMsgEx.ShowMsgForException(error, this, true));
+            }, error =>
+            {
+                if (!reload) ViewModel.InputData.Page.Index--;
+                recyclerView?.Post(() =>
+                {
+                    if (reload) smartRefreshLayout?.FinishRefresh(false);
+                    else smartRefreshLayout?.FinishLoadMore(false);
+                });
+                ShowMsgEx.ShowMsgForException(error, this, true);
+            });
         }
 
         /// <summary>
@@ -260,8 +269,7 @@ namespace tourism_android.View
 
         public void OnLoadMore(IRefreshLayout p0)
         {
-            // The index goes up before the request, so a failed load still skips a page on the
-            // next attempt.
+            // The index goes up before the request; a failed load puts it back.
             ViewModel.InputData.Page.Index++;
             GetLoadingData(false);
         }
