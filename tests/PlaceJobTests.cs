@@ -91,6 +91,30 @@ namespace Tourism.Tests
             }
         }
 
+        /// <summary>Push_Card_TargetMap: having walked up to the card's point, my-position takes the new fix and the button checks in.</summary>
+        [Fact]
+        public void TheCardsMapTakesTheNextFixOnMyPosition()
+        {
+            var before = Environment.GetEnvironmentVariable("TOURISM_LOCATION");
+            try
+            {
+                using var phone = new Phone();
+                phone.Do("tap \"打卡\"");
+                phone.Do("tap \"金阳夜市\"");
+                Environment.SetEnvironmentVariable("TOURISM_LOCATION", AtTheMuseum);
+                phone.Do("tap btn_Imag_MappingTarget");
+                Assert.Contains("\"我要去\"", phone.Screen);
+
+                Environment.SetEnvironmentVariable("TOURISM_LOCATION", before);
+                phone.Do("tap " + Number(phone.Screen, "Button \"我要去\"", -1)); // my-position, just before the button
+                Assert.Contains("\"立即打卡\"", phone.Screen);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TOURISM_LOCATION", before);
+            }
+        }
+
         [Fact]
         public void AnEggOpensWithItsPasswordAndOneIsMadeThatTheProfileLists()
         {
