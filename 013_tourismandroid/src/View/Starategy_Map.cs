@@ -326,8 +326,11 @@ namespace tourism_android.View
                 .InvokeColor(Color.ParseColor("#FF9393")));
             
             // The padding is left, right, top, bottom in pixels. The larger bottom of 500 keeps
-            // markers clear of the bottom bar. With an empty CityList, Build has no points.
-            AMapManager.AMap?.MoveCamera(CameraUpdateFactory.NewLatLngBoundsRect(boud.Build(), 300, 300, 300, 500));
+            // markers clear of the bottom bar. With an empty CityList the camera is left as it is.
+            if (latLngs.Count > 0)
+            {
+                AMapManager.AMap?.MoveCamera(CameraUpdateFactory.NewLatLngBoundsRect(boud.Build(), 300, 300, 300, 500));
+            }
         }
 
         public bool OnMarkerClick(Marker p0)
