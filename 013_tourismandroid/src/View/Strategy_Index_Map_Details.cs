@@ -290,7 +290,7 @@ namespace tourism_android.View
             List<LatLonPoint> li;
             using var boud = new LatLngBounds.Builder();
             li = new List<LatLonPoint>();
-            AMapManager.AMapMarkerForEach(T => T.Remove());
+            AMapManager.AMap?.Clear(true);
             // Every call replaces the markers with one for each stop, and the marker title carries
             // the stop's TTid. OnMarkerClick relies on that title to find the matching pager page.
             var result = ViewModel.TipsInteriorDetailsInfo.ConvertAll(T =>
@@ -321,8 +321,12 @@ namespace tourism_android.View
                    return markeroption;
                });
             // The camera fits every stop into view. The bottom padding of 900 is three times the
-            // other sides, which keeps the points above the card pager.
-            AMapManager.AMap?.MoveCamera(CameraUpdateFactory.NewLatLngBoundsRect(boud.Build(), 300, 300, 300, 900));
+            // other sides, which keeps the points above the card pager. With no stops the camera
+            // is left as it is.
+            if (li.Count > 0)
+            {
+                AMapManager.AMap?.MoveCamera(CameraUpdateFactory.NewLatLngBoundsRect(boud.Build(), 300, 300, 300, 900));
+            }
         }
         public bool OnMarkerClick(Marker p0)
         {
