@@ -204,6 +204,13 @@ namespace Tourism.Tests
             Assert.Contains("toast: 删除成功", phone.Screen);
             Assert.DoesNotContain(phone.Store.Tips.Strategies, s => s.TipsId == "tips-2");
             Assert.Contains("Strategy_Index_Page", phone.Screen);
+
+            phone.Do("tap \"贵阳两日游\""); // still listed: its details fail, and more and 关注 do nothing
+            Assert.Contains("\"攻略不存在\"", phone.Screen);
+            phone.Do("wait 3");
+            phone.Do("tap 9");
+            phone.Do("tap \"关注\"");
+            Assert.Contains("fragments: Strategy_Details_Page", phone.Screen);
         }
     }
 }
