@@ -57,11 +57,11 @@ namespace tourism_android.View
             close.Click += CloseFragment;
 
             webView = resultView.FindViewById<WebView>(Resource.Id.PhoneLostAndFoundPublish_Detect);
-            // The mixed-content setting only exists from API 21 onward. It lets the HTTPS
-            // agreement page load resources over plain HTTP.
+            // The mixed-content setting only exists from API 21 onward. It keeps the HTTPS
+            // agreement page from loading resources over plain HTTP.
             if ((int)Build.VERSION.SdkInt >= 21)
             {
-                webView.Settings.MixedContentMode = MixedContentHandling.AlwaysAllow;
+                webView.Settings.MixedContentMode = MixedContentHandling.NeverAllow;
             }
             var webSettings = webView.Settings;
             webSettings.DefaultTextEncodingName = "utf-8";
