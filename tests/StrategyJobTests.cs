@@ -212,5 +212,33 @@ namespace Tourism.Tests
             phone.Do("tap \"关注\"");
             Assert.Contains("fragments: Strategy_Details_Page", phone.Screen);
         }
+
+        /// <summary>
+        /// The nearby map's locate icon waits for a fix with an area code; leaving the map before one comes leaves
+        /// nothing waiting, so the fix that comes later finds the strategy's details still standing.
+        /// </summary>
+        [Fact]
+        public void AFixAfterLeavingTheNearbyMapLeavesTheDetailsStanding()
+        {
+            var before = Environment.GetEnvironmentVariable("TOURISM_LOCATION");
+            Environment.SetEnvironmentVariable("TOURISM_LOCATION", "26.6561,106.6424");
+            try
+            {
+                using var phone = OnTheStrategies();
+                phone.Do("tap \"贵阳两日游\"");
+                phone.Do("page viewPager 2");
+                phone.Do($"tap {Number(phone, "附近的美食")}");
+                Assert.Contains("fragments: Strategy_Toursim_Scenice_Details", phone.Screen);
+                phone.Do("tap 6"); // the locate icon
+                phone.Do("back");
+                Environment.SetEnvironmentVariable("TOURISM_LOCATION", "26.6561,106.6424,贵阳市,520115");
+                phone.Do("wait 5");
+                Assert.Contains("fragments: Strategy_Details_Page (Strategy_Details_ViewPage)", phone.Screen);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TOURISM_LOCATION", before);
+            }
+        }
     }
 }
