@@ -176,6 +176,12 @@ namespace Tourism.Tests
                 Assert.Equal(2, phone.Store.Files.Keys.Count(k => k.StartsWith("/temp/feedback/")));
                 phone.Do("tap card_close");
                 Assert.Single(phone.Screen.Split("#card_close").Skip(1));
+                // A picture added after a removal is removed on its own.
+                phone.Do(TapLast(phone.Screen, "#card_image"));
+                phone.Do(TapLast(phone.Screen, "#push_card_select_details_fragment", 3));
+                phone.Do("result ok " + picture);
+                phone.Do("tap card_close");
+                Assert.Single(phone.Screen.Split("#card_close").Skip(1));
 
                 phone.Do("type 4 路牌写错了");
                 phone.Do(TapLast(phone.Screen, "#card_image", 1)); // submit, below the add tile
