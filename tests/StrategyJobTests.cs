@@ -134,6 +134,33 @@ namespace Tourism.Tests
         }
 
         [Fact]
+        public void ASearchThatFindsNoPlaceListsNone()
+        {
+            var cover = Path.Combine(Path.GetTempPath(), "cover-" + Guid.NewGuid().ToString("N") + ".png");
+            File.WriteAllBytes(cover, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAgAAAAICAIAAABLbSncAAAAEklEQVR4nGP4z8CAFWEXHbQSACj/P8Fu7N9hAAAAAElFTkSuQmCC"));
+            using var phone = OnTheStrategies();
+            phone.Do("tap 19"); // the make-a-strategy icon
+            phone.Do("type 5 两日游");
+            phone.Do("tap 6"); // the theme
+            phone.Do("tap \"亲子\"");
+            phone.Do("tap \"确定\"");
+            phone.Do("type 8 2");
+            phone.Do("tap make_tips_image");
+            phone.Do("tap 18"); // the album
+            phone.Do("result ok " + cover);
+            phone.Do("result ok");
+            phone.Do("tap \"下一步\"");
+            phone.Do("tap tips_edit");
+            phone.Do("tap \"景点\"");
+            phone.Do("tap 24"); // the search
+            phone.Do("type search_src_text 甲秀");
+            Assert.Contains("\"甲秀楼\"", phone.Screen[phone.Screen.IndexOf("#multipleTypeRecyclerView")..]);
+            phone.Do("type search_src_text 没有这个地方");
+            Assert.DoesNotContain("\"甲秀楼\"", phone.Screen[phone.Screen.IndexOf("#multipleTypeRecyclerView")..]);
+            File.Delete(cover);
+        }
+
+        [Fact]
         public void ACommentIsPostedListedAndReported()
         {
             using var phone = OnTheStrategies();
