@@ -109,6 +109,9 @@ namespace Tourism.Tests
 
             phone.Do("tap tips_edit");
             phone.Do("tap \"景点\"");
+            phone.Do("tap 52"); // 黔灵山公园, ticked and after a refresh unticked
+            phone.Do("refresh 37");
+            phone.Do("tap 52");
             phone.Do("tap selectView");
             phone.Do("tap \"添加\"");
             Assert.Contains("\"贵州省博物馆\"", phone.Screen);
