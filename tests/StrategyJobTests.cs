@@ -109,6 +109,9 @@ namespace Tourism.Tests
 
             phone.Do("tap tips_edit");
             phone.Do("tap \"景点\"");
+            phone.Do("tap 52"); // 黔灵山公园, ticked and after a refresh unticked
+            phone.Do("refresh 37");
+            phone.Do("tap 52");
             phone.Do("tap selectView");
             phone.Do("tap \"添加\"");
             Assert.Contains("\"贵州省博物馆\"", phone.Screen);
@@ -130,6 +133,33 @@ namespace Tourism.Tests
             Assert.False(string.IsNullOrEmpty(made.Info.HeadImage.ServerFileName));
             Assert.Equal(2, made.Track.InputCreateTipsForTrackModelList.Count);
             Assert.Equal("贵州省博物馆", Assert.Single(made.Track.InputCreateTipsForTrackModelList[0].CreateTrackList).Title);
+            File.Delete(cover);
+        }
+
+        [Fact]
+        public void ASearchThatFindsNoPlaceListsNone()
+        {
+            var cover = Path.Combine(Path.GetTempPath(), "cover-" + Guid.NewGuid().ToString("N") + ".png");
+            File.WriteAllBytes(cover, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAgAAAAICAIAAABLbSncAAAAEklEQVR4nGP4z8CAFWEXHbQSACj/P8Fu7N9hAAAAAElFTkSuQmCC"));
+            using var phone = OnTheStrategies();
+            phone.Do("tap 19"); // the make-a-strategy icon
+            phone.Do("type 5 两日游");
+            phone.Do("tap 6"); // the theme
+            phone.Do("tap \"亲子\"");
+            phone.Do("tap \"确定\"");
+            phone.Do("type 8 2");
+            phone.Do("tap make_tips_image");
+            phone.Do("tap 18"); // the album
+            phone.Do("result ok " + cover);
+            phone.Do("result ok");
+            phone.Do("tap \"下一步\"");
+            phone.Do("tap tips_edit");
+            phone.Do("tap \"景点\"");
+            phone.Do("tap 24"); // the search
+            phone.Do("type search_src_text 甲秀");
+            Assert.Contains("\"甲秀楼\"", phone.Screen[phone.Screen.IndexOf("#multipleTypeRecyclerView")..]);
+            phone.Do("type search_src_text 没有这个地方");
+            Assert.DoesNotContain("\"甲秀楼\"", phone.Screen[phone.Screen.IndexOf("#multipleTypeRecyclerView")..]);
             File.Delete(cover);
         }
 
@@ -204,6 +234,41 @@ namespace Tourism.Tests
             Assert.Contains("toast: 删除成功", phone.Screen);
             Assert.DoesNotContain(phone.Store.Tips.Strategies, s => s.TipsId == "tips-2");
             Assert.Contains("Strategy_Index_Page", phone.Screen);
+
+            phone.Do("tap \"贵阳两日游\""); // still listed: its details fail, and more and 关注 do nothing
+            Assert.Contains("\"攻略不存在\"", phone.Screen);
+            phone.Do("wait 3");
+            phone.Do("tap 9");
+            phone.Do("tap \"关注\"");
+            Assert.Contains("fragments: Strategy_Details_Page", phone.Screen);
+        }
+
+        /// <summary>
+        /// The nearby map's locate icon waits for a fix with an area code; leaving the map before one comes leaves
+        /// nothing waiting, so the fix that comes later finds the strategy's details still standing.
+        /// </summary>
+        [Fact]
+        public void AFixAfterLeavingTheNearbyMapLeavesTheDetailsStanding()
+        {
+            var before = Environment.GetEnvironmentVariable("TOURISM_LOCATION");
+            Environment.SetEnvironmentVariable("TOURISM_LOCATION", "26.6561,106.6424");
+            try
+            {
+                using var phone = OnTheStrategies();
+                phone.Do("tap \"贵阳两日游\"");
+                phone.Do("page viewPager 2");
+                phone.Do($"tap {Number(phone, "附近的美食")}");
+                Assert.Contains("fragments: Strategy_Toursim_Scenice_Details", phone.Screen);
+                phone.Do("tap 6"); // the locate icon
+                phone.Do("back");
+                Environment.SetEnvironmentVariable("TOURISM_LOCATION", "26.6561,106.6424,贵阳市,520115");
+                phone.Do("wait 5");
+                Assert.Contains("fragments: Strategy_Details_Page (Strategy_Details_ViewPage)", phone.Screen);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TOURISM_LOCATION", before);
+            }
         }
     }
 }
