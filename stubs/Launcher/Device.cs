@@ -238,10 +238,10 @@ namespace Launcher {
 					if (dialog.Cancelable)
 						dialog.Cancel ();
 					return;
-				case Com.Drasalio.Qmui.Widget.Popup.QMUIPopup popup:
+				case Com.Qmuiteam.Qmui.Widget.Popup.QMUIPopup popup:
 					popup.Dismiss ();
 					return;
-				case Com.Ixvarex.Pickerview.View.OptionsPickerView picker:
+				case Com.Bigkoo.Pickerview.View.OptionsPickerView picker:
 					picker.Dismiss ();
 					return;
 				}
@@ -263,8 +263,8 @@ namespace Launcher {
 				return;
 			case "refresh":
 			case "more":
-				var layout = Around<Com.Vallevio.Smart.Refresh.Layout.SmartRefreshLayout> (Find (words [1])) ?? throw new DeviceException ("no refresh layout there");
-				if (!Com.Vallevio.Smart.Refresh.Layout.RefreshPull.Pull (layout, words [0] == "refresh"))
+				var layout = Around<Com.Scwang.Smart.Refresh.Layout.SmartRefreshLayout> (Find (words [1])) ?? throw new DeviceException ("no refresh layout there");
+				if (!Com.Scwang.Smart.Refresh.Layout.RefreshPull.Pull (layout, words [0] == "refresh"))
 					throw new DeviceException ("the layout does not answer that pull");
 				return;
 			case "marker":
@@ -333,13 +333,13 @@ namespace Launcher {
 						File.Copy (file, output.Path, true);
 					data = new Intent ();
 					break;
-				case "com.pellavex.ucrop.UCropActivity":
-					var source = (Android.Net.Uri) intent.GetParcelableExtra ("com.pellavex.ucrop.InputUri");
-					var cropped = (Android.Net.Uri) intent.GetParcelableExtra ("com.pellavex.ucrop.OutputUri");
+				case "com.yalantis.ucrop.UCropActivity":
+					var source = (Android.Net.Uri) intent.GetParcelableExtra ("com.yalantis.ucrop.InputUri");
+					var cropped = (Android.Net.Uri) intent.GetParcelableExtra ("com.yalantis.ucrop.OutputUri");
 					var path = source.Scheme == "content" && source.Authority == "media"
 						? activity.ContentResolver.Query (source, new [] { "_data" }, null, null, null)?.GetString (0) : source.Path;
 					File.Copy (path, cropped.Path, true);
-					data = new Intent ().PutExtra ("com.pellavex.ucrop.OutputUri", cropped);
+					data = new Intent ().PutExtra ("com.yalantis.ucrop.OutputUri", cropped);
 					break;
 				case Android.Provider.Settings.ActionRequestIgnoreBatteryOptimizations:
 					Android.OS.PowerManager.IgnoringPackages.Add (intent.Data.ToString ().Substring ("package:".Length));

@@ -1,4 +1,4 @@
-// Stand-in for the Java side of MagicIndicator (net.beltetro.telletro.magicindicator): the bodies that part 004's
+// Stand-in for the Java side of MagicIndicator (net.lucode.hackware.magicindicator): the bodies that part 004's
 // glue reaches. setNavigator shows the navigator (a view) in the MagicIndicator and attaches it; a CommonNavigator,
 // when attached or given an adapter while attached, makes one title view for each index with the adapter's
 // getTitleView and shows them in a row (its title container), and makes them again when the adapter's or its own
@@ -9,9 +9,9 @@ using Android.Views;
 using Android.Widget;
 using Java.Interop;
 
-namespace Net.Beltetro.Telletro.Magicindicator {
+namespace Net.Lucode.Hackware.Magicindicator {
 	static class MagicIndicatorJavaSide {
-		const string Package = "net/beltetro/telletro/magicindicator/", Navigator = Package + "buildins/commonnavigator/CommonNavigator";
+		const string Package = "net/lucode/hackware/magicindicator/", Navigator = Package + "buildins/commonnavigator/CommonNavigator";
 		const string Adapter = Package + "buildins/commonnavigator/abs/CommonNavigatorAdapter";
 		const string GetTitleView = "getTitleView.(Landroid/content/Context;I)L" + Package + "buildins/commonnavigator/abs/IPagerTitleView;";
 

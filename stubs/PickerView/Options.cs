@@ -1,4 +1,4 @@
-// Stand-in for PickerView's options picker (com.ixvarex.pickerview: builder.OptionsPickerBuilder,
+// Stand-in for PickerView's options picker (com.bigkoo.pickerview: builder.OptionsPickerBuilder,
 // view.OptionsPickerView, listener.OnOptionsSelectListener): the builder keeps the texts and sizes, the picker
 // keeps its lists and selection; Show puts it up as a window (Window.Shown): its cancel and submit buttons and a
 // column of rows per list (the second and third lists those under the selection), a tap on a row selecting it;
@@ -8,18 +8,18 @@ using Android.Content;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Com.Ixvarex.Pickerview.Listener;
-using Com.Ixvarex.Pickerview.View;
-using Com.Quaretor.Interfaces;
+using Com.Bigkoo.Pickerview.Listener;
+using Com.Bigkoo.Pickerview.View;
+using Com.Contrarywind.Interfaces;
 
-namespace Com.Ixvarex.Pickerview.Listener {
-	[Register ("com/ixvarex/pickerview/listener/OnOptionsSelectListener", DoNotGenerateAcw = true)]
+namespace Com.Bigkoo.Pickerview.Listener {
+	[Register ("com/bigkoo/pickerview/listener/OnOptionsSelectListener", DoNotGenerateAcw = true)]
 	public interface IOnOptionsSelectListener : IJavaObject {
 		void OnOptionsSelect (int p0, int p1, int p2, Android.Views.View p3);
 	}
 }
 
-namespace Com.Ixvarex.Pickerview.Builder {
+namespace Com.Bigkoo.Pickerview.Builder {
 	public class OptionsPickerBuilder : Java.Lang.Object {
 		readonly Context context;
 		readonly IOnOptionsSelectListener listener;
@@ -40,7 +40,7 @@ namespace Com.Ixvarex.Pickerview.Builder {
 	}
 }
 
-namespace Com.Ixvarex.Pickerview.View {
+namespace Com.Bigkoo.Pickerview.View {
 	public class OptionsPickerView : Java.Lang.Object {
 		readonly IOnOptionsSelectListener listener;
 

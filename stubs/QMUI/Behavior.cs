@@ -1,4 +1,4 @@
-// Stand-in for QMUI's BehaviorOfXamarin (com.drasalio.qmui): the app bar's scroll behaviour with its nested
+// Stand-in for QMUI's BehaviorOfXamarin (com.qmuiteam.qmui): the app bar's scroll behaviour with its nested
 // pre-scroll handed to OnNestedPreScrollOfXamarin, which a C# subclass overrides; nothing scrolls, so the default
 // consumes nothing.
 using System;
@@ -9,8 +9,8 @@ using Android.Views;
 using AndroidX.CoordinatorLayout.Widget;
 using Google.Android.Material.AppBar;
 
-namespace Com.Drasalio.Qmui {
-	[Register ("com/drasalio/qmui/BehaviorOfXamarin", DoNotGenerateAcw = true)]
+namespace Com.Qmuiteam.Qmui {
+	[Register ("com/qmuiteam/qmui/BehaviorOfXamarin", DoNotGenerateAcw = true)]
 	public class BehaviorOfXamarin : AppBarLayout.Behavior {
 		public BehaviorOfXamarin () {}
 		public BehaviorOfXamarin (Context context, IAttributeSet attrs) : base (context, attrs) {}

@@ -1,4 +1,4 @@
-// Stand-in for the Java side of uCrop (com.pellavex.ucrop.UCrop): of makes a crop request holding its source and
+// Stand-in for the Java side of uCrop (com.yalantis.ucrop.UCrop): of makes a crop request holding its source and
 // destination, the with… settings return it, start opens the crop screen (UCropActivity, another activity) for a
 // result with the source and destination as extras, and getOutput reads the destination from the result intent.
 using System;
@@ -8,25 +8,25 @@ using Android.Content;
 using AndroidX.Fragment.App;
 using Java.Interop;
 
-namespace Com.Pellavex.Ucrop {
+namespace Com.Yalantis.Ucrop {
 	static class UCropJavaSide {
-		const string Type = "com/pellavex/ucrop/UCrop";
-		const string InputUri = "com.pellavex.ucrop.InputUri", OutputUri = "com.pellavex.ucrop.OutputUri";
+		const string Type = "com/yalantis/ucrop/UCrop";
+		const string InputUri = "com.yalantis.ucrop.InputUri", OutputUri = "com.yalantis.ucrop.OutputUri";
 		/// <summary>The crop screen's action: the host answers an intent with it as the crop screen does.</summary>
-		internal const string CropAction = "com.pellavex.ucrop.UCropActivity";
+		internal const string CropAction = "com.yalantis.ucrop.UCropActivity";
 
 		[ModuleInitializer]
 		internal static void Register ()
 		{
-			JavaSide.Register (Type, "of.(Landroid/net/Uri;Landroid/net/Uri;)Lcom/pellavex/ucrop/UCrop;", (self, a) => {
-				var type = AppDomain.CurrentDomain.GetAssemblies ().Select (x => x.GetType ("Com.Pellavex.Ucrop.UCrop")).First (t => t != null);
+			JavaSide.Register (Type, "of.(Landroid/net/Uri;Landroid/net/Uri;)Lcom/yalantis/ucrop/UCrop;", (self, a) => {
+				var type = AppDomain.CurrentDomain.GetAssemblies ().Select (x => x.GetType ("Com.Yalantis.Ucrop.UCrop")).First (t => t != null);
 				var request = (IJavaPeerable) JavaSide.NewPeer (type);
 				JavaSide.Fields (request) [InputUri] = a [0];
 				JavaSide.Fields (request) [OutputUri] = a [1];
 				return request;
 			});
-			foreach (var member in new [] { "withAspectRatio.(FF)", "withMaxResultSize.(II)", "withOptions.(Lcom/pellavex/ucrop/UCrop$Options;)" })
-				JavaSide.Register (Type, member + "Lcom/pellavex/ucrop/UCrop;", (self, a) => self);
+			foreach (var member in new [] { "withAspectRatio.(FF)", "withMaxResultSize.(II)", "withOptions.(Lcom/yalantis/ucrop/UCrop$Options;)" })
+				JavaSide.Register (Type, member + "Lcom/yalantis/ucrop/UCrop;", (self, a) => self);
 			JavaSide.Register (Type, "start.(Landroid/content/Context;Landroidx/fragment/app/Fragment;I)V", (self, a) => {
 				var intent = new Intent (CropAction);
 				intent.PutExtra (InputUri, (Android.Net.Uri) JavaSide.Fields (self) [InputUri]);

@@ -1,4 +1,4 @@
-// Stand-in for the UltraViewPager library's own types (com.britetor.ultraviewpager) that the binding names and
+// Stand-in for the UltraViewPager library's own types (com.tmall.ultraviewpager) that the binding names and
 // does not hold: the UltraViewPager view (a layout holding the pager view it makes) with its Orientation and
 // ScrollMode enums, and UltraViewPagerAdapter.
 using System;
@@ -6,8 +6,8 @@ using Android.Content;
 using Android.Runtime;
 using Android.Util;
 
-namespace Com.Britetor.Ultraviewpager {
-	[Register ("com/britetor/ultraviewpager/UltraViewPager", DoNotGenerateAcw = true)]
+namespace Com.Tmall.Ultraviewpager {
+	[Register ("com/tmall/ultraviewpager/UltraViewPager", DoNotGenerateAcw = true)]
 	public class UltraViewPager : Android.Widget.RelativeLayout {
 		AndroidX.ViewPager.Widget.ViewPager viewPager;
 		ScrollMode scrollMode;
@@ -59,12 +59,12 @@ namespace Com.Britetor.Ultraviewpager {
 		/// <summary>Redraws the pages from the adapter.</summary>
 		public void Refresh () => viewPager.Adapter?.NotifyDataSetChanged ();
 
-		[Register ("com/britetor/ultraviewpager/UltraViewPager$Orientation", DoNotGenerateAcw = true)]
+		[Register ("com/tmall/ultraviewpager/UltraViewPager$Orientation", DoNotGenerateAcw = true)]
 		public sealed class Orientation : Java.Lang.Enum {
 			Orientation (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		}
 
-		[Register ("com/britetor/ultraviewpager/UltraViewPager$ScrollMode", DoNotGenerateAcw = true)]
+		[Register ("com/tmall/ultraviewpager/UltraViewPager$ScrollMode", DoNotGenerateAcw = true)]
 		public sealed class ScrollMode : Java.Lang.Enum {
 			ScrollMode (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 			ScrollMode (string name) { Name = name; }
@@ -76,10 +76,10 @@ namespace Com.Britetor.Ultraviewpager {
 		}
 	}
 
-	[Register ("com/britetor/ultraviewpager/UltraViewPagerAdapter", DoNotGenerateAcw = true)]
+	[Register ("com/tmall/ultraviewpager/UltraViewPagerAdapter", DoNotGenerateAcw = true)]
 	public class UltraViewPagerAdapter : AndroidX.ViewPager.Widget.PagerAdapter {
 		/// <summary>What the adapter tells its pager: to center the current page, or to reset it after the data changes.</summary>
-		[Register ("com/britetor/ultraviewpager/UltraViewPagerAdapter$UltraViewPagerCenterListener", DoNotGenerateAcw = true)]
+		[Register ("com/tmall/ultraviewpager/UltraViewPagerAdapter$UltraViewPagerCenterListener", DoNotGenerateAcw = true)]
 		public interface IUltraViewPagerCenterListener : IJavaObject {
 			[Register ("center", "()V", "")]
 			void Center ();

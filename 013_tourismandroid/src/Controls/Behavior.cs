@@ -12,7 +12,7 @@ namespace tourism_android.Controls
 {
     using View = Android.Views.View; // Android's View, not the screens' namespace tourism_android.View
     [Register("tourism_android.Controls/Behavior")]
-    public class Behavior : Com.Drasalio.Qmui.BehaviorOfXamarin
+    public class Behavior : Com.Qmuiteam.Qmui.BehaviorOfXamarin
     {
 
         public Behavior() : base()

@@ -3,7 +3,7 @@ using Android.Content;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
-using Com.Britetor.Ultraviewpager;
+using Com.Tmall.Ultraviewpager;
 using Object = Java.Lang.Object;
 
 namespace tourism_android.Controls

@@ -4,7 +4,7 @@ using Android.Content;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
-using Com.Britetor.Ultraviewpager;
+using Com.Tmall.Ultraviewpager;
 
 namespace tourism_android.Controls
 {

@@ -8,8 +8,8 @@ using Android.Widget;
 using AndroidX.Fragment.App;
 using MvvmCross.Droid.Support.V4;
 using MvvmCross.ViewModels;
-using Com.Drasalio.Qmui.Arch;
-using Com.Drasalio.Qmui.Widget.Dialog;
+using Com.Qmuiteam.Qmui.Arch;
+using Com.Qmuiteam.Qmui.Widget.Dialog;
 
 namespace tourism_android.Mvvm
 {

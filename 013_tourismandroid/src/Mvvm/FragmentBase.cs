@@ -7,9 +7,9 @@ using MvvmCross.Platforms.Android.Views;
 using MvvmCross.ViewModels;
 using tourism_android.Tool;
 using AndroidX.Fragment.App;
-using Com.Drasalio.Qmui.Arch;
-using Com.Drasalio.Qmui.Util;
-using Com.Drasalio.Qmui.Widget.Dialog;
+using Com.Qmuiteam.Qmui.Arch;
+using Com.Qmuiteam.Qmui.Util;
+using Com.Qmuiteam.Qmui.Widget.Dialog;
 
 namespace tourism_android.Mvvm
 {

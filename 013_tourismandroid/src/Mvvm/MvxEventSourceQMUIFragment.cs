@@ -6,7 +6,7 @@ using Android.Views;
 using MvvmCross.Base;
 using MvvmCross.Platforms.Android.Views;
 
-using Com.Drasalio.Qmui.Arch;
+using Com.Qmuiteam.Qmui.Arch;
 using AndroidX.Fragment.App;
 
 namespace tourism_android.Mvvm

@@ -4,7 +4,7 @@ using MvvmCross.Platforms.Android.Views;
 using MvvmCross.Platforms.Android.Views.Base;
 using OSBundle = Android.OS.Bundle;
 using Result = Android.App.Result;
-using Com.Drasalio.Qmui.Arch;
+using Com.Qmuiteam.Qmui.Arch;
 
 namespace tourism_android.Mvvm
 {

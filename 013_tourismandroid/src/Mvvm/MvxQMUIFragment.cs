@@ -5,7 +5,7 @@ using MvvmCross.Binding.BindingContext;
 using MvvmCross.Platforms.Android.Views;
 using MvvmCross.ViewModels;
 using AndroidX.Fragment.App;
-using Com.Drasalio.Qmui.Arch;
+using Com.Qmuiteam.Qmui.Arch;
 
 namespace tourism_android.Mvvm
 {

@@ -6,7 +6,7 @@ using System.Windows.Input;
 using Android.Runtime;
 using Android.Views;
 using AndroidX.RecyclerView.Widget;
-using Com.Drasalio.Qmui.Widget.Section;
+using Com.Qmuiteam.Qmui.Widget.Section;
 using Microsoft.Extensions.Logging;
 using MultiplePlatform;
 using MvvmCross.Binding;

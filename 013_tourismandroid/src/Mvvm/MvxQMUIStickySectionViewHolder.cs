@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 using Android.Views;
-using Com.Drasalio.Qmui.Widget.Section;
+using Com.Qmuiteam.Qmui.Widget.Section;
 using MvvmCross.Base;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Droid.Support.V7.RecyclerView;

@@ -1,6 +1,6 @@
 using Android.Content;
 using Android.Runtime;
-using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs;
+using Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator.Abs;
 using System;
 using System.Collections.Generic;
 using System.Linq;

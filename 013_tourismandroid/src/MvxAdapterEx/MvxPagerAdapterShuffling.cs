@@ -2,7 +2,7 @@ using System.Collections;
 using Android.Content;
 using Android.Views;
 using Com.Amap.Api.Location;
-using Com.Drasalio.Qmui.Widget;
+using Com.Qmuiteam.Qmui.Widget;
 using MvvmCross.Base;
 using MvvmCross.Binding;
 using MvvmCross.Binding.Extensions;

@@ -14,13 +14,13 @@ using Bumptech.Glide.Load.Resource.Drawable;
 using Bumptech.Glide.Request.Transition;
 using Com.Amap.Api.Maps.Model;
 using Com.Github.Iielse.Imageviewer;
-using Com.Drasalio.Qmui.Util;
-using Com.Drasalio.Qmui.Widget.Roundwidget;
+using Com.Qmuiteam.Qmui.Util;
+using Com.Qmuiteam.Qmui.Widget.Roundwidget;
 using Com.Tencent.MM.Opensdk.Modelmsg;
 using Com.Tencent.MM.Opensdk.Openapi;
-using Com.Britetor.Ultraviewpager;
-using Com.Britetor.Ultraviewpager.Transformer;
-using Com.Pellavex.Ucrop;
+using Com.Tmall.Ultraviewpager;
+using Com.Tmall.Ultraviewpager.Transformer;
+using Com.Yalantis.Ucrop;
 using Microsoft.Extensions.Logging;
 using MultiplePlatform;
 using MultiplePlatform.Tool;
@@ -555,7 +555,7 @@ namespace tourism_android.Tool
         {
             string url = $@"amapuri://route/plan/?dlat={lat}&dlon={lng}&dname={name}&dev=0&t=0";
             Intent intent = new Intent("android.intent.action.VIEW", Android.Net.Uri.Parse(url));
-            intent.SetPackage("com.renlera.minimap");
+            intent.SetPackage("com.autonavi.minimap");
             context.StartActivity(intent);
         }
 
@@ -581,7 +581,7 @@ namespace tourism_android.Tool
         public static void OpenAppForMap<T>(this T context, float Lat, float Lng, string Name) where T : Context
         {
             // Gaode is always tried first, and Baidu only when Gaode is not installed.
-            if (context.IsInstalled("com.renlera.minimap"))
+            if (context.IsInstalled("com.autonavi.minimap"))
             {
                 context.GoToGaode(Lat, Lng, Name);
                 return;

@@ -1,5 +1,5 @@
 using Android.Content;
-using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Titles;
+using Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator.Titles;
 using System;
 
 namespace tourism_android.Tool

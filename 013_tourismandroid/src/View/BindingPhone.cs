@@ -5,7 +5,7 @@ using Android.Graphics;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using Com.Drasalio.Qmui.Widget.Textview;
+using Com.Qmuiteam.Qmui.Widget.Textview;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using MvvmCross.Binding.BindingContext;

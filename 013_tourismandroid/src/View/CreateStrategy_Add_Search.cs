@@ -8,10 +8,10 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.AppCompat.Widget;
 using AndroidX.RecyclerView.Widget;
-using Com.Drasalio.Qmui.Util;
-using Com.Vallevio.Smart.Refresh.Layout;
-using Com.Vallevio.Smart.Refresh.Layout.Api;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
+using Com.Qmuiteam.Qmui.Util;
+using Com.Scwang.Smart.Refresh.Layout;
+using Com.Scwang.Smart.Refresh.Layout.Api;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
 using MultiplePlatform.Tool;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.Commands;
@@ -138,7 +138,7 @@ namespace tourism_android.View
         /// </summary>
         void RecyclerView_OnAdapterBind(MvxViewHolderBoundEventArgs<TipsAllInfoForPhone> obj)
         {
-            var linearLayout = obj.Holder.ItemView.FindViewById<Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundLinearLayout>(Resource.Id.linearLayout);
+            var linearLayout = obj.Holder.ItemView.FindViewById<Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundLinearLayout>(Resource.Id.linearLayout);
             linearLayout.CreateViewTag(obj.DataContext);
             linearLayout.Click -= Layout_Click;
             linearLayout.Click += Layout_Click;

@@ -1,8 +1,8 @@
 using Android.Views;
 using Android.OS;
-using Com.Vallevio.Smart.Refresh.Layout;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
-using Com.Vallevio.Smart.Refresh.Layout.Api;
+using Com.Scwang.Smart.Refresh.Layout;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
+using Com.Scwang.Smart.Refresh.Layout.Api;
 using AndroidX.RecyclerView.Widget;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;

@@ -8,13 +8,13 @@ namespace tourism_android.View
     using Android.Util;
     using Android.Views;
     using Android.Widget;
-    using Com.Drasalio.Qmui.Util;
-    using Com.Drasalio.Qmui.Widget;
-    using Com.Drasalio.Qmui.Widget.Roundwidget;
-    using Com.Drasalio.Qmui.Widget.Textview;
+    using Com.Qmuiteam.Qmui.Util;
+    using Com.Qmuiteam.Qmui.Widget;
+    using Com.Qmuiteam.Qmui.Widget.Roundwidget;
+    using Com.Qmuiteam.Qmui.Widget.Textview;
     using System;
     using AndroidX.RecyclerView.Widget;
-    using Com.Drasalio.Qmui.Widget.Roundwidget;
+    using Com.Qmuiteam.Qmui.Widget.Roundwidget;
     using tourism_android.Mvvm;
     using MvvmCross.Platforms.Android.Binding.BindingContext;
     using tourism_android.MvxAdapterEx;

@@ -1,11 +1,11 @@
 using Android.OS;
 using Android.Views;
 using AndroidX.RecyclerView.Widget;
-using Com.Drasalio.Qmui.Widget.Popup;
-using Com.Drasalio.Qmui.Widget.Textview;
-using Com.Vallevio.Smart.Refresh.Layout;
-using Com.Vallevio.Smart.Refresh.Layout.Api;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
+using Com.Qmuiteam.Qmui.Widget.Popup;
+using Com.Qmuiteam.Qmui.Widget.Textview;
+using Com.Scwang.Smart.Refresh.Layout;
+using Com.Scwang.Smart.Refresh.Layout.Api;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
 using MvvmCross.Commands;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;

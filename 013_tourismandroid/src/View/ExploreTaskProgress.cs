@@ -15,7 +15,7 @@ using Android.Runtime;
 
 
 using Android.Graphics;
-using Com.Drasalio.Qmui.Widget.Roundwidget;
+using Com.Qmuiteam.Qmui.Widget.Roundwidget;
 using Newtonsoft.Json;
 using MvvmCross.Binding.Attributes;
 using static Xamarin.Essentials.Permissions;
@@ -26,8 +26,8 @@ using NetCore;
 using Tourism.STD.Models;
 using AndroidX.RecyclerView.Widget;
 using tourism_android.Controls.Zoom;
-using Com.Britetor.Ultraviewpager.Transformer;
-using Com.Britetor.Ultraviewpager;
+using Com.Tmall.Ultraviewpager.Transformer;
+using Com.Tmall.Ultraviewpager;
 using Android.Widget;
 using Android.Animation;
 using tourism_android.MvxAdapterEx;

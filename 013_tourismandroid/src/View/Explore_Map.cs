@@ -14,7 +14,7 @@ using AndroidX.Fragment.App;
 using AndroidX.RecyclerView.Widget;
 using Bumptech.Glide.Request;
 using Bumptech.Glide.Request.Transition;
-using Com.Drasalio.Qmui.Widget.Roundwidget;
+using Com.Qmuiteam.Qmui.Widget.Roundwidget;
 using Java.IO;
 using Java.Lang;
 using MvvmCross.Commands;

@@ -209,7 +209,7 @@ namespace tourism_android.View
         private void Explore_Map_TaskList_Dialog_MvxViewHolderBound(MvxViewHolderBoundEventArgs<ArticleMapInfo> obj)
         {
             var Image = obj.Holder.ItemView.FindViewById<Android.Widget.ImageView>(Resource.Id.Image);
-            var Roundwidget = obj.Holder.ItemView.FindViewById<Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundLinearLayout>(Resource.Id.Roundwidget);
+            var Roundwidget = obj.Holder.ItemView.FindViewById<Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundLinearLayout>(Resource.Id.Roundwidget);
             if (obj.DataContext.Status)
             {
                 Image.LoadImage(obj.DataContext.Image);

@@ -4,7 +4,7 @@ using Android.Hardware;
 using Android.OS;
 using Android.Widget;
 using Com.Amap.Api.Maps;
-using Com.Drasalio.Qmui.Util;
+using Com.Qmuiteam.Qmui.Util;
 using MvvmCross.Commands;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;

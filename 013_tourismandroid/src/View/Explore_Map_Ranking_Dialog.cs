@@ -7,8 +7,8 @@ using Android.Views;
 
 using AndroidX.RecyclerView.Widget;
 
-using Com.Vallevio.Smart.Refresh.Layout.Api;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
+using Com.Scwang.Smart.Refresh.Layout.Api;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
 
 using MultiplePlatform.Tool;
 
@@ -121,7 +121,7 @@ namespace tourism_android.View
         /// 排名列表
         /// </summary>
         RecyclerView rankingRecyclerView;
-        Com.Vallevio.Smart.Refresh.Layout.SmartRefreshLayout smartRefreshLayout;
+        Com.Scwang.Smart.Refresh.Layout.SmartRefreshLayout smartRefreshLayout;
         Android.Widget.ImageView UserImage;
         Android.Widget.ImageView IsBigV;
 
@@ -181,7 +181,7 @@ namespace tourism_android.View
             rankingRecyclerView.GetAdapter().ConvertAdapter<MvxRecyclerAdapter<RankExploreInfo>>().MvxViewHolderBound += RankingRecyclerView_OnAdapterBind;
 
             //内置下拉刷新
-            smartRefreshLayout = view.FindViewById<Com.Vallevio.Smart.Refresh.Layout.SmartRefreshLayout>(Resource.Id.smartRefreshLayout);
+            smartRefreshLayout = view.FindViewById<Com.Scwang.Smart.Refresh.Layout.SmartRefreshLayout>(Resource.Id.smartRefreshLayout);
             smartRefreshLayout.SetOnRefreshListener(this);
             smartRefreshLayout.SetOnLoadMoreListener(this);
             #endregion

@@ -14,7 +14,7 @@ using Tourism.STD.Models.Phone.SceniceMap;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
 using AndroidX.AppCompat.Widget;
-using Com.Drasalio.Qmui.Util;
+using Com.Qmuiteam.Qmui.Util;
 using AndroidX.Fragment.App;
 
 namespace tourism_android.View

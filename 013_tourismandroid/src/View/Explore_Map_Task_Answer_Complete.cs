@@ -17,7 +17,7 @@ using Android.Animation;
 using tourism_android.Mvvm;
 using Tourism.STD.Models.Phone.SceniceMap;
 using Android.Content;
-using Com.Drasalio.Qmui.Widget.Roundwidget;
+using Com.Qmuiteam.Qmui.Widget.Roundwidget;
 using Android.Graphics;
 
 namespace tourism_android.View

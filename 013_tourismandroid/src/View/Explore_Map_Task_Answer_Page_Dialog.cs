@@ -5,7 +5,7 @@ using Android.Content;
 using Android.Hardware;
 using AndroidX.RecyclerView.Widget;
 using AndroidX.ViewPager.Widget;
-using Com.Drasalio.Qmui.Widget.Roundwidget;
+using Com.Qmuiteam.Qmui.Widget.Roundwidget;
 using MultiplePlatform;
 using MultiplePlatform.Tool;
 using MvvmCross.Binding.BindingContext;

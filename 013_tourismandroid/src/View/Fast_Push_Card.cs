@@ -10,9 +10,9 @@ using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using tourism_android.Mvvm;
-using Com.Vallevio.Smart.Refresh.Layout;
-using Com.Vallevio.Smart.Refresh.Layout.Api;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
+using Com.Scwang.Smart.Refresh.Layout;
+using Com.Scwang.Smart.Refresh.Layout.Api;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
 using Tourism.STD.Models;
 using Tourism.STD.Models.Phone.ClockPoint;
 using tourism_android.MvxAdapterEx;
@@ -143,7 +143,7 @@ namespace tourism_android.View {
                 image.SetImageResource(0);
             }
             //设置名称
-            Com.Drasalio.Qmui.Widget.Textview.QMUISpanTouchFixTextView customerCenter = e.Holder.ItemView.FindViewById<Com.Drasalio.Qmui.Widget.Textview.QMUISpanTouchFixTextView>(Resource.Id.customerCenter);
+            Com.Qmuiteam.Qmui.Widget.Textview.QMUISpanTouchFixTextView customerCenter = e.Holder.ItemView.FindViewById<Com.Qmuiteam.Qmui.Widget.Textview.QMUISpanTouchFixTextView>(Resource.Id.customerCenter);
             {
                 //设置签到状态
                 if (e.DataContext.PointType == 0) {

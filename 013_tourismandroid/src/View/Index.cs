@@ -7,9 +7,9 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.Core.Content;
 using AndroidX.ViewPager.Widget;
-using Com.Drasalio.Qmui.Util;
-using Com.Drasalio.Qmui.Widget;
-using Com.Drasalio.Qmui.Widget.Webview;
+using Com.Qmuiteam.Qmui.Util;
+using Com.Qmuiteam.Qmui.Widget;
+using Com.Qmuiteam.Qmui.Widget.Webview;
 using MultiplePlatform;
 using MultiplePlatform.Tool;
 using MvvmCross.Commands;
@@ -85,8 +85,8 @@ namespace tourism_android.View
         private void InitTab(QMUITabSegment _mUITabSegment)
         {
             // The icons are drawn at 20dp. size1 (40dp) is computed but never read.
-            var size = Com.Drasalio.Qmui.Util.QMUIDisplayHelper.Dp2px(Context, 20);
-            var size1 = Com.Drasalio.Qmui.Util.QMUIDisplayHelper.Dp2px(Context, 40);
+            var size = Com.Qmuiteam.Qmui.Util.QMUIDisplayHelper.Dp2px(Context, 20);
+            var size1 = Com.Qmuiteam.Qmui.Util.QMUIDisplayHelper.Dp2px(Context, 40);
 
             // Each tab needs an unselected and a selected drawable, and each one gets explicit
             // bounds. Without bounds a drawable has a size of zero and would not show.
@@ -120,19 +120,19 @@ namespace tourism_android.View
             var emailSel = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTw2);
             emailSel.SetBounds(0, 0, size, size);
             _mUITabSegment.SetHasIndicator(false);
-            Com.Drasalio.Qmui.Widget.QMUITabSegment.Tab tab = new QMUITabSegment.Tab(toDis, toSel, "发现", false, false);
+            Com.Qmuiteam.Qmui.Widget.QMUITabSegment.Tab tab = new QMUITabSegment.Tab(toDis, toSel, "发现", false, false);
 
-            Com.Drasalio.Qmui.Widget.QMUITabSegment.Tab adr = new QMUITabSegment.Tab(adrDis, adrSel, "景区", false, false);
+            Com.Qmuiteam.Qmui.Widget.QMUITabSegment.Tab adr = new QMUITabSegment.Tab(adrDis, adrSel, "景区", false, false);
 
-            Com.Drasalio.Qmui.Widget.QMUITabSegment.Tab linear = new QMUITabSegment.Tab(linearDis, linearSel, "打卡", false, false);
+            Com.Qmuiteam.Qmui.Widget.QMUITabSegment.Tab linear = new QMUITabSegment.Tab(linearDis, linearSel, "打卡", false, false);
 
-            Com.Drasalio.Qmui.Widget.QMUITabSegment.Tab box = new QMUITabSegment.Tab(boxDis, boxSel, "攻略", false, false);
+            Com.Qmuiteam.Qmui.Widget.QMUITabSegment.Tab box = new QMUITabSegment.Tab(boxDis, boxSel, "攻略", false, false);
 
-            Com.Drasalio.Qmui.Widget.QMUITabSegment.Tab email = new QMUITabSegment.Tab(emailDis, emailSel, "我的", false, false);
+            Com.Qmuiteam.Qmui.Widget.QMUITabSegment.Tab email = new QMUITabSegment.Tab(emailDis, emailSel, "我的", false, false);
 
             tabbar.SetDefaultNormalColor(QMUIResHelper.GetAttrColor(Context, Resource.Attribute.app_skin_tab_item_text_color));
             tabbar.SetDefaultSelectedColor(QMUIResHelper.GetAttrColor(Context, Resource.Attribute.app_skin_tab_item_text_color_select));
-            _mUITabSegment.SetTabTextSize(Com.Drasalio.Qmui.Util.QMUIDisplayHelper.Dp2px(Context, 13));
+            _mUITabSegment.SetTabTextSize(Com.Qmuiteam.Qmui.Util.QMUIDisplayHelper.Dp2px(Context, 13));
             _mUITabSegment.AddTab(tab);
             _mUITabSegment.AddTab(adr);
             _mUITabSegment.AddTab(linear);
@@ -518,7 +518,7 @@ namespace tourism_android.View
                 // managed wrappers are released, and the image view still shows the copy.
                 using var bitmap = Android.Graphics.BitmapFactory.DecodeResource(Resources, Resource.Drawable.test);
                 this.Imgdialog = new Android.App.Dialog(Context);
-                var imageView2 = new Com.Drasalio.Qmui.Widget.QMUIRadiusImageView(Context);
+                var imageView2 = new Com.Qmuiteam.Qmui.Widget.QMUIRadiusImageView(Context);
                 using var bitmapCopy = Android.Graphics.Bitmap.CreateBitmap(bitmap);
                 imageView2.SetImageBitmap(bitmapCopy);
                 // The enlarged image is capped at 200 px in each direction. These are pixels, not

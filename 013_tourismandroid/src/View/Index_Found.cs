@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
-using Com.Britetor.Ultraviewpager;
-using Com.Britetor.Ultraviewpager.Transformer;
-using Com.Drasalio.Qmui.Layout;
-using Com.Drasalio.Qmui.Widget;
-using Com.Drasalio.Qmui.Widget.Textview;
-using Com.Drasalio.Qmui.Util;
+using Com.Tmall.Ultraviewpager;
+using Com.Tmall.Ultraviewpager.Transformer;
+using Com.Qmuiteam.Qmui.Layout;
+using Com.Qmuiteam.Qmui.Widget;
+using Com.Qmuiteam.Qmui.Widget.Textview;
+using Com.Qmuiteam.Qmui.Util;
 using Com.Amap.Api.Services.Weather;
 using Java.Lang;
 using MultiplePlatform.Services;
@@ -20,7 +20,7 @@ using MvvmCross.Commands;
 using Android.Runtime;
 using AndroidX.ViewPager.Widget;
 using NetCore;
-using Com.Ixvarex.Pickerview.View;
+using Com.Bigkoo.Pickerview.View;
 using MultiplePlatform;
 using tourism_android.Controls;
 using tourism_android.Tool;
@@ -736,7 +736,7 @@ namespace tourism_android.View
 		/// Wraps a city so the picker can show its name through IPickerViewData; it extends
 		/// Java.Lang.Object so it can cross into Java lists.
 		/// </summary>
-		class CityItem : Java.Lang.Object, Com.Quaretor.Interfaces.IPickerViewData
+		class CityItem : Java.Lang.Object, Com.Contrarywind.Interfaces.IPickerViewData
 		{
 			public CityInfoForPublic Info
 			{
@@ -761,7 +761,7 @@ namespace tourism_android.View
 		{
 			if (!this.Activity.IsNull())
 			{
-				var impression = new Com.Drasalio.Qmui.Layout.QMUIButton(this.Activity, null);
+				var impression = new Com.Qmuiteam.Qmui.Layout.QMUIButton(this.Activity, null);
 				// Px2dp turns 100 and 50 into dp numbers, so the real padding depends on screen
 				// density.
 				impression.SetPadding(QMUIDisplayHelper.Px2dp(this.Context, 100), QMUIDisplayHelper.Px2dp(this.Context, 50), QMUIDisplayHelper.Px2dp(this.Context, 100), QMUIDisplayHelper.Px2dp(this.Context, 50));

@@ -10,14 +10,14 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using AndroidX.ViewPager.Widget;
-using Com.Vallevio.Smart.Refresh.Layout.Api;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
+using Com.Scwang.Smart.Refresh.Layout.Api;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
 using MultiplePlatform;
 using MultiplePlatform.Entity;
 using MultiplePlatform.Tool;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.ViewModels;
-using Net.Beltetro.Telletro.Magicindicator;
+using Net.Lucode.Hackware.Magicindicator;
 using NetCore;
 using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
@@ -76,7 +76,7 @@ namespace tourism_android.View
 
         private AndroidX.RecyclerView.Widget.RecyclerView recyclerView;
 
-        private Com.Vallevio.Smart.Refresh.Layout.SmartRefreshLayout smartRefreshLayout;
+        private Com.Scwang.Smart.Refresh.Layout.SmartRefreshLayout smartRefreshLayout;
 
         List<ImageData> ImageDatas;
 
@@ -114,7 +114,7 @@ namespace tourism_android.View
             //绑定事件
             recyclerView.GetAdapter().ConvertAdapter<MvxRecyclerAdapter<NewHomeTipInfo>>().MvxViewHolderBound += RecyclerView_OnAdapterBind;
 
-            smartRefreshLayout = view.FindViewById<Com.Vallevio.Smart.Refresh.Layout.SmartRefreshLayout>(Resource.Id.SmartRefreshLayout);
+            smartRefreshLayout = view.FindViewById<Com.Scwang.Smart.Refresh.Layout.SmartRefreshLayout>(Resource.Id.SmartRefreshLayout);
             smartRefreshLayout.SetOnRefreshListener(this);
             smartRefreshLayout.SetOnLoadMoreListener(this);
             // Pull-down refresh is disabled. The first page is requested here, and again when the

@@ -4,9 +4,9 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.AppCompat.Widget;
 using AndroidX.ViewPager.Widget;
-using Com.Drasalio.Qmui.Arch;
-using Com.Drasalio.Qmui.Util;
-using Com.Drasalio.Qmui.Widget;
+using Com.Qmuiteam.Qmui.Arch;
+using Com.Qmuiteam.Qmui.Util;
+using Com.Qmuiteam.Qmui.Widget;
 using MultiplePlatform;
 using MultiplePlatform.Entity;
 using MultiplePlatform.Services;
@@ -25,7 +25,7 @@ using Tourism.STD.Models.Phone.Public;
 using TourismEmbedded.TourismWeb;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
-using Com.Quaretor.Interfaces;
+using Com.Contrarywind.Interfaces;
 using MvvmCross.Droid.Support.V4;
 
 namespace tourism_android.View

@@ -25,9 +25,9 @@ using tourism_android.MvxAdapterEx;
 using MultiplePlatform.Entity;
 using tourism_android.Mvvm;
 using MultiplePlatform;
-using Com.Vallevio.Smart.Refresh.Layout;
-using Com.Vallevio.Smart.Refresh.Layout.Api;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
+using Com.Scwang.Smart.Refresh.Layout;
+using Com.Scwang.Smart.Refresh.Layout.Api;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
 using System.Linq;
 
 namespace tourism_android.View

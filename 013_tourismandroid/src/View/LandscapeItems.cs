@@ -8,10 +8,10 @@ using Android.Views.Animations;
 using Android.Widget;
 using AndroidX.ViewPager.Widget;
 using Bumptech.Glide;
-using Com.Drasalio.Qmui.Alpha;
-using Com.Drasalio.Qmui.Util;
-using Com.Drasalio.Qmui.Widget;
-using Com.Britetor.Ultraviewpager.Transformer;
+using Com.Qmuiteam.Qmui.Alpha;
+using Com.Qmuiteam.Qmui.Util;
+using Com.Qmuiteam.Qmui.Widget;
+using Com.Tmall.Ultraviewpager.Transformer;
 using MultiplePlatform;
 using MultiplePlatform.Services.AMap;
 using MultiplePlatform.Tool;
@@ -74,7 +74,7 @@ namespace tourism_android.View
         /// <summary>
         /// 滑动视图
         /// </summary>
-        private Com.Britetor.Ultraviewpager.UltraViewPager ultraViewPager;
+        private Com.Tmall.Ultraviewpager.UltraViewPager ultraViewPager;
 
         private RectangleF rectangleF = RectangleF.Empty;
 
@@ -96,10 +96,10 @@ namespace tourism_android.View
         protected override Android.Views.View OnCreateView(ViewGroup p0, Bundle savedInstanceState)
         {
             var resultView = this.BindingInflate(Resource.Layout.LandscapeItems, null);
-            ultraViewPager = resultView.FindViewById<Com.Britetor.Ultraviewpager.UltraViewPager>(Resource.Id.LandscapeItems_UltraViewPager);
+            ultraViewPager = resultView.FindViewById<Com.Tmall.Ultraviewpager.UltraViewPager>(Resource.Id.LandscapeItems_UltraViewPager);
 
             // 设置滑动模式
-            ultraViewPager.SetScrollMode(Com.Britetor.Ultraviewpager.UltraViewPager.ScrollMode.Horizontal);
+            ultraViewPager.SetScrollMode(Com.Tmall.Ultraviewpager.UltraViewPager.ScrollMode.Horizontal);
             ultraViewPager.SetAutoMeasureHeight(false);
             // The transformer is disposed when the using block ends, after it has been handed to
             // the pager. The return sits inside the block so the view is returned after setup is

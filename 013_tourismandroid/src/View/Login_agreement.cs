@@ -5,7 +5,7 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
-using Com.Drasalio.Qmui.Widget;
+using Com.Qmuiteam.Qmui.Widget;
 using MvvmCross.ViewModels;
 using System;
 using System.Timers;

@@ -15,7 +15,7 @@ using AndroidX.Fragment.App;
 using AndroidX.RecyclerView.Widget;
 using Com.Github.Iielse.Imageviewer;
 using Com.Github.Iielse.Imageviewer.Core;
-using Com.Drasalio.Qmui.Arch;
+using Com.Qmuiteam.Qmui.Arch;
 using MultiplePlatform;
 using MultiplePlatform.Entity;
 using MultiplePlatform.Tool;

@@ -11,7 +11,7 @@ using tourism_android.Model;
 using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Tool;
-using Com.Drasalio.Qmui.Widget.Roundwidget;
+using Com.Qmuiteam.Qmui.Widget.Roundwidget;
 using ViewGroup = Android.Views.ViewGroup;
 using Android.Views;
 using Android.Widget;

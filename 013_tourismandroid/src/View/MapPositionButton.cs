@@ -25,7 +25,7 @@ using AndroidX.Core.App;
 using Xamarin.Essentials;
 using Environment = Android.OS.Environment;
 using Android.Provider;
-using Com.Drasalio.Qmui.Widget.Roundwidget;
+using Com.Qmuiteam.Qmui.Widget.Roundwidget;
 using Com.Amap.Api.Services.Weather;
 using System.Net.Http;
 using TourismEmbedded.TourismWeb;

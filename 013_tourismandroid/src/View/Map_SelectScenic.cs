@@ -8,7 +8,7 @@ using Com.Amap.Api.Maps;
 using Com.Amap.Api.Maps.Model;
 using Com.Amap.Api.Services.Core;
 using Com.Amap.Api.Services.Route;
-using Com.Drasalio.Qmui.Widget.Roundwidget;
+using Com.Qmuiteam.Qmui.Widget.Roundwidget;
 using Java.Util;
 using MultiplePlatform;
 using MultiplePlatform.Entity;

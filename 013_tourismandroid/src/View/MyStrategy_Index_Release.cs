@@ -20,7 +20,7 @@ namespace tourism_android.View
     /// List of the user's tips for one status, with Release or Making passed as "Type".
     /// Pull-to-refresh reloads from page 0 and load-more appends the next page.
     /// </summary>
-    public class MyStrategy_Index_Release : FragmentBase<MyStrategy_Index_Release.Model>, Com.Vallevio.Smart.Refresh.Layout.Listener.IOnRefreshListener, Com.Vallevio.Smart.Refresh.Layout.Listener.IOnLoadMoreListener
+    public class MyStrategy_Index_Release : FragmentBase<MyStrategy_Index_Release.Model>, Com.Scwang.Smart.Refresh.Layout.Listener.IOnRefreshListener, Com.Scwang.Smart.Refresh.Layout.Listener.IOnLoadMoreListener
     {
         public class Model : MvvmCross.ViewModels.MvxViewModel
         {
@@ -43,7 +43,7 @@ namespace tourism_android.View
         }
 
 
-        private Com.Vallevio.Smart.Refresh.Layout.SmartRefreshLayout smartRefreshLayout;
+        private Com.Scwang.Smart.Refresh.Layout.SmartRefreshLayout smartRefreshLayout;
         private RecyclerView recyclerView;
 
         public override void Free()
@@ -59,7 +59,7 @@ namespace tourism_android.View
         {
             Android.Views.View rootView = this.BindingInflate(Resource.Layout.QMUIFragment_MyStrategy_Index_Release, null);
 
-            smartRefreshLayout = rootView.FindViewById<Com.Vallevio.Smart.Refresh.Layout.SmartRefreshLayout>(Resource.Id.FragmentMyStrategyIndexRelease_SmartRefreshLayout);
+            smartRefreshLayout = rootView.FindViewById<Com.Scwang.Smart.Refresh.Layout.SmartRefreshLayout>(Resource.Id.FragmentMyStrategyIndexRelease_SmartRefreshLayout);
             smartRefreshLayout.SetOnLoadMoreListener(this);
             smartRefreshLayout.SetOnRefreshListener(this);
 
@@ -225,13 +225,13 @@ namespace tourism_android.View
             });
         }
 
-        public void OnRefresh(Com.Vallevio.Smart.Refresh.Layout.Api.IRefreshLayout p0)
+        public void OnRefresh(Com.Scwang.Smart.Refresh.Layout.Api.IRefreshLayout p0)
         {
             ViewModel.UpInputMyTipsModel.Page = new PageInfo(0, 10);
             PullData(true);
         }
 
-        public void OnLoadMore(Com.Vallevio.Smart.Refresh.Layout.Api.IRefreshLayout p0)
+        public void OnLoadMore(Com.Scwang.Smart.Refresh.Layout.Api.IRefreshLayout p0)
         {
             // The page index is advanced before the request is made, so each load-more asks for
             // the next page of 10.

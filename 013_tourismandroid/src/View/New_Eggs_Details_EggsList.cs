@@ -7,21 +7,21 @@ using tourism_android.Tool;
 using AndroidX.RecyclerView.Widget;
 using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
-using Com.Vallevio.Smart.Refresh.Layout;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
-using Com.Vallevio.Smart.Refresh.Layout.Api;
+using Com.Scwang.Smart.Refresh.Layout;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
+using Com.Scwang.Smart.Refresh.Layout.Api;
 using NetCore;
 using MultiplePlatform;
 using MultiplePlatform.Tool;
 using AndroidX.Fragment.App;
-using Com.Drasalio.Qmui.Util;
-using Com.Drasalio.Qmui.Widget.Popup;
+using Com.Qmuiteam.Qmui.Util;
+using Com.Qmuiteam.Qmui.Widget.Popup;
 using Android.Views;
 using Android.Widget;
 using MultiplePlatform.Entity;
 using NetStd.Interface.Entity;
 using TourismEmbedded.TourismWeb;
-using Com.Drasalio.Qmui.Widget.Textview;
+using Com.Qmuiteam.Qmui.Widget.Textview;
 using Com.Amap.Api.Maps;
 using Com.Amap.Api.Maps.Model;
 using MvvmCross.ViewModels;
@@ -329,7 +329,7 @@ namespace tourism_android.View
         private void MoreButton_Click(object sender, EventArgs e)
         {
             // A new popup is built on each tap; OnDismiss disposes it and clears the field.
-            mNormalPopup = new Com.Drasalio.Qmui.Widget.Popup.QMUIPopup(Context, 2);
+            mNormalPopup = new Com.Qmuiteam.Qmui.Widget.Popup.QMUIPopup(Context, 2);
 
             // The tapped item is stored so the popup commands know which item to act on.
             ViewModel.EggsDataInfo = ((LinearLayout)sender).GetViewTag<EggsForUserInfo>().Item;

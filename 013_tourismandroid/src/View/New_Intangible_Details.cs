@@ -11,7 +11,7 @@ using tourism_android.Mvvm;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Tool;
 using Tourism.STD.Models.Phone.IntangibleCulturaHeritage;
-using Com.Drasalio.Qmui.Arch;
+using Com.Qmuiteam.Qmui.Arch;
 using Tourism.STD.Models.Phone.Public;
 using static System.ExtSystem.TypeEx;
 using static MultiplePlatform.AppBase;
@@ -20,11 +20,11 @@ using Android.Webkit;
 using TourismEmbedded.TourismWeb;
 using NetStd.Interface.Entity;
 using AndroidX.RecyclerView.Widget;
-using Com.Vallevio.Smart.Refresh.Layout;
-using Com.Vallevio.Smart.Refresh.Layout.Api;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
-using Com.Drasalio.Qmui.Util;
-using Com.Drasalio.Qmui.Widget.Textview;
+using Com.Scwang.Smart.Refresh.Layout;
+using Com.Scwang.Smart.Refresh.Layout.Api;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
+using Com.Qmuiteam.Qmui.Util;
+using Com.Qmuiteam.Qmui.Widget.Textview;
 using MultiplePlatform.Tool;
 
 namespace tourism_android.View

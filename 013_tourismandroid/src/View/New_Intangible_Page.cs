@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using AndroidX.RecyclerView.Widget;
-using Com.Drasalio.Qmui.Arch;
-using Com.Drasalio.Qmui.Widget;
-using Com.Vallevio.Smart.Refresh.Layout;
-using Com.Vallevio.Smart.Refresh.Layout.Api;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
+using Com.Qmuiteam.Qmui.Arch;
+using Com.Qmuiteam.Qmui.Widget;
+using Com.Scwang.Smart.Refresh.Layout;
+using Com.Scwang.Smart.Refresh.Layout.Api;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
 using MultiplePlatform.Tool;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;

@@ -5,7 +5,7 @@ using tourism_android.Tool;
 using System;
 using tourism_android.Mvvm;
 using MvvmCross.ViewModels;
-using Com.Drasalio.Qmui.Widget;
+using Com.Qmuiteam.Qmui.Widget;
 
 namespace tourism_android.View
 {

@@ -24,7 +24,7 @@ using System.Collections.Generic;
 using tourism_android.Tool;
 using AndroidX.Core.Content;
 using AndroidX.Core.Graphics.Drawable;
-using Com.Drasalio.Qmui.Widget.Popup;
+using Com.Qmuiteam.Qmui.Widget.Popup;
 using Android.Views;
 using System.Linq;
 

@@ -9,7 +9,7 @@ using AndroidX.RecyclerView.Widget;
 using Com.Amap.Api.Maps;
 using Com.Amap.Api.Maps.Model;
 using Com.Amap.Api.Services.Poisearch;
-using Com.Drasalio.Qmui.Widget.Dialog;
+using Com.Qmuiteam.Qmui.Widget.Dialog;
 using MultiplePlatform.Services.AMap;
 using MvvmCross.Commands;
 using MvvmCross.Platforms.Android.Binding.BindingContext;

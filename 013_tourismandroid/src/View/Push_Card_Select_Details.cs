@@ -2,7 +2,7 @@ using System;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using Com.Drasalio.Qmui.Widget.Textview;
+using Com.Qmuiteam.Qmui.Widget.Textview;
 using MvvmCross.Commands;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;

@@ -3,7 +3,7 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using Bumptech.Glide.Request.Transition;
-using Com.Drasalio.Qmui.Util;
+using Com.Qmuiteam.Qmui.Util;
 using Java.Lang;
 using MultiplePlatform;
 using MultiplePlatform.Tool;

@@ -2,10 +2,10 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
-using Com.Drasalio.Qmui.Widget;
-using Com.Drasalio.Qmui.Widget.Textview;
-using Com.Britetor.Ultraviewpager;
-using Com.Britetor.Ultraviewpager.Transformer;
+using Com.Qmuiteam.Qmui.Widget;
+using Com.Qmuiteam.Qmui.Widget.Textview;
+using Com.Tmall.Ultraviewpager;
+using Com.Tmall.Ultraviewpager.Transformer;
 using MultiplePlatform;
 using MultiplePlatform.Tool;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
@@ -23,7 +23,7 @@ using Color = Android.Graphics.Color;
 using Drawable = Android.Graphics.Drawables.Drawable;
 
 
-using QMUIRadiusImageView = Com.Drasalio.Qmui.Widget.QMUIRadiusImageView2;
+using QMUIRadiusImageView = Com.Qmuiteam.Qmui.Widget.QMUIRadiusImageView2;
 
 namespace tourism_android.View
 {

@@ -2,7 +2,7 @@ using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Views;
 using AndroidX.RecyclerView.Widget;
-using Com.Drasalio.Qmui.Widget.Roundwidget;
+using Com.Qmuiteam.Qmui.Widget.Roundwidget;
 using MultiplePlatform;
 using MultiplePlatform.Tool;
 using MvvmCross.Platforms.Android.Binding.BindingContext;

@@ -8,10 +8,10 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.AppCompat.Widget;
 using AndroidX.Core.Content.Resources;
-using Com.Ixvarex.Pickerview.View;
-using Com.Quaretor.Interfaces;
-using Com.Drasalio.Qmui.Arch;
-using Com.Drasalio.Qmui.Util;
+using Com.Bigkoo.Pickerview.View;
+using Com.Contrarywind.Interfaces;
+using Com.Qmuiteam.Qmui.Arch;
+using Com.Qmuiteam.Qmui.Util;
 using Java.Interop;
 using MultiplePlatform;
 using MultiplePlatform.Tool;
@@ -21,10 +21,10 @@ using MvvmCross.Droid.Support.V4;
 using MvvmCross.Droid.Support.V7.RecyclerView;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;
-using Net.Beltetro.Telletro.Magicindicator;
-using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator;
-using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Indicators;
-using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Titles;
+using Net.Lucode.Hackware.Magicindicator;
+using Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator;
+using Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator.Indicators;
+using Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator.Titles;
 using NetCore;
 using Newtonsoft.Json;
 using System;
@@ -35,7 +35,7 @@ using tourism_android.MvxAdapterEx;
 using tourism_android.Tool;
 using Tourism.STD.Models.Phone.Public;
 using Tourism.STD.Models.Phone.Scenice;
-using static Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs.CommonNavigatorAdapter;
+using static Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator.Abs.CommonNavigatorAdapter;
 
 namespace tourism_android.View
 {
@@ -286,7 +286,7 @@ namespace tourism_android.View
         /// <summary>
         /// 建立指示器
         /// </summary>
-        private Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs.IPagerIndicator MagicIndicatorAdapter_EventForIndicator(Context context)
+        private Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator.Abs.IPagerIndicator MagicIndicatorAdapter_EventForIndicator(Context context)
         {
             LinePagerIndicator indicator = new LinePagerIndicator(context);
             // MODE_EXACTLY draws the line at the fixed LineWidth of 20 dp rather than the width of
@@ -305,7 +305,7 @@ namespace tourism_android.View
         /// <param name="index"></param>
         /// <param name="item"></param>
         /// <returns></returns>
-        private Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs.IPagerTitleView MagicIndicatorAdapter_EventForGetTitleView(Context context, int index, SceniceTypeInfo item)
+        private Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator.Abs.IPagerTitleView MagicIndicatorAdapter_EventForGetTitleView(Context context, int index, SceniceTypeInfo item)
         {
             ScaleTransitionPagerTitleView colorTransitionPagerTitleView = new ScaleTransitionPagerTitleView(context);
             colorTransitionPagerTitleView.MinScale = 0.9f;
@@ -396,7 +396,7 @@ namespace tourism_android.View
                     // category.
                     SetLoadingData(result.Data.SceniceTypeList);
 
-                    var commonNavigator = new Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.CommonNavigator(Context);
+                    var commonNavigator = new Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator.CommonNavigator(Context);
 
                     MagicIndicatorAdapter<SceniceTypeInfo> adapter = new MagicIndicatorAdapter<SceniceTypeInfo>()
                     {
@@ -410,7 +410,7 @@ namespace tourism_android.View
 
                     // Links indicator and pager so swipes move the tab highlight and the titles
                     // follow the scroll.
-                    Net.Beltetro.Telletro.Magicindicator.ViewPagerHelper.Bind(magicIndicator, viewPager);
+                    Net.Lucode.Hackware.Magicindicator.ViewPagerHelper.Bind(magicIndicator, viewPager);
                 });
             }, error =>
             {

@@ -20,7 +20,7 @@ namespace tourism_android.View
     /// </summary>
     class Scenice_Detail_Dialog : DialogFragmentBase<Scenice_Detail_Dialog.Model>
     {
-        Com.Drasalio.Qmui.Widget.Webview.QMUIWebView webview;
+        Com.Qmuiteam.Qmui.Widget.Webview.QMUIWebView webview;
 
         string sceniceDetailsId;
 
@@ -49,7 +49,7 @@ namespace tourism_android.View
 
             var view = this.BindingInflate(Resource.Layout.Dialog_Scenice_Details, null);
 
-            this.webview = view.FindViewById<Com.Drasalio.Qmui.Widget.Webview.QMUIWebView>(Resource.Id.dialog_scenice_details);
+            this.webview = view.FindViewById<Com.Qmuiteam.Qmui.Widget.Webview.QMUIWebView>(Resource.Id.dialog_scenice_details);
 
             // This model holds the close command, and GetLoadingData gives the new Model it creates
             // when the dialog starts the same command, so it stays on the active model.

@@ -134,7 +134,7 @@ namespace tourism_android.View
         private void RecyclerView_OnAdapterBind(MvxViewHolderBoundEventArgs<SceniceDetailsTypeInfo> obj)
         {
             //识别每个词条
-            using (var webview = obj.Holder.ItemView.FindViewById<Com.Drasalio.Qmui.Widget.Webview.QMUIWebView>(Resource.Id.Scenice_Page_Details_Nearlist_Item_ScrollView_Layout))
+            using (var webview = obj.Holder.ItemView.FindViewById<Com.Qmuiteam.Qmui.Widget.Webview.QMUIWebView>(Resource.Id.Scenice_Page_Details_Nearlist_Item_ScrollView_Layout))
             {
                 // Each bound row loads its section's Describe text into the web view. The using
                 // block disposes only the managed wrapper, not the view in the row.

@@ -10,7 +10,7 @@ using Android.Widget;
 using AndroidX.ConstraintLayout.Widget;
 using AndroidX.Fragment.App;
 using Bumptech.Glide.Request.Transition;
-using Com.Drasalio.Qmui.Widget.Textview;
+using Com.Qmuiteam.Qmui.Widget.Textview;
 using MultiplePlatform.Entity;
 using MultiplePlatform.Tool;
 using MvvmCross.Commands;

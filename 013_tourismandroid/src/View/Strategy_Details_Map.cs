@@ -6,8 +6,8 @@ using Com.Amap.Api.Maps.Model;
 using Com.Amap.Api.Maps;
 using Com.Amap.Api.Services.Core;
 using Com.Amap.Api.Services.Route;
-using Com.Britetor.Ultraviewpager.Transformer;
-using Com.Britetor.Ultraviewpager;
+using Com.Tmall.Ultraviewpager.Transformer;
+using Com.Tmall.Ultraviewpager;
 using System;
 using System.Collections.Generic;
 using Tourism.STD.Models.Phone.Tips;
@@ -31,7 +31,7 @@ namespace tourism_android.View
     {
         private RecyclerView cityView;//城市列表
         private UltraViewPager detailsPageView; //景点图片列表
-        private Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundLinearLayout back; //返回按钮
+        private Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundLinearLayout back; //返回按钮
 
         InputTipsDetailsModel inputTipsDetailsModel;//输入模型对象
 
@@ -68,7 +68,7 @@ namespace tourism_android.View
             AMapManager.SetCreateInstance(Root, Resource.Id.Details_StrategyMap_aMap_View, savedInstanceState);
 
             // 返回
-            back = Root.FindViewById<Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundLinearLayout>(Resource.Id.DetailsStrategymap_back_Button);
+            back = Root.FindViewById<Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundLinearLayout>(Resource.Id.DetailsStrategymap_back_Button);
             back.Click += Back_Click;
 
             detailsPageView = Root.FindViewById<UltraViewPager>(Resource.Id.pager);
@@ -109,7 +109,7 @@ namespace tourism_android.View
         private void Strategy_Details_Map_OnAdapterBind1(MvxViewHolderBoundEventArgs<CityInfo> e)
         {
             var textview = e.Holder.ItemView.FindViewById<Android.Widget.TextView>(Resource.Id.Details_StrategyMap_cityView_Text);
-            var containerLayout = e.Holder.ItemView.FindViewById<Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundLinearLayout>(Resource.Id.Details_StrategyMap_cityView_container);
+            var containerLayout = e.Holder.ItemView.FindViewById<Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundLinearLayout>(Resource.Id.Details_StrategyMap_cityView_container);
             GradientDrawable background = new GradientDrawable();
             background.SetShape(ShapeType.Rectangle);
             background.SetCornerRadius(10);
@@ -274,11 +274,11 @@ namespace tourism_android.View
         protected Android.Views.View GetMyBitmap(ViewStates states, string cityname, string index)
         {
             Android.Views.View Root = this.BindingInflate(Resource.Layout.StrategyMap_MarkView, null);
-            using (var riBBtn = Root.FindViewById<Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.StrategyMap_markView_textview))
+            using (var riBBtn = Root.FindViewById<Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.StrategyMap_markView_textview))
             {
                 riBBtn.Text = cityname;
                 var imageView = Root.FindViewById<Android.Widget.ImageView>(Resource.Id.StrategyMap_markView_imageView);
-                using (var textView = Root.FindViewById<Com.Drasalio.Qmui.Widget.Textview.QMUISpanTouchFixTextView>(Resource.Id.StrategyMap_markView_textview_icon))
+                using (var textView = Root.FindViewById<Com.Qmuiteam.Qmui.Widget.Textview.QMUISpanTouchFixTextView>(Resource.Id.StrategyMap_markView_textview_icon))
                 {
                     textView.Text = index;
                     imageView.SetScaleType(Android.Widget.ImageView.ScaleType.FitCenter);

@@ -11,8 +11,8 @@ using Android.Widget;
 
 using AndroidX.RecyclerView.Widget;
 
-using Com.Vallevio.Smart.Refresh.Layout;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
+using Com.Scwang.Smart.Refresh.Layout;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
 
 using Google.Android.Material.Tabs;
 
@@ -43,8 +43,8 @@ using static Xamarin.Essentials.Platform;
 
 using MvvmCross.ViewModels;
 
-using Com.Drasalio.Qmui.Arch;
-using Com.Drasalio.Qmui.Widget.Textview;
+using Com.Qmuiteam.Qmui.Arch;
+using Com.Qmuiteam.Qmui.Widget.Textview;
 using AndroidX.Fragment.App;
 
 
@@ -591,7 +591,7 @@ namespace tourism_android.View
                 var user_Big_V_Image = e.Holder.ItemView.FindViewById<ImageView>(Resource.Id.user_Big_V_Image);
                 user_Big_V_Image.SetImageIsBigV(e.DataContext.IsBigVType);
                 //轮播图
-                var nagImage = e.Holder.ItemView.FindViewById<Net.Beltetro.Telletro.Magicindicator.MagicIndicator>(Resource.Id.tabPageIndicatort);
+                var nagImage = e.Holder.ItemView.FindViewById<Net.Lucode.Hackware.Magicindicator.MagicIndicator>(Resource.Id.tabPageIndicatort);
                 var viewPage = e.Holder.ItemView.FindViewById<AndroidX.ViewPager.Widget.ViewPager>(Resource.Id.viewPager);
                 // Rows without a ViewPager get no carousel, and nothing after this runs for them.
                 if (ExtSystem.IsNull(viewPage)) return;
@@ -614,13 +614,13 @@ namespace tourism_android.View
                 adapter.OnAdapterBind += UltraView_OnAdapterBind;
                 viewPage.Adapter = adapter;
                 //轮播指示器
-                var circleNavigator = new Net.Beltetro.Telletro.Magicindicator.Buildins.Circlenavigator.CircleNavigator(Context)
+                var circleNavigator = new Net.Lucode.Hackware.Magicindicator.Buildins.Circlenavigator.CircleNavigator(Context)
                 {
                     CircleCount = ImageDatas.Count,
                     CircleColor = Color.ParseColor("#FFFFFF").ToArgb()
                 };
                 nagImage.Navigator = circleNavigator;
-                Net.Beltetro.Telletro.Magicindicator.ViewPagerHelper.Bind(nagImage, viewPage);
+                Net.Lucode.Hackware.Magicindicator.ViewPagerHelper.Bind(nagImage, viewPage);
             }
         }
         #endregion
@@ -716,12 +716,12 @@ namespace tourism_android.View
             StartFragment(frag);
         }
         #endregion
-        public void OnRefresh(Com.Vallevio.Smart.Refresh.Layout.Api.IRefreshLayout p0)
+        public void OnRefresh(Com.Scwang.Smart.Refresh.Layout.Api.IRefreshLayout p0)
         {
             GetLoadingData(true);
         }
 
-        public void OnLoadMore(Com.Vallevio.Smart.Refresh.Layout.Api.IRefreshLayout p0)
+        public void OnLoadMore(Com.Scwang.Smart.Refresh.Layout.Api.IRefreshLayout p0)
         {
             GetLoadingData(false);
         }

@@ -4,7 +4,7 @@ using Android.Views;
 using Android.Content;
 using Android.OS;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
-using Com.Drasalio.Qmui.Util;
+using Com.Qmuiteam.Qmui.Util;
 using Behavior = AndroidX.CoordinatorLayout.Widget.CoordinatorLayout.Behavior;
 using ToolEx = MultiplePlatform.Tool.ToolEx;
 using tourism_android.Mvvm;

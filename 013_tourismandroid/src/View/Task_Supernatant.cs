@@ -45,7 +45,7 @@ namespace tourism_android.View
 		{
 			// The layout must contain Task_Supernatant_Image, or this returns null and the next
 			// line throws.
-			var imageView = FindViewById<Com.Drasalio.Qmui.Widget.QMUIRadiusImageView2>
+			var imageView = FindViewById<Com.Qmuiteam.Qmui.Widget.QMUIRadiusImageView2>
 				(Resource.Id.Task_Supernatant_Image);
 			// FitCenter keeps the aspect ratio and shows the whole image, leaving gaps instead of
 			// cropping.

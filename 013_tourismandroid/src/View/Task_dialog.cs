@@ -35,10 +35,10 @@ namespace tourism_android.View
     {
         public DisplayMetrics DisplayMetrics;
         private ImageView dialogImage;
-        private Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundButton task_dialog_dispose;
-        private Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundButton task_dialog_submit;
-        private Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundButton task_dialog_changeunlock;
-        private Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundButton task_dialog_answer;
+        private Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundButton task_dialog_dispose;
+        private Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundButton task_dialog_submit;
+        private Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundButton task_dialog_changeunlock;
+        private Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundButton task_dialog_answer;
         private CardView card;
         private bool DecompositionUnLock;
         private ImageView userImage;
@@ -56,12 +56,12 @@ namespace tourism_android.View
             var view = this.BindingInflate(Resource.Layout.Task_dialog, null);
 
             dialogImage = view.FindViewById<ImageView>(Resource.Id.scenic_details);
-            task_dialog_dispose = view.FindViewById<Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.task_dialog_dispose);
+            task_dialog_dispose = view.FindViewById<Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.task_dialog_dispose);
             userImage = view.FindViewById<ImageView>(Resource.Id.userImage);
             card = view.FindViewById<CardView>(Resource.Id.card);
-            task_dialog_submit = view.FindViewById<Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.task_dialog_submit);
-            task_dialog_changeunlock = view.FindViewById<Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.task_dialog_changeunlock);
-            task_dialog_answer = view.FindViewById<Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.task_dialog_Answer);
+            task_dialog_submit = view.FindViewById<Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.task_dialog_submit);
+            task_dialog_changeunlock = view.FindViewById<Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.task_dialog_changeunlock);
+            task_dialog_answer = view.FindViewById<Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.task_dialog_Answer);
 
             // A task type string whose first comma-separated field is "2" gets the unlock layout;
             // any other value, an empty string included, keeps the plain action button.

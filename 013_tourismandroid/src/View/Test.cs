@@ -2,8 +2,8 @@ using Android.Graphics;
 using Android.OS;
 using Android.Views;
 using AndroidX.ViewPager.Widget;
-using Com.Drasalio.Qmui.Util;
-using Com.Drasalio.Qmui.Widget;
+using Com.Qmuiteam.Qmui.Util;
+using Com.Qmuiteam.Qmui.Widget;
 using MultiplePlatform;
 using MultiplePlatform.Tool;
 using MvvmCross.Droid.Support.V4;
@@ -39,7 +39,7 @@ namespace tourism_android.View
             }
         }
 
-        private Com.Drasalio.Qmui.Widget.QMUITabSegment tabbar;
+        private Com.Qmuiteam.Qmui.Widget.QMUITabSegment tabbar;
         private ViewPager viewPager;
         MvxViewModelRequest testfa;
         protected override Android.Views.View OnCreateView(ViewGroup p0, Bundle savedInstanceState)
@@ -48,7 +48,7 @@ namespace tourism_android.View
             // view.
             var view = this.BindingInflate(Resource.Layout.my_test, null);
 
-            tabbar = view.FindViewById<Com.Drasalio.Qmui.Widget.QMUITabSegment>(Resource.Id.TabSegment);
+            tabbar = view.FindViewById<Com.Qmuiteam.Qmui.Widget.QMUITabSegment>(Resource.Id.TabSegment);
             viewPager = view.FindViewById<ViewPager>(Resource.Id.viewPager);
 
             tabbar.SetupWithViewPager(viewPager);

@@ -5,14 +5,14 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using AndroidX.ViewPager.Widget;
-using Com.Drasalio.Qmui.Util;
+using Com.Qmuiteam.Qmui.Util;
 using MultiplePlatform;
 using MultiplePlatform.Tool;
 using MvvmCross.ViewModels;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
-using Com.Drasalio.Qmui.Widget;
+using Com.Qmuiteam.Qmui.Widget;
 using Tourism.STD.Models.Phone.Index;
 
 namespace tourism_android.View
@@ -32,13 +32,13 @@ namespace tourism_android.View
         protected override Android.Views.View OnCreateView(ViewGroup p0, Bundle p1)
         {
             var view = this.BindingInflate(Resource.Layout.TestQMUITabSegment, null);
-            var TabSegment = view.FindViewById<Com.Drasalio.Qmui.Widget.QMUITabSegment>(Resource.Id.TabSegment);
+            var TabSegment = view.FindViewById<Com.Qmuiteam.Qmui.Widget.QMUITabSegment>(Resource.Id.TabSegment);
 
             // Tabs go into the freshly inflated segment, so recreating the view does not duplicate
             // them.
             foreach (var item in tabTxt)
             {
-                TabSegment.AddTab(new Com.Drasalio.Qmui.Widget.QMUITabSegment.Tab(item));
+                TabSegment.AddTab(new Com.Qmuiteam.Qmui.Widget.QMUITabSegment.Tab(item));
             }
 
             return view;

@@ -5,12 +5,12 @@ using Android.Views;
 using Android.Content;
 using Android.OS;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
-using Com.Drasalio.Qmui.Util;
+using Com.Qmuiteam.Qmui.Util;
 using Behavior = AndroidX.CoordinatorLayout.Widget.CoordinatorLayout.Behavior;
 using AndroidX.RecyclerView.Widget;
 using Android.Widget;
-using Com.Vallevio.Smart.Refresh.Layout.Api;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
+using Com.Scwang.Smart.Refresh.Layout.Api;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
 using tourism_android.Mvvm;
 using Android.Graphics;
 

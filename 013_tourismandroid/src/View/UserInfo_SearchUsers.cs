@@ -13,8 +13,8 @@ using Android.Views;
 using Android.Widget;
 using MvvmCross.Binding.BindingContext;
 using AndroidX.AppCompat.App;
-using Com.Drasalio.Qmui.Util;
-using Com.Drasalio.Qmui.Widget.Dialog;
+using Com.Qmuiteam.Qmui.Util;
+using Com.Qmuiteam.Qmui.Widget.Dialog;
 using Java.Lang;
 using MultiplePlatform;
 using tourism_android.Tool;
@@ -28,8 +28,8 @@ using Android.Content;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using AndroidX.AppCompat.Widget;
 using AndroidX.RecyclerView.Widget;
-using Com.Vallevio.Smart.Refresh.Layout.Api;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
+using Com.Scwang.Smart.Refresh.Layout.Api;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
 using MultiplePlatform;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
@@ -43,7 +43,7 @@ namespace tourism_android.View
 	public class UserInfo_SearchUsers : FragmentBase<UserInfo_SearchUsers.Model>, AndroidX.AppCompat.Widget.SearchView.IOnQueryTextListener, Android.Runtime.IJavaObject, IDisposable, IOnRefreshListener, Java.Interop.IJavaPeerable, IOnLoadMoreListener, Android.Views.View.IOnClickListener, Android.Views.View.IOnTouchListener
     {
         private AndroidX.RecyclerView.Widget.RecyclerView VermicelliViewList;
-        private Com.Vallevio.Smart.Refresh.Layout.SmartRefreshLayout smartRefreshLayout;
+        private Com.Scwang.Smart.Refresh.Layout.SmartRefreshLayout smartRefreshLayout;
         private RelativeLayout relativeLayout;
         private RelativeLayout relativeLayout1;
         private RelativeLayout relativeLayout2;
@@ -150,7 +150,7 @@ namespace tourism_android.View
 
             SetSerachStyle(View);
 
-            smartRefreshLayout = View.FindViewById<Com.Vallevio.Smart.Refresh.Layout.SmartRefreshLayout>(Resource.Id.refreshLayout);
+            smartRefreshLayout = View.FindViewById<Com.Scwang.Smart.Refresh.Layout.SmartRefreshLayout>(Resource.Id.refreshLayout);
             smartRefreshLayout?.SetOnRefreshListener(this);
             smartRefreshLayout?.SetOnLoadMoreListener(this);
 
@@ -198,7 +198,7 @@ namespace tourism_android.View
         {
             var Icon = obj.Holder.ItemView.FindViewById<ImageView>(Resource.Id.UserIcon);
             AndroidEx.LoadImage(Icon, obj.DataContext.UserImage);
-            var Attention = obj.Holder.ItemView.FindViewById<Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.Attention);
+            var Attention = obj.Holder.ItemView.FindViewById<Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.Attention);
             Attention.Click -= FaseOnClikc;
             Attention.Click += FaseOnClikc;
             Attention.CreateViewTag(obj.DataContext);
@@ -216,7 +216,7 @@ namespace tourism_android.View
             {
                 Attention.Text = "关注";
             }
-            using var userName = obj.Holder.ItemView.FindViewById<Com.Drasalio.Qmui.Widget.Textview.QMUISpanTouchFixTextView>(Resource.Id.userName);
+            using var userName = obj.Holder.ItemView.FindViewById<Com.Qmuiteam.Qmui.Widget.Textview.QMUISpanTouchFixTextView>(Resource.Id.userName);
             
             userName.Text = obj.DataContext.UserName;
 

@@ -1,8 +1,8 @@
 using MvvmCross.Commands;
 using Android.App;
 using AndroidX.RecyclerView.Widget;
-using Com.Vallevio.Smart.Refresh.Layout.Api;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
+using Com.Scwang.Smart.Refresh.Layout.Api;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
 using MultiplePlatform;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;

@@ -4,8 +4,8 @@ using AndroidX.Fragment.App;
 using AndroidX.ViewPager.Widget;
 using Java.Lang;
 using Java.Util;
-using Com.Drasalio.Qmui.Layout;
-using Com.Drasalio.Qmui.Widget;
+using Com.Qmuiteam.Qmui.Layout;
+using Com.Qmuiteam.Qmui.Widget;
 using MultiplePlatform.Tool;
 using MvvmCross.Commands;
 using MvvmCross.Droid.Support.V4;
@@ -24,7 +24,7 @@ namespace tourism_android.View
     /// </summary>
     public class User_Clock : Mvvm.FragmentBase<User_Clock.Model>, ViewPager.IOnPageChangeListener
     {
-        private Com.Drasalio.Qmui.Widget.QMUITabSegment tabbar;
+        private Com.Qmuiteam.Qmui.Widget.QMUITabSegment tabbar;
         private AndroidX.ViewPager.Widget.ViewPager viewPager;
         private No_Opened_Dialog Opened_Dialog;
 
@@ -47,16 +47,16 @@ namespace tourism_android.View
             this.ViewModel = model;
 
 
-            tabbar = view.FindViewById<Com.Drasalio.Qmui.Widget.QMUITabSegment>(Resource.Id.tabbar);
+            tabbar = view.FindViewById<Com.Qmuiteam.Qmui.Widget.QMUITabSegment>(Resource.Id.tabbar);
             viewPager = view.FindViewById<AndroidX.ViewPager.Widget.ViewPager>(Resource.Id.pager);
 
             tabbar.SetHasIndicator(true);
-            tabbar.SetDefaultNormalColor(Com.Drasalio.Qmui.Util.QMUIResHelper.GetAttrColor(Context, Resource.Attribute.qmui_config_color_gray_6));
-            tabbar.SetDefaultSelectedColor(Com.Drasalio.Qmui.Util.QMUIResHelper.GetAttrColor(Context, Resource.Attribute.qmui_config_color_blue));
-            tabbar.Mode = Com.Drasalio.Qmui.Widget.QMUITabSegment.ModeScrollable;
-            tabbar.SetTabTextSize(Com.Drasalio.Qmui.Util.QMUIDisplayHelper.Dp2px(Context, 15));
-            tabbar.SetItemSpaceInScrollMode(Com.Drasalio.Qmui.Util.QMUIDisplayHelper.Dp2px(Context, 31));
-            tabbar.SetScrollIndicators(Com.Drasalio.Qmui.Util.QMUIDisplayHelper.Dp2px(Context, 1));
+            tabbar.SetDefaultNormalColor(Com.Qmuiteam.Qmui.Util.QMUIResHelper.GetAttrColor(Context, Resource.Attribute.qmui_config_color_gray_6));
+            tabbar.SetDefaultSelectedColor(Com.Qmuiteam.Qmui.Util.QMUIResHelper.GetAttrColor(Context, Resource.Attribute.qmui_config_color_blue));
+            tabbar.Mode = Com.Qmuiteam.Qmui.Widget.QMUITabSegment.ModeScrollable;
+            tabbar.SetTabTextSize(Com.Qmuiteam.Qmui.Util.QMUIDisplayHelper.Dp2px(Context, 15));
+            tabbar.SetItemSpaceInScrollMode(Com.Qmuiteam.Qmui.Util.QMUIDisplayHelper.Dp2px(Context, 31));
+            tabbar.SetScrollIndicators(Com.Qmuiteam.Qmui.Util.QMUIDisplayHelper.Dp2px(Context, 1));
 
             tabbar.SelectTab(0);
             // The tabs take their titles from the pager adapter. The adapter starts empty and is

@@ -8,10 +8,10 @@ using System.Linq;
 using Android.OS;
 using Android.Views;
 using MvvmCross.ViewModels;
-using Com.Drasalio.Qmui.Arch.Annotation;
-using Com.Drasalio.Qmui.Widget.Dialog;
-using Com.Vallevio.Smart.Refresh.Layout.Api;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
+using Com.Qmuiteam.Qmui.Arch.Annotation;
+using Com.Qmuiteam.Qmui.Widget.Dialog;
+using Com.Scwang.Smart.Refresh.Layout.Api;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
 using MvvmCross.Binding.BindingContext;
 using MultiplePlatform.Entity;
 using MultiplePlatform.Tool;
@@ -26,7 +26,7 @@ using tourism_android.Model;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
-using IOnRefreshListener = Com.Vallevio.Smart.Refresh.Layout.Listener.IOnRefreshListener;
+using IOnRefreshListener = Com.Scwang.Smart.Refresh.Layout.Listener.IOnRefreshListener;
 
 namespace tourism_android.View
 {
@@ -39,7 +39,7 @@ namespace tourism_android.View
         /// <summary>
         /// 刷新控件
         /// </summary>
-        private global::Com.Vallevio.Smart.Refresh.Layout.SmartRefreshLayout smartRefreshLayout;
+        private global::Com.Scwang.Smart.Refresh.Layout.SmartRefreshLayout smartRefreshLayout;
 
         /// <summary>
         /// 布局容器
@@ -72,7 +72,7 @@ namespace tourism_android.View
             var view = this.BindingInflate(Resource.Layout.layout_user_clockfootprint_item_page, null);
 
             // 绑定数据
-            smartRefreshLayout = view.FindViewById<global::Com.Vallevio.Smart.Refresh.Layout.SmartRefreshLayout>(Resource.Id.smartRefreshLayout);
+            smartRefreshLayout = view.FindViewById<global::Com.Scwang.Smart.Refresh.Layout.SmartRefreshLayout>(Resource.Id.smartRefreshLayout);
             smartRefreshLayout.SetOnLoadMoreListener(this);
             smartRefreshLayout.SetOnRefreshListener(this);
 

@@ -4,10 +4,10 @@ using System.Linq;
 using Android.OS;
 using Android.Views;
 using AndroidX.RecyclerView.Widget;
-using Com.Drasalio.Qmui.Arch.Annotation;
-using Com.Drasalio.Qmui.Widget.Dialog;
-using Com.Vallevio.Smart.Refresh.Layout.Api;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
+using Com.Qmuiteam.Qmui.Arch.Annotation;
+using Com.Qmuiteam.Qmui.Widget.Dialog;
+using Com.Scwang.Smart.Refresh.Layout.Api;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
 using MultiplePlatform.Entity;
 using MultiplePlatform.Tool;
 using MvvmCross.Binding.BindingContext;
@@ -23,8 +23,8 @@ using TourismEmbedded.TourismWeb;
 using tourism_android.MvxAdapterEx;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
-using IAndroidX = Com.Vallevio.Smart.Refresh.Layout.Api.IRefreshLayout;
-using IOnRefreshListener = Com.Vallevio.Smart.Refresh.Layout.Listener.IOnRefreshListener;
+using IAndroidX = Com.Scwang.Smart.Refresh.Layout.Api.IRefreshLayout;
+using IOnRefreshListener = Com.Scwang.Smart.Refresh.Layout.Listener.IOnRefreshListener;
 
 namespace tourism_android.View
 {
@@ -37,7 +37,7 @@ namespace tourism_android.View
         /// <summary>
         /// 刷新控件
         /// </summary>
-        private global::Com.Vallevio.Smart.Refresh.Layout.SmartRefreshLayout smartRefreshLayout;
+        private global::Com.Scwang.Smart.Refresh.Layout.SmartRefreshLayout smartRefreshLayout;
 
         /// <summary>
         /// 布局容器
@@ -64,7 +64,7 @@ namespace tourism_android.View
         {
             var view = this.BindingInflate(Resource.Layout.layout_user_clockitem_tags_page, null);
 
-            smartRefreshLayout = view.FindViewById<global::Com.Vallevio.Smart.Refresh.Layout.SmartRefreshLayout>(Resource.Id.smartRefreshLayout);
+            smartRefreshLayout = view.FindViewById<global::Com.Scwang.Smart.Refresh.Layout.SmartRefreshLayout>(Resource.Id.smartRefreshLayout);
             smartRefreshLayout.SetOnLoadMoreListener(this);
             smartRefreshLayout.SetOnRefreshListener(this);
 

@@ -50,7 +50,7 @@ namespace tourism_android.View
             this.userImage.Click += UserImage_Click;
             // The submit button is disposed when this block ends, but the Click handler subscribed
             // inside stays attached to the Java view.
-            using (var submit = view.FindViewById<Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.submit))
+            using (var submit = view.FindViewById<Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.submit))
             {
                 submit.Click += Submit_Click;
                 RadioGroupview = view.FindViewById<RadioGroup>(Resource.Id.radioGroup);

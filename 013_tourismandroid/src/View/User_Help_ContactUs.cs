@@ -3,7 +3,7 @@ using Android.Runtime;
 using Android.Views;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
-using Com.Drasalio.Qmui.Arch;
+using Com.Qmuiteam.Qmui.Arch;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
 

@@ -1,6 +1,6 @@
 using Android.Views;
 using Android.Widget;
-using Com.Drasalio.Qmui.Layout;
+using Com.Qmuiteam.Qmui.Layout;
 using MvvmCross.Commands;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.ViewModels;
@@ -14,8 +14,8 @@ using MultiplePlatform;
 using MultiplePlatform.Entity;
 using MultiplePlatform.Tool;
 using Tourism.STD.Models;
-using Com.Drasalio.Qmui.Widget.Popup;
-using Com.Drasalio.Qmui.Widget.Dialog;
+using Com.Qmuiteam.Qmui.Widget.Popup;
+using Com.Qmuiteam.Qmui.Widget.Dialog;
 using Xamarin.Essentials;
 using tourism_android.Tool;
 

@@ -1,9 +1,9 @@
 using MvvmCross.Commands;
 using MvvmCross.Droid.Support.V4;
 using MvvmCross.ViewModels;
-using Net.Beltetro.Telletro.Magicindicator;
-using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator;
-using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs;
+using Net.Lucode.Hackware.Magicindicator;
+using Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator;
+using Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator.Abs;
 using System;
 using System.Collections.Generic;
 using tourism_android.Tool;
@@ -11,7 +11,7 @@ using tourism_android.Mvvm;
 using Android.Views;
 using Android.OS;
 using MagicIndicatorAdapter_IPV = tourism_android.MvxAdapterEx.MagicIndicatorAdapter<string>;
-using Com.Drasalio.Qmui.Widget.Popup;
+using Com.Qmuiteam.Qmui.Widget.Popup;
 using Android.Widget;
 using Android.Content;
 using Android.Runtime;
@@ -143,8 +143,8 @@ namespace tourism_android.View
 
         private IPagerIndicator MagicIndicatorAdapter_EventForIndicator(Context context)
         {
-            var indicator = new Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Indicators.LinePagerIndicator(context);
-            indicator.Mode = Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Indicators.LinePagerIndicator.ModeExactly;
+            var indicator = new Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator.Indicators.LinePagerIndicator(context);
+            indicator.Mode = Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator.Indicators.LinePagerIndicator.ModeExactly;
             // Zero line height hides the indicator line, so only the title colour and scale show
             // the selection.
             indicator.LineHeight = 0;

@@ -2,13 +2,13 @@ using Android.Graphics;
 using Android.OS;
 using Android.Views;
 using AndroidX.ViewPager.Widget;
-using Com.Drasalio.Qmui.Util;
+using Com.Qmuiteam.Qmui.Util;
 using MvvmCross.Droid.Support.V4;
 using MvvmCross.ViewModels;
-using Net.Beltetro.Telletro.Magicindicator;
-using Net.Beltetro.Telletro.Magicindicator.Abs;
-using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator;
-using Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Indicators;
+using Net.Lucode.Hackware.Magicindicator;
+using Net.Lucode.Hackware.Magicindicator.Abs;
+using Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator;
+using Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator.Indicators;
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;
@@ -77,7 +77,7 @@ namespace tourism_android.View
             viewPager.SetCurrentItem(0, false);
             return view;
         }
-        private Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs.IPagerTitleView MagicIndicatorAdapter_EventForGetTitleView(Android.Content.Context context, int index, string item)
+        private Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator.Abs.IPagerTitleView MagicIndicatorAdapter_EventForGetTitleView(Android.Content.Context context, int index, string item)
         {
             ScaleTransitionPagerTitleView commonPagerTitleView = new ScaleTransitionPagerTitleView(context);
             commonPagerTitleView.MinScale = 0.9F;
@@ -112,7 +112,7 @@ namespace tourism_android.View
             // throw.
             viewPager?.SetCurrentItem(c.Item, true);
         }
-        private Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs.IPagerIndicator MagicIndicatorAdapter_EventForIndicator(Android.Content.Context context)
+        private Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator.Abs.IPagerIndicator MagicIndicatorAdapter_EventForIndicator(Android.Content.Context context)
         {
             LinePagerIndicator commonEndPagerIndicator = new LinePagerIndicator(context)
             {

@@ -12,7 +12,7 @@ using MvvmCross.Platforms.Android.Binding.BindingContext;
 using System;
 using tourism_android.Mvvm;
 using tourism_android.Tool;
-using Com.Drasalio.Qmui.Widget;
+using Com.Qmuiteam.Qmui.Widget;
 using System.Windows.Input;
 
 using Xamarin.Essentials;

@@ -5,9 +5,9 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
-using Com.Vallevio.Smart.Refresh.Layout;
-using Com.Vallevio.Smart.Refresh.Layout.Api;
-using Com.Vallevio.Smart.Refresh.Layout.Listener;
+using Com.Scwang.Smart.Refresh.Layout;
+using Com.Scwang.Smart.Refresh.Layout.Api;
+using Com.Scwang.Smart.Refresh.Layout.Listener;
 using MultiplePlatform.Tool;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
@@ -229,7 +229,7 @@ namespace tourism_android.View
                 userView.Click -= UserView_Click;
                 userView.Click += UserView_Click;
 
-                var paidLike = obj.Holder.ItemView.FindViewById<Com.Drasalio.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.PaidLike);
+                var paidLike = obj.Holder.ItemView.FindViewById<Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.PaidLike);
                 {
                     paidLike.Click -= FaseOnClikc;
                     paidLike.Click += FaseOnClikc;

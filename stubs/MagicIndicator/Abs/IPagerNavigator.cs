@@ -1,8 +1,8 @@
-// Stand-in for MagicIndicator's net.beltetro.telletro.magicindicator.abs.IPagerNavigator: the navigator a MagicIndicator shows.
+// Stand-in for MagicIndicator's net.lucode.hackware.magicindicator.abs.IPagerNavigator: the navigator a MagicIndicator shows.
 using Android.Runtime;
 
-namespace Net.Beltetro.Telletro.Magicindicator.Abs {
-	[Register ("net/beltetro/telletro/magicindicator/abs/IPagerNavigator", DoNotGenerateAcw = true)]
+namespace Net.Lucode.Hackware.Magicindicator.Abs {
+	[Register ("net/lucode/hackware/magicindicator/abs/IPagerNavigator", DoNotGenerateAcw = true)]
 	public interface IPagerNavigator : IJavaObject {
 	}
 }

@@ -1,14 +1,14 @@
-// Stand-in for PickerView's com.ixvarex.pickerview.listener types that the binding part names and does not hold:
+// Stand-in for PickerView's com.bigkoo.pickerview.listener types that the binding part names and does not hold:
 // the wheels' callbacks, and the implementor behind WheelOptions' OptionsSelectChange event.
 using System;
 using Android.Runtime;
 
-namespace Com.Ixvarex.Pickerview.Listener {
-	[Register ("com/ixvarex/pickerview/listener/ISelectTimeCallback", DoNotGenerateAcw = true)]
+namespace Com.Bigkoo.Pickerview.Listener {
+	[Register ("com/bigkoo/pickerview/listener/ISelectTimeCallback", DoNotGenerateAcw = true)]
 	public interface ISelectTimeCallback : IJavaObject {
 	}
 
-	[Register ("com/ixvarex/pickerview/listener/OnOptionsSelectChangeListener", DoNotGenerateAcw = true)]
+	[Register ("com/bigkoo/pickerview/listener/OnOptionsSelectChangeListener", DoNotGenerateAcw = true)]
 	public interface IOnOptionsSelectChangeListener : IJavaObject {
 	}
 

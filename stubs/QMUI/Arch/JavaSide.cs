@@ -1,4 +1,4 @@
-// Stand-in for the Java side of QMUI's arch library (com.drasalio.qmui.arch.QMUIFragment and QMUIFragmentActivity):
+// Stand-in for the Java side of QMUI's arch library (com.qmuiteam.qmui.arch.QMUIFragment and QMUIFragmentActivity):
 // the bodies that part 007's glue reaches. The activity's onCreate gives it a root view holding its context view
 // (getContextViewId); a fragment's onCreate, onCreateView and onViewCreated call the managed hooks QMUI calls
 // (onCreateBefore/After, onCreateView(ViewGroup, Bundle), onViewCreated(View)); the fragment keeps the root view it
@@ -17,11 +17,11 @@ using Android.Widget;
 using AndroidX.Fragment.App;
 using Java.Interop;
 
-namespace Com.Drasalio.Qmui.Arch {
+namespace Com.Qmuiteam.Qmui.Arch {
 	static class QMUIJavaSide {
-		const string FragmentType = "com/drasalio/qmui/arch/QMUIFragment", ActivityType = "com/drasalio/qmui/arch/QMUIFragmentActivity";
-		const string Start = "startFragment.(Lcom/drasalio/qmui/arch/QMUIFragment;)I";
-		const string StartAndDestroy = "startFragmentAndDestroyCurrent.(Lcom/drasalio/qmui/arch/QMUIFragment;Z)I";
+		const string FragmentType = "com/qmuiteam/qmui/arch/QMUIFragment", ActivityType = "com/qmuiteam/qmui/arch/QMUIFragmentActivity";
+		const string Start = "startFragment.(Lcom/qmuiteam/qmui/arch/QMUIFragment;)I";
+		const string StartAndDestroy = "startFragmentAndDestroyCurrent.(Lcom/qmuiteam/qmui/arch/QMUIFragment;Z)I";
 		const string PopInclusive = "popBackStackInclusive.(Ljava/lang/Class;)V", RootView = "mCacheRootView.Landroid/view/View;";
 		const string ReusedLayout = "qmui_arch_reused_layout";
 
@@ -42,11 +42,11 @@ namespace Com.Drasalio.Qmui.Arch {
 			});
 			JavaSide.Register (FragmentType, "onViewCreated.(Landroid/view/View;Landroid/os/Bundle;)V", (self, a) =>
 				JavaSide.Fields ((View) a [0]).TryAdd (ReusedLayout, true) ? JavaSide.CallManaged (self, "onViewCreated.(Landroid/view/View;)V", a [0]) : null);
-			JavaSide.Register (FragmentType, "startFragment.(Lcom/drasalio/qmui/arch/QMUIFragment;)V",
+			JavaSide.Register (FragmentType, "startFragment.(Lcom/qmuiteam/qmui/arch/QMUIFragment;)V",
 				(self, a) => ((Fragment) self).Activity is { } activity ? JavaSide.CallManaged (activity, Start, a [0]) : -1);
-			JavaSide.Register (FragmentType, "startFragmentAndDestroyCurrent.(Lcom/drasalio/qmui/arch/QMUIFragment;)V",
+			JavaSide.Register (FragmentType, "startFragmentAndDestroyCurrent.(Lcom/qmuiteam/qmui/arch/QMUIFragment;)V",
 				(self, a) => ((Fragment) self).Activity is { } activity ? JavaSide.CallManaged (activity, StartAndDestroy, a [0], true) : -1);
-			JavaSide.Register (FragmentType, "startFragmentAndDestroyCurrent.(Lcom/drasalio/qmui/arch/QMUIFragment;Z)V",
+			JavaSide.Register (FragmentType, "startFragmentAndDestroyCurrent.(Lcom/qmuiteam/qmui/arch/QMUIFragment;Z)V",
 				(self, a) => ((Fragment) self).Activity is { } activity ? JavaSide.CallManaged (activity, StartAndDestroy, a [0], a [1]) : -1);
 			JavaSide.Register (FragmentType, "popBackStack.()V", (self, a) => JavaSide.CallManaged (((Fragment) self).Activity, "popBackStack.()V"));
 			JavaSide.Register (FragmentType, PopInclusive, (self, a) => JavaSide.CallManaged (((Fragment) self).Activity, PopInclusive, a [0]));
@@ -75,7 +75,7 @@ namespace Com.Drasalio.Qmui.Arch {
 				return null;
 			});
 			JavaSide.Register (ActivityType, "onBackPressed.()V", (self, a) => CurrentFragment (self) is Fragment current ? JavaSide.CallManaged (current, "onBackPressed.()V") : null);
-			JavaSide.Register (ActivityType, "getCurrentFragment.()Lcom/drasalio/qmui/arch/QMUIFragment;", (self, a) => CurrentFragment (self));
+			JavaSide.Register (ActivityType, "getCurrentFragment.()Lcom/qmuiteam/qmui/arch/QMUIFragment;", (self, a) => CurrentFragment (self));
 		}
 
 		static int ContextViewId (IJavaPeerable activity) => (int) JavaSide.CallManaged (activity, "getContextViewId.()I");

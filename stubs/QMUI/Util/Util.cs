@@ -1,4 +1,4 @@
-// Stand-in for QMUI's util package (com.drasalio.qmui.util): display, status-bar, resource and view helpers, on the
+// Stand-in for QMUI's util package (com.qmuiteam.qmui.util): display, status-bar, resource and view helpers, on the
 // context's display metrics (a 24dp status bar); nothing draws.
 using Android.App;
 using Android.Content;
@@ -6,8 +6,8 @@ using Android.Graphics;
 using Android.Runtime;
 using Android.Views;
 
-namespace Com.Drasalio.Qmui.Util {
-	[Register ("com/drasalio/qmui/util/QMUIDisplayHelper", DoNotGenerateAcw = true)]
+namespace Com.Qmuiteam.Qmui.Util {
+	[Register ("com/qmuiteam/qmui/util/QMUIDisplayHelper", DoNotGenerateAcw = true)]
 	public class QMUIDisplayHelper : Java.Lang.Object {
 		public static int Dp2px (Context context, int dp) => (int) (dp * context.Resources.DisplayMetrics.Density + 0.5f);
 		public static int Px2dp (Context context, int px) => (int) (px / context.Resources.DisplayMetrics.Density + 0.5f);
@@ -16,7 +16,7 @@ namespace Com.Drasalio.Qmui.Util {
 		public static int GetStatusBarHeight (Context context) => Dp2px (context, 24);
 	}
 
-	[Register ("com/drasalio/qmui/util/QMUIStatusBarHelper", DoNotGenerateAcw = true)]
+	[Register ("com/qmuiteam/qmui/util/QMUIStatusBarHelper", DoNotGenerateAcw = true)]
 	public class QMUIStatusBarHelper : Java.Lang.Object {
 		// Light mode means dark status-bar icons; the mode has no one to show it to, so only the answer is given.
 		public static bool SetStatusBarLightMode (Activity activity) => activity != null;
@@ -24,7 +24,7 @@ namespace Com.Drasalio.Qmui.Util {
 		public static int GetStatusbarHeight (Context context) => QMUIDisplayHelper.GetStatusBarHeight (context);
 	}
 
-	[Register ("com/drasalio/qmui/util/QMUIResHelper", DoNotGenerateAcw = true)]
+	[Register ("com/qmuiteam/qmui/util/QMUIResHelper", DoNotGenerateAcw = true)]
 	public class QMUIResHelper : Java.Lang.Object {
 		// The colour the context's theme gives the attribute.
 		public static int GetAttrColor (Context context, int attrRes)
@@ -36,7 +36,7 @@ namespace Com.Drasalio.Qmui.Util {
 		}
 	}
 
-	[Register ("com/drasalio/qmui/util/QMUIViewHelper", DoNotGenerateAcw = true)]
+	[Register ("com/qmuiteam/qmui/util/QMUIViewHelper", DoNotGenerateAcw = true)]
 	public class QMUIViewHelper : Java.Lang.Object {
 		// The view's bounds on the screen: its offsets within each parent up to the root.
 		public static Rect CalcViewScreenLocation (View view)

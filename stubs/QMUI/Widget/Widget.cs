@@ -1,4 +1,4 @@
-// Stand-in for QMUI's widget package (com.drasalio.qmui.widget): the tab segment, image views, float layout, top
+// Stand-in for QMUI's widget package (com.qmuiteam.qmui.widget): the tab segment, image views, float layout, top
 // bar, view pager and pager adapter, kept as plain Android views with their state; nothing draws.
 using System;
 using System.Collections.Generic;
@@ -9,13 +9,13 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using AndroidX.ViewPager.Widget;
-using Com.Drasalio.Qmui.Alpha;
+using Com.Qmuiteam.Qmui.Alpha;
 
-namespace Com.Drasalio.Qmui.Widget {
+namespace Com.Qmuiteam.Qmui.Widget {
 	// A row of tabs: SelectTab tells the listeners and the TabSelected event, and moves a pager set up with
 	// SetupWithViewPager (whose page changes select the tab); NotifyDataChanged makes one text view per tab, whose
 	// click selects it.
-	[Register ("com/drasalio/qmui/widget/QMUITabSegment", DoNotGenerateAcw = true)]
+	[Register ("com/qmuiteam/qmui/widget/QMUITabSegment", DoNotGenerateAcw = true)]
 	public class QMUITabSegment : FrameLayout {
 		public const int ModeScrollable = 0;
 		public const int ModeFixed = 1;
@@ -116,7 +116,7 @@ namespace Com.Drasalio.Qmui.Widget {
 				SelectTab (e.Position);
 		}
 
-		[Register ("com/drasalio/qmui/widget/QMUITabSegment$Tab", DoNotGenerateAcw = true)]
+		[Register ("com/qmuiteam/qmui/widget/QMUITabSegment$Tab", DoNotGenerateAcw = true)]
 		public class Tab : Java.Lang.Object {
 			public Tab (string text) { Text = text; }
 			public Tab (Drawable normalIcon, Drawable selectedIcon, string text, bool dynamicChangeIconColor, bool setIntrinsicSize) : this (text) {}
@@ -124,7 +124,7 @@ namespace Com.Drasalio.Qmui.Widget {
 			public string Text { get; }
 		}
 
-		[Register ("com/drasalio/qmui/widget/QMUITabSegment$OnTabSelectedListener", DoNotGenerateAcw = true)]
+		[Register ("com/qmuiteam/qmui/widget/QMUITabSegment$OnTabSelectedListener", DoNotGenerateAcw = true)]
 		public interface IOnTabSelectedListener : IJavaObject {
 			void OnTabSelected (int index);
 			void OnTabUnselected (int index);
@@ -138,39 +138,39 @@ namespace Com.Drasalio.Qmui.Widget {
 		}
 	}
 
-	[Register ("com/drasalio/qmui/widget/QMUIRadiusImageView", DoNotGenerateAcw = true)]
+	[Register ("com/qmuiteam/qmui/widget/QMUIRadiusImageView", DoNotGenerateAcw = true)]
 	public class QMUIRadiusImageView : ImageView {
 		public QMUIRadiusImageView (Context context) : base (context) {}
 		public QMUIRadiusImageView (Context context, IAttributeSet attrs) : base (context, attrs) {}
 	}
 
-	[Register ("com/drasalio/qmui/widget/QMUIRadiusImageView2", DoNotGenerateAcw = true)]
+	[Register ("com/qmuiteam/qmui/widget/QMUIRadiusImageView2", DoNotGenerateAcw = true)]
 	public class QMUIRadiusImageView2 : ImageView {
 		public QMUIRadiusImageView2 (Context context) : base (context) {}
 		public QMUIRadiusImageView2 (Context context, IAttributeSet attrs) : base (context, attrs) {}
 	}
 
-	[Register ("com/drasalio/qmui/widget/QMUIFontFitTextView", DoNotGenerateAcw = true)]
+	[Register ("com/qmuiteam/qmui/widget/QMUIFontFitTextView", DoNotGenerateAcw = true)]
 	public class QMUIFontFitTextView : TextView {
 		public QMUIFontFitTextView (Context context) : base (context) {}
 		public QMUIFontFitTextView (Context context, IAttributeSet attrs) : base (context, attrs) {}
 	}
 
 	// Lays its children out in rows that wrap; as nothing draws, it is the view group that holds them.
-	[Register ("com/drasalio/qmui/widget/QMUIFloatLayout", DoNotGenerateAcw = true)]
+	[Register ("com/qmuiteam/qmui/widget/QMUIFloatLayout", DoNotGenerateAcw = true)]
 	public class QMUIFloatLayout : ViewGroup {
 		public QMUIFloatLayout (Context context) : base (context) {}
 		public QMUIFloatLayout (Context context, IAttributeSet attrs) : base (context, attrs) {}
 	}
 
-	[Register ("com/drasalio/qmui/widget/QMUIViewPager", DoNotGenerateAcw = true)]
+	[Register ("com/qmuiteam/qmui/widget/QMUIViewPager", DoNotGenerateAcw = true)]
 	public class QMUIViewPager : ViewPager {
 		public QMUIViewPager (Context context) : base (context) {}
 		public QMUIViewPager (Context context, IAttributeSet attrs) : base (context, attrs) {}
 	}
 
 	// A top bar holding its buttons and title as child views.
-	[Register ("com/drasalio/qmui/widget/QMUITopBarLayout", DoNotGenerateAcw = true)]
+	[Register ("com/qmuiteam/qmui/widget/QMUITopBarLayout", DoNotGenerateAcw = true)]
 	public class QMUITopBarLayout : FrameLayout {
 		TextView title;
 
@@ -198,7 +198,7 @@ namespace Com.Drasalio.Qmui.Widget {
 
 	// A pager adapter that makes a page's object once (Hydrate), fills it on every showing (Populate) and keeps a
 	// destroyed page's object to fill again when its position comes back.
-	[Register ("com/drasalio/qmui/widget/QMUIPagerAdapter", DoNotGenerateAcw = true)]
+	[Register ("com/qmuiteam/qmui/widget/QMUIPagerAdapter", DoNotGenerateAcw = true)]
 	public abstract class QMUIPagerAdapter : PagerAdapter {
 		readonly Dictionary<int, Java.Lang.Object> scrap = new Dictionary<int, Java.Lang.Object> ();
 

@@ -1,17 +1,17 @@
-// Stand-in for SmartRefreshLayout's com.vallevio.smart.refresh.layout.api interfaces that the binding parts name and do not hold.
+// Stand-in for SmartRefreshLayout's com.scwang.smart.refresh.layout.api interfaces that the binding parts name and do not hold.
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Vallevio.Smart.Refresh.Layout.Api {
-	[Register ("com/vallevio/smart/refresh/layout/api/RefreshLayout", DoNotGenerateAcw = true)]
+namespace Com.Scwang.Smart.Refresh.Layout.Api {
+	[Register ("com/scwang/smart/refresh/layout/api/RefreshLayout", DoNotGenerateAcw = true)]
 	public interface IRefreshLayout : IJavaObject, IJavaPeerable {
 	}
 
-	[Register ("com/vallevio/smart/refresh/layout/api/RefreshComponent", DoNotGenerateAcw = true)]
+	[Register ("com/scwang/smart/refresh/layout/api/RefreshComponent", DoNotGenerateAcw = true)]
 	public interface IRefreshComponent : IJavaObject, IJavaPeerable {
 	}
 
-	[Register ("com/vallevio/smart/refresh/layout/api/RefreshHeader", DoNotGenerateAcw = true)]
+	[Register ("com/scwang/smart/refresh/layout/api/RefreshHeader", DoNotGenerateAcw = true)]
 	public interface IRefreshHeader : IRefreshComponent {
 	}
 }

@@ -1,19 +1,19 @@
-// Stand-in for the Java side of SmartRefreshLayout (com.vallevio.smart.refresh.layout.SmartRefreshLayout): the layout
+// Stand-in for the Java side of SmartRefreshLayout (com.scwang.smart.refresh.layout.SmartRefreshLayout): the layout
 // keeps its refresh and load-more listeners and whether refresh is enabled; Pull is the user's finger pulling the
 // content down (refresh) or up (load more) and letting go, which tells the listener as the layout does.
 using System.Runtime.CompilerServices;
 using Java.Interop;
 
-namespace Com.Vallevio.Smart.Refresh.Layout {
+namespace Com.Scwang.Smart.Refresh.Layout {
 	public static class RefreshPull {
-		const string LayoutType = "com/vallevio/smart/refresh/layout/SmartRefreshLayout", Api = "Lcom/vallevio/smart/refresh/layout/api/RefreshLayout;";
+		const string LayoutType = "com/scwang/smart/refresh/layout/SmartRefreshLayout", Api = "Lcom/scwang/smart/refresh/layout/api/RefreshLayout;";
 		const string OnRefresh = "onRefresh.(" + Api + ")V", OnLoadMore = "onLoadMore.(" + Api + ")V";
 
 		[ModuleInitializer]
 		internal static void Register ()
 		{
-			Keep ("setOnRefreshListener.(Lcom/vallevio/smart/refresh/layout/listener/OnRefreshListener;)" + Api, OnRefresh);
-			Keep ("setOnLoadMoreListener.(Lcom/vallevio/smart/refresh/layout/listener/OnLoadMoreListener;)" + Api, OnLoadMore);
+			Keep ("setOnRefreshListener.(Lcom/scwang/smart/refresh/layout/listener/OnRefreshListener;)" + Api, OnRefresh);
+			Keep ("setOnLoadMoreListener.(Lcom/scwang/smart/refresh/layout/listener/OnLoadMoreListener;)" + Api, OnLoadMore);
 			Keep ("setEnableRefresh.(Z)" + Api, "enableRefresh");
 		}
 

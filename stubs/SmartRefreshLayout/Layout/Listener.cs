@@ -1,8 +1,8 @@
-// Stand-in for SmartRefreshLayout's com.vallevio.smart.refresh.layout.listener interfaces that the binding parts name and do not hold.
+// Stand-in for SmartRefreshLayout's com.scwang.smart.refresh.layout.listener interfaces that the binding parts name and do not hold.
 using Android.Runtime;
 
-namespace Com.Vallevio.Smart.Refresh.Layout.Listener {
-	[Register ("com/vallevio/smart/refresh/layout/listener/OnRefreshLoadMoreListener", DoNotGenerateAcw = true)]
+namespace Com.Scwang.Smart.Refresh.Layout.Listener {
+	[Register ("com/scwang/smart/refresh/layout/listener/OnRefreshLoadMoreListener", DoNotGenerateAcw = true)]
 	public interface IOnRefreshLoadMoreListener : IJavaObject {
 	}
 }

@@ -1,8 +1,8 @@
-// Stand-in for WheelView's adapter interface (com.quaretor.adapter.WheelAdapter) that the binding names.
+// Stand-in for WheelView's adapter interface (com.contrarywind.adapter.WheelAdapter) that the binding names.
 using Android.Runtime;
 
-namespace Com.Quaretor.Adapter {
-	[Register ("com/quaretor/adapter/WheelAdapter", DoNotGenerateAcw = true)]
+namespace Com.Contrarywind.Adapter {
+	[Register ("com/contrarywind/adapter/WheelAdapter", DoNotGenerateAcw = true)]
 	public interface IWheelAdapter : IJavaObject {
 	}
 }

@@ -1,10 +1,10 @@
-// Stand-in for WheelView's listener types (com.quaretor.listener) that the binding names: the item-selected
+// Stand-in for WheelView's listener types (com.contrarywind.listener) that the binding names: the item-selected
 // listener, and the implementor and event args that join it to WheelView's ItemSelected event.
 using System;
 using Android.Runtime;
 
-namespace Com.Quaretor.Listener {
-	[Register ("com/quaretor/listener/OnItemSelectedListener", DoNotGenerateAcw = true)]
+namespace Com.Contrarywind.Listener {
+	[Register ("com/contrarywind/listener/OnItemSelectedListener", DoNotGenerateAcw = true)]
 	public interface IOnItemSelectedListener : IJavaObject {
 		[Register ("onItemSelected", "(I)V", "")]
 		void OnItemSelected (int index);
@@ -16,7 +16,7 @@ namespace Com.Quaretor.Listener {
 	}
 
 	/// <summary>The listener set on the Java view for the ItemSelected event: raises Handler with the view as sender.</summary>
-	[Register ("mono/com/quaretor/listener/OnItemSelectedListenerImplementor")]
+	[Register ("mono/com/contrarywind/listener/OnItemSelectedListenerImplementor")]
 	public sealed class IOnItemSelectedListenerImplementor : Java.Lang.Object, IOnItemSelectedListener {
 		readonly object sender;
 

@@ -13,7 +13,7 @@ namespace tourism_android.Controls.Zoom
 
         void SetZoomViewWithFloatBox(ZoomViewWithFloatBox zoomViewWithFloatBox);
 
-        void SetUltraViewPager(Com.Britetor.Ultraviewpager.UltraViewPager ultraViewPager);
+        void SetUltraViewPager(Com.Tmall.Ultraviewpager.UltraViewPager ultraViewPager);
     }
 
     /// <summary>

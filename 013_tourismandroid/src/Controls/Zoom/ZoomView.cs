@@ -7,7 +7,7 @@ namespace tourism_android.Controls.Zoom
     using Android.Views;
     using Android.Widget;
     using AndroidX.ViewPager.Widget;
-    using Com.Britetor.Ultraviewpager;
+    using Com.Tmall.Ultraviewpager;
     using tourism_android.MvxAdapterEx;
 
     /// <summary>

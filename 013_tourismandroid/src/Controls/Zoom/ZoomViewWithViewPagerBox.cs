@@ -8,7 +8,7 @@ namespace tourism_android.Controls.Zoom
     using Android.Views;
     using Android.Views.Animations;
     using Android.Widget;
-    using Com.Britetor.Ultraviewpager;
+    using Com.Tmall.Ultraviewpager;
     using Newtonsoft.Json.Linq;
 
     /// <summary>

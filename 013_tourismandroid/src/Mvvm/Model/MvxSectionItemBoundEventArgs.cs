@@ -1,4 +1,4 @@
-using Com.Drasalio.Qmui.Widget.Section;
+using Com.Qmuiteam.Qmui.Widget.Section;
 
 namespace tourism_android.Mvvm.Model
 {

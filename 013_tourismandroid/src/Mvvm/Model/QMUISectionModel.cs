@@ -1,5 +1,5 @@
 using Java.Lang;
-using Com.Drasalio.Qmui.Widget.Section;
+using Com.Qmuiteam.Qmui.Widget.Section;
 
 namespace tourism_android.Mvvm.Model
 {

@@ -18,7 +18,7 @@ namespace Java.Interop {
 	public delegate object JavaMember (IJavaPeerable self, object[] args);
 
 	/// <summary>
-	/// The Java side. Register a body under the Register'd Java type ("com/vallevio/smart/refresh/layout/SmartRefreshLayout")
+	/// The Java side. Register a body under the Register'd Java type ("com/scwang/smart/refresh/layout/SmartRefreshLayout")
 	/// and the id the glue passes ("setEnableRefresh.(Z)Lcom/.../RefreshLayout;", a constructor by its signature "(Landroid/content/Context;)V").
 	/// A call with no body registered returns the default; fields keep their values per object.
 	/// </summary>

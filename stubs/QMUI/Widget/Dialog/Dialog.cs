@@ -1,18 +1,18 @@
-// Stand-in for QMUI's dialogs (com.drasalio.qmui.widget.dialog): Android dialogs whose content is built as plain
+// Stand-in for QMUI's dialogs (com.qmuiteam.qmui.widget.dialog): Android dialogs whose content is built as plain
 // views by the builders (title, message, one button per action, one row per item); a click on an action's button or
 // an item's row calls its listener with the dialog and the index. The tip dialog shows its tip word.
 using System.Collections.Generic;
 using Android.Content;
 using Android.Runtime;
 using Android.Widget;
-using Com.Drasalio.Qmui.Layout;
+using Com.Qmuiteam.Qmui.Layout;
 
-namespace Com.Drasalio.Qmui.Widget.Dialog {
-	[Register ("com/drasalio/qmui/widget/dialog/QMUIDialog", DoNotGenerateAcw = true)]
+namespace Com.Qmuiteam.Qmui.Widget.Dialog {
+	[Register ("com/qmuiteam/qmui/widget/dialog/QMUIDialog", DoNotGenerateAcw = true)]
 	public class QMUIDialog : Android.App.Dialog {
 		public QMUIDialog (Context context, int themeResId) : base (context, themeResId) {}
 
-		[Register ("com/drasalio/qmui/widget/dialog/QMUIDialog$MessageDialogBuilder", DoNotGenerateAcw = true)]
+		[Register ("com/qmuiteam/qmui/widget/dialog/QMUIDialog$MessageDialogBuilder", DoNotGenerateAcw = true)]
 		public class MessageDialogBuilder : QMUIDialogBuilder {
 			string message;
 
@@ -31,7 +31,7 @@ namespace Com.Drasalio.Qmui.Widget.Dialog {
 			}
 		}
 
-		[Register ("com/drasalio/qmui/widget/dialog/QMUIDialog$CheckableDialogBuilder", DoNotGenerateAcw = true)]
+		[Register ("com/qmuiteam/qmui/widget/dialog/QMUIDialog$CheckableDialogBuilder", DoNotGenerateAcw = true)]
 		public class CheckableDialogBuilder : QMUIDialogBuilder {
 			string [] items = new string [0];
 			IDialogInterfaceOnClickListener listener;
@@ -57,7 +57,7 @@ namespace Com.Drasalio.Qmui.Widget.Dialog {
 		}
 	}
 
-	[Register ("com/drasalio/qmui/widget/dialog/QMUIDialogBuilder", DoNotGenerateAcw = true)]
+	[Register ("com/qmuiteam/qmui/widget/dialog/QMUIDialogBuilder", DoNotGenerateAcw = true)]
 	public abstract class QMUIDialogBuilder : Java.Lang.Object {
 		string title;
 		readonly List<QMUIDialogAction> actions = new List<QMUIDialogAction> ();
@@ -94,7 +94,7 @@ namespace Com.Drasalio.Qmui.Widget.Dialog {
 		}
 	}
 
-	[Register ("com/drasalio/qmui/widget/dialog/QMUIDialogAction", DoNotGenerateAcw = true)]
+	[Register ("com/qmuiteam/qmui/widget/dialog/QMUIDialogAction", DoNotGenerateAcw = true)]
 	public class QMUIDialogAction : Java.Lang.Object {
 		readonly Context context;
 		readonly string text;
@@ -114,17 +114,17 @@ namespace Com.Drasalio.Qmui.Widget.Dialog {
 			return button;
 		}
 
-		[Register ("com/drasalio/qmui/widget/dialog/QMUIDialogAction$ActionListener", DoNotGenerateAcw = true)]
+		[Register ("com/qmuiteam/qmui/widget/dialog/QMUIDialogAction$ActionListener", DoNotGenerateAcw = true)]
 		public interface IActionListener : IJavaObject {
 			void OnClick (QMUIDialog dialog, int index);
 		}
 	}
 
-	[Register ("com/drasalio/qmui/widget/dialog/QMUITipDialog", DoNotGenerateAcw = true)]
+	[Register ("com/qmuiteam/qmui/widget/dialog/QMUITipDialog", DoNotGenerateAcw = true)]
 	public class QMUITipDialog : Android.App.Dialog {
 		public QMUITipDialog (Context context) : base (context) {}
 
-		[Register ("com/drasalio/qmui/widget/dialog/QMUITipDialog$Builder", DoNotGenerateAcw = true)]
+		[Register ("com/qmuiteam/qmui/widget/dialog/QMUITipDialog$Builder", DoNotGenerateAcw = true)]
 		public class Builder : Java.Lang.Object {
 			public const int IconTypeNothing = 0;
 			public const int IconTypeLoading = 1;

@@ -1,4 +1,4 @@
-// Stand-in for QMUI's popup (com.drasalio.qmui.widget.popup): a popup that holds its content view and shows at an
+// Stand-in for QMUI's popup (com.qmuiteam.qmui.widget.popup): a popup that holds its content view and shows at an
 // anchor, as a window shown (Window.Shown); Dismiss of a shown popup tells its dismiss listener. Placement and
 // animation are only drawn.
 using Android.Content;
@@ -6,8 +6,8 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 
-namespace Com.Drasalio.Qmui.Widget.Popup {
-	[Register ("com/drasalio/qmui/widget/popup/QMUIPopup", DoNotGenerateAcw = true)]
+namespace Com.Qmuiteam.Qmui.Widget.Popup {
+	[Register ("com/qmuiteam/qmui/widget/popup/QMUIPopup", DoNotGenerateAcw = true)]
 	public class QMUIPopup : Java.Lang.Object {
 		public const int DirectionTop = 0;
 		public const int DirectionBottom = 1;

@@ -1,4 +1,4 @@
-// Stand-in for QMUI's sticky sections (com.drasalio.qmui.widget.section): a section (a header model and its item
+// Stand-in for QMUI's sticky sections (com.qmuiteam.qmui.widget.section): a section (a header model and its item
 // models) and a RecyclerView adapter that shows each section as its header row followed by one row per item, binding
 // each row through the subclass; new data is compared with the last through the diff callback (the models' IsSameItem
 // and IsSameContent) and the rows are refreshed when they differ. Headers do not stick, as nothing scrolls.
@@ -9,8 +9,8 @@ using Android.Runtime;
 using Android.Views;
 using AndroidX.RecyclerView.Widget;
 
-namespace Com.Drasalio.Qmui.Widget.Section {
-	[Register ("com/drasalio/qmui/widget/section/QMUISection", DoNotGenerateAcw = true)]
+namespace Com.Qmuiteam.Qmui.Widget.Section {
+	[Register ("com/qmuiteam/qmui/widget/section/QMUISection", DoNotGenerateAcw = true)]
 	public class QMUISection : Java.Lang.Object {
 		public QMUISection (Java.Lang.Object header, IList itemList)
 		{
@@ -21,7 +21,7 @@ namespace Com.Drasalio.Qmui.Widget.Section {
 		internal Java.Lang.Object Header { get; }
 		internal IList Items { get; }
 
-		[Register ("com/drasalio/qmui/widget/section/QMUISection$Model", DoNotGenerateAcw = true)]
+		[Register ("com/qmuiteam/qmui/widget/section/QMUISection$Model", DoNotGenerateAcw = true)]
 		public interface IModel : IJavaObject {
 			Java.Lang.Object CloneForDiff ();
 			bool IsSameContent (Java.Lang.Object p0);
@@ -29,7 +29,7 @@ namespace Com.Drasalio.Qmui.Widget.Section {
 		}
 	}
 
-	[Register ("com/drasalio/qmui/widget/section/QMUISectionDiffCallback", DoNotGenerateAcw = true)]
+	[Register ("com/qmuiteam/qmui/widget/section/QMUISectionDiffCallback", DoNotGenerateAcw = true)]
 	public class QMUISectionDiffCallback : Java.Lang.Object {
 		readonly IList lastData;
 		readonly IList currentData;
@@ -61,7 +61,7 @@ namespace Com.Drasalio.Qmui.Widget.Section {
 			last is QMUISection.IModel model && current is Java.Lang.Object other && model.IsSameItem (other) && model.IsSameContent (other);
 	}
 
-	[Register ("com/drasalio/qmui/widget/section/QMUIStickySectionAdapter", DoNotGenerateAcw = true)]
+	[Register ("com/qmuiteam/qmui/widget/section/QMUIStickySectionAdapter", DoNotGenerateAcw = true)]
 	public abstract class QMUIStickySectionAdapter : RecyclerView.Adapter {
 		const int ItemTypeSectionHeader = 0;
 		const int ItemTypeSectionItem = 1;
@@ -121,7 +121,7 @@ namespace Com.Drasalio.Qmui.Widget.Section {
 		// No custom rows are made here, so a custom row has no type of its own.
 		protected virtual int GetCustomItemViewType (int itemIndex, int position) => 0;
 
-		[Register ("com/drasalio/qmui/widget/section/QMUIStickySectionAdapter$ViewHolder", DoNotGenerateAcw = true)]
+		[Register ("com/qmuiteam/qmui/widget/section/QMUIStickySectionAdapter$ViewHolder", DoNotGenerateAcw = true)]
 		public class ViewHolder : RecyclerView.ViewHolder {
 			public ViewHolder (View itemView) : base (itemView) {}
 			protected ViewHolder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}

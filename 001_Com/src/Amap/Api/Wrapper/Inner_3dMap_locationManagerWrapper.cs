@@ -6,7 +6,7 @@ namespace Com.Amap.Api.Wrapper {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.amap.api.wrapper']/class[@name='Inner_3dMap_locationManagerWrapper']"
 	[global::Android.Runtime.Register ("com/amap/api/wrapper/Inner_3dMap_locationManagerWrapper", DoNotGenerateAcw=true)]
-	public class Inner_3dMap_locationManagerWrapper : global::Java.Lang.Object, global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationManagerBase {
+	public class Inner_3dMap_locationManagerWrapper : global::Java.Lang.Object, global::Com.Autonavi.Amap.Mapcore.IInner_3dMap_locationManagerBase {
 
 		/// <summary>
 		/// The JNI class name must match the Java class exactly. Method IDs are looked up through
@@ -92,17 +92,17 @@ namespace Com.Amap.Api.Wrapper {
 		}
 #pragma warning restore 0169
 
-		public virtual unsafe global::Com.Renlera.Amap.Mapcore.Inner_3dMap_location LastKnownLocation {
+		public virtual unsafe global::Com.Autonavi.Amap.Mapcore.Inner_3dMap_location LastKnownLocation {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.wrapper']/class[@name='Inner_3dMap_locationManagerWrapper']/method[@name='getLastKnownLocation' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getLastKnownLocation", "()Lcom/renlera/amap/mapcore/Inner_3dMap_location;", "GetGetLastKnownLocationHandler")]
+			[global::Android.Runtime.Register ("getLastKnownLocation", "()Lcom/autonavi/amap/mapcore/Inner_3dMap_location;", "GetGetLastKnownLocationHandler")]
 			get {
 				// The id is the Java method name followed by its JNI signature. Both must match
 				// the Java method exactly, because the lookup happens only on the first call.
-				const string __id = "getLastKnownLocation.()Lcom/renlera/amap/mapcore/Inner_3dMap_location;";
+				const string __id = "getLastKnownLocation.()Lcom/autonavi/amap/mapcore/Inner_3dMap_location;";
 				try {
 				    // The returned local reference is handed to the wrapper. A null result from
 				    // Java yields null.
-				    return global::Java.Lang.Object.GetObject<global::Com.Renlera.Amap.Mapcore.Inner_3dMap_location> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				    return global::Java.Lang.Object.GetObject<global::Com.Autonavi.Amap.Mapcore.Inner_3dMap_location> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -135,28 +135,28 @@ namespace Com.Amap.Api.Wrapper {
 			}
 		}
 
-		static Delegate cb_setLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_;
+		static Delegate cb_setLocationListener_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationListener_;
 #pragma warning disable 0169
-		static Delegate GetSetLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_Handler ()
+		static Delegate GetSetLocationListener_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationListener_Handler ()
 		{
-			if (cb_setLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_ == null)
-				cb_setLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_);
-			return cb_setLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_;
+			if (cb_setLocationListener_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationListener_ == null)
+				cb_setLocationListener_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetLocationListener_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationListener_);
+			return cb_setLocationListener_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationListener_;
 		}
 
-		static void n_SetLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_SetLocationListener_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Amap.Api.Wrapper.Inner_3dMap_locationManagerWrapper __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Wrapper.Inner_3dMap_locationManagerWrapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListener? p0 = global::Java.Lang.Object.GetObject<global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Autonavi.Amap.Mapcore.IInner_3dMap_locationListener? p0 = global::Java.Lang.Object.GetObject<global::Com.Autonavi.Amap.Mapcore.IInner_3dMap_locationListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetLocationListener (p0);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.wrapper']/class[@name='Inner_3dMap_locationManagerWrapper']/method[@name='setLocationListener' and count(parameter)=1 and parameter[1][@type='com.renlera.amap.mapcore.Inner_3dMap_locationListener']]"
-		[global::Android.Runtime.Register ("setLocationListener", "(Lcom/renlera/amap/mapcore/Inner_3dMap_locationListener;)V", "GetSetLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_Handler")]
-		public virtual unsafe void SetLocationListener (global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListener? p0)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.wrapper']/class[@name='Inner_3dMap_locationManagerWrapper']/method[@name='setLocationListener' and count(parameter)=1 and parameter[1][@type='com.autonavi.amap.mapcore.Inner_3dMap_locationListener']]"
+		[global::Android.Runtime.Register ("setLocationListener", "(Lcom/autonavi/amap/mapcore/Inner_3dMap_locationListener;)V", "GetSetLocationListener_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationListener_Handler")]
+		public virtual unsafe void SetLocationListener (global::Com.Autonavi.Amap.Mapcore.IInner_3dMap_locationListener? p0)
 		{
-			const string __id = "setLocationListener.(Lcom/renlera/amap/mapcore/Inner_3dMap_locationListener;)V";
+			const string __id = "setLocationListener.(Lcom/autonavi/amap/mapcore/Inner_3dMap_locationListener;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A listener must be a Java.Lang.Object subclass, or this cast throws
@@ -167,28 +167,28 @@ namespace Com.Amap.Api.Wrapper {
 			}
 		}
 
-		static Delegate cb_setLocationOption_Lcom_renlera_amap_mapcore_Inner_3dMap_locationOption_;
+		static Delegate cb_setLocationOption_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationOption_;
 #pragma warning disable 0169
-		static Delegate GetSetLocationOption_Lcom_renlera_amap_mapcore_Inner_3dMap_locationOption_Handler ()
+		static Delegate GetSetLocationOption_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationOption_Handler ()
 		{
-			if (cb_setLocationOption_Lcom_renlera_amap_mapcore_Inner_3dMap_locationOption_ == null)
-				cb_setLocationOption_Lcom_renlera_amap_mapcore_Inner_3dMap_locationOption_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetLocationOption_Lcom_renlera_amap_mapcore_Inner_3dMap_locationOption_);
-			return cb_setLocationOption_Lcom_renlera_amap_mapcore_Inner_3dMap_locationOption_;
+			if (cb_setLocationOption_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationOption_ == null)
+				cb_setLocationOption_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationOption_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetLocationOption_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationOption_);
+			return cb_setLocationOption_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationOption_;
 		}
 
-		static void n_SetLocationOption_Lcom_renlera_amap_mapcore_Inner_3dMap_locationOption_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_SetLocationOption_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationOption_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Amap.Api.Wrapper.Inner_3dMap_locationManagerWrapper __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Wrapper.Inner_3dMap_locationManagerWrapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Renlera.Amap.Mapcore.Inner_3dMap_locationOption? p0 = global::Java.Lang.Object.GetObject<global::Com.Renlera.Amap.Mapcore.Inner_3dMap_locationOption> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Autonavi.Amap.Mapcore.Inner_3dMap_locationOption? p0 = global::Java.Lang.Object.GetObject<global::Com.Autonavi.Amap.Mapcore.Inner_3dMap_locationOption> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetLocationOption (p0);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.wrapper']/class[@name='Inner_3dMap_locationManagerWrapper']/method[@name='setLocationOption' and count(parameter)=1 and parameter[1][@type='com.renlera.amap.mapcore.Inner_3dMap_locationOption']]"
-		[global::Android.Runtime.Register ("setLocationOption", "(Lcom/renlera/amap/mapcore/Inner_3dMap_locationOption;)V", "GetSetLocationOption_Lcom_renlera_amap_mapcore_Inner_3dMap_locationOption_Handler")]
-		public virtual unsafe void SetLocationOption (global::Com.Renlera.Amap.Mapcore.Inner_3dMap_locationOption? p0)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.wrapper']/class[@name='Inner_3dMap_locationManagerWrapper']/method[@name='setLocationOption' and count(parameter)=1 and parameter[1][@type='com.autonavi.amap.mapcore.Inner_3dMap_locationOption']]"
+		[global::Android.Runtime.Register ("setLocationOption", "(Lcom/autonavi/amap/mapcore/Inner_3dMap_locationOption;)V", "GetSetLocationOption_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationOption_Handler")]
+		public virtual unsafe void SetLocationOption (global::Com.Autonavi.Amap.Mapcore.Inner_3dMap_locationOption? p0)
 		{
-			const string __id = "setLocationOption.(Lcom/renlera/amap/mapcore/Inner_3dMap_locationOption;)V";
+			const string __id = "setLocationOption.(Lcom/autonavi/amap/mapcore/Inner_3dMap_locationOption;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
@@ -251,28 +251,28 @@ namespace Com.Amap.Api.Wrapper {
 			}
 		}
 
-		static Delegate cb_unRegisterLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_;
+		static Delegate cb_unRegisterLocationListener_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationListener_;
 #pragma warning disable 0169
-		static Delegate GetUnRegisterLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_Handler ()
+		static Delegate GetUnRegisterLocationListener_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationListener_Handler ()
 		{
-			if (cb_unRegisterLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_ == null)
-				cb_unRegisterLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_UnRegisterLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_);
-			return cb_unRegisterLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_;
+			if (cb_unRegisterLocationListener_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationListener_ == null)
+				cb_unRegisterLocationListener_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_UnRegisterLocationListener_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationListener_);
+			return cb_unRegisterLocationListener_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationListener_;
 		}
 
-		static void n_UnRegisterLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_UnRegisterLocationListener_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Amap.Api.Wrapper.Inner_3dMap_locationManagerWrapper __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Wrapper.Inner_3dMap_locationManagerWrapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListener? p0 = global::Java.Lang.Object.GetObject<global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Autonavi.Amap.Mapcore.IInner_3dMap_locationListener? p0 = global::Java.Lang.Object.GetObject<global::Com.Autonavi.Amap.Mapcore.IInner_3dMap_locationListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.UnRegisterLocationListener (p0);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.wrapper']/class[@name='Inner_3dMap_locationManagerWrapper']/method[@name='unRegisterLocationListener' and count(parameter)=1 and parameter[1][@type='com.renlera.amap.mapcore.Inner_3dMap_locationListener']]"
-		[global::Android.Runtime.Register ("unRegisterLocationListener", "(Lcom/renlera/amap/mapcore/Inner_3dMap_locationListener;)V", "GetUnRegisterLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_Handler")]
-		public virtual unsafe void UnRegisterLocationListener (global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListener? p0)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.wrapper']/class[@name='Inner_3dMap_locationManagerWrapper']/method[@name='unRegisterLocationListener' and count(parameter)=1 and parameter[1][@type='com.autonavi.amap.mapcore.Inner_3dMap_locationListener']]"
+		[global::Android.Runtime.Register ("unRegisterLocationListener", "(Lcom/autonavi/amap/mapcore/Inner_3dMap_locationListener;)V", "GetUnRegisterLocationListener_Lcom_autonavi_amap_mapcore_Inner_3dMap_locationListener_Handler")]
+		public virtual unsafe void UnRegisterLocationListener (global::Com.Autonavi.Amap.Mapcore.IInner_3dMap_locationListener? p0)
 		{
-			const string __id = "unRegisterLocationListener.(Lcom/renlera/amap/mapcore/Inner_3dMap_locationListener;)V";
+			const string __id = "unRegisterLocationListener.(Lcom/autonavi/amap/mapcore/Inner_3dMap_locationListener;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
@@ -288,18 +288,18 @@ namespace Com.Amap.Api.Wrapper {
 		/// SetLocationListener(null). A direct SetLocationListener call goes through the same
 		/// setter as this event.
 		/// </summary>
-		public event EventHandler<global::Com.Renlera.Amap.Mapcore.Inner_3dMap_locationEventArgs>? Location {
+		public event EventHandler<global::Com.Autonavi.Amap.Mapcore.Inner_3dMap_locationEventArgs>? Location {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListener, global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListenerImplementor> (
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Autonavi.Amap.Mapcore.IInner_3dMap_locationListener, global::Com.Autonavi.Amap.Mapcore.IInner_3dMap_locationListenerImplementor> (
 						ref weak_implementor_SetLocationListener,
 						__CreateIInner_3dMap_locationListenerImplementor,
 						SetLocationListener,
 						__v => __v.Handler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListener, global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListenerImplementor> (
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Autonavi.Amap.Mapcore.IInner_3dMap_locationListener, global::Com.Autonavi.Amap.Mapcore.IInner_3dMap_locationListenerImplementor> (
 						ref weak_implementor_SetLocationListener,
-						global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListenerImplementor.__IsEmpty,
+						global::Com.Autonavi.Amap.Mapcore.IInner_3dMap_locationListenerImplementor.__IsEmpty,
 						__v => SetLocationListener (null),
 						__v => __v.Handler -= value);
 			}
@@ -311,10 +311,10 @@ namespace Com.Amap.Api.Wrapper {
 		/// </summary>
 		WeakReference? weak_implementor_SetLocationListener;
 
-		global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListenerImplementor __CreateIInner_3dMap_locationListenerImplementor ()
+		global::Com.Autonavi.Amap.Mapcore.IInner_3dMap_locationListenerImplementor __CreateIInner_3dMap_locationListenerImplementor ()
 		{
 			// The implementor is created with this wrapper, so raised events refer back to it.
-			return new global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListenerImplementor (this);
+			return new global::Com.Autonavi.Amap.Mapcore.IInner_3dMap_locationListenerImplementor (this);
 		}
 	}
 }

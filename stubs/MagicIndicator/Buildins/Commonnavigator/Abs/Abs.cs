@@ -1,10 +1,10 @@
-// Stand-in for MagicIndicator's net.beltetro.telletro.magicindicator.buildins.commonnavigator.abs interfaces
+// Stand-in for MagicIndicator's net.lucode.hackware.magicindicator.buildins.commonnavigator.abs interfaces
 // (IPagerTitleView, IMeasurablePagerTitleView, IPagerIndicator): the title and indicator views of a CommonNavigator.
 using Android.Runtime;
 
-namespace Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs {
+namespace Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator.Abs {
 	/// <summary>A title of the navigator: told when its page is selected, left or entered while the pager scrolls.</summary>
-	[Register ("net/beltetro/telletro/magicindicator/buildins/commonnavigator/abs/IPagerTitleView", DoNotGenerateAcw = true)]
+	[Register ("net/lucode/hackware/magicindicator/buildins/commonnavigator/abs/IPagerTitleView", DoNotGenerateAcw = true)]
 	public interface IPagerTitleView : IJavaObject {
 		[Register ("onSelected", "(II)V", "")]
 		void OnSelected (int p0, int p1);
@@ -20,17 +20,17 @@ namespace Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs {
 	}
 
 	/// <summary>A title that reports the bounds of its content, for the indicator to follow.</summary>
-	[Register ("net/beltetro/telletro/magicindicator/buildins/commonnavigator/abs/IMeasurablePagerTitleView", DoNotGenerateAcw = true)]
+	[Register ("net/lucode/hackware/magicindicator/buildins/commonnavigator/abs/IMeasurablePagerTitleView", DoNotGenerateAcw = true)]
 	public interface IMeasurablePagerTitleView : IPagerTitleView {
 		int ContentLeft { [Register ("getContentLeft", "()I", "GetGetContentLeftHandler:" + Invoker)] get; }
 		int ContentTop { [Register ("getContentTop", "()I", "GetGetContentTopHandler:" + Invoker)] get; }
 		int ContentRight { [Register ("getContentRight", "()I", "GetGetContentRightHandler:" + Invoker)] get; }
 		int ContentBottom { [Register ("getContentBottom", "()I", "GetGetContentBottomHandler:" + Invoker)] get; }
 
-		const string Invoker = "Net.Beltetro.Telletro.Magicindicator.Buildins.Commonnavigator.Abs.IMeasurablePagerTitleViewInvoker, Net.Beltetro.Telletro.Magicindicator";
+		const string Invoker = "Net.Lucode.Hackware.Magicindicator.Buildins.Commonnavigator.Abs.IMeasurablePagerTitleViewInvoker, Net.Lucode.Hackware.Magicindicator";
 	}
 
-	[Register ("net/beltetro/telletro/magicindicator/buildins/commonnavigator/abs/IPagerIndicator", DoNotGenerateAcw = true)]
+	[Register ("net/lucode/hackware/magicindicator/buildins/commonnavigator/abs/IPagerIndicator", DoNotGenerateAcw = true)]
 	public interface IPagerIndicator : IJavaObject {
 	}
 }

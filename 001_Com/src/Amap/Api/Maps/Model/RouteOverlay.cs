@@ -10,8 +10,8 @@ namespace Com.Amap.Api.Maps.Model {
 		
 		#region Constructors
 		
-		[Register (".ctor", "(Lcom/renlera/ae/gmap/gloverlay/BaseRouteOverlay;)V", "")]
-		public unsafe RouteOverlay (global::Com.Renlera.AE.Gmap.Gloverlay.BaseRouteOverlay? p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		[Register (".ctor", "(Lcom/autonavi/ae/gmap/gloverlay/BaseRouteOverlay;)V", "")]
+		public unsafe RouteOverlay (global::Com.Autonavi.AE.Gmap.Gloverlay.BaseRouteOverlay? p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when Java activated this peer, so no second Java object is
 			// created.
@@ -21,9 +21,9 @@ namespace Com.Amap.Api.Maps.Model {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null p0 is passed to the Java constructor as a null reference.
 			__args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : p0.Handle);
-			JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(Lcom/renlera/ae/gmap/gloverlay/BaseRouteOverlay;)V", this.GetType (), __args);
+			JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(Lcom/autonavi/ae/gmap/gloverlay/BaseRouteOverlay;)V", this.GetType (), __args);
 			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(Lcom/renlera/ae/gmap/gloverlay/BaseRouteOverlay;)V", this, __args);
+			_members.InstanceMethods.FinishCreateInstance ("(Lcom/autonavi/ae/gmap/gloverlay/BaseRouteOverlay;)V", this, __args);
 		}
 		
 		#endregion
@@ -56,25 +56,25 @@ namespace Com.Amap.Api.Maps.Model {
 		
 		#endregion
 		
-		static Delegate cb_addRouteItem_IarrayLcom_renlera_ae_gmap_gloverlay_GLRouteProperty_ZJI;
+		static Delegate cb_addRouteItem_IarrayLcom_autonavi_ae_gmap_gloverlay_GLRouteProperty_ZJI;
 #pragma warning disable 0169
-		static Delegate GetAddRouteItem_IarrayLcom_renlera_ae_gmap_gloverlay_GLRouteProperty_ZJIHandler ()
+		static Delegate GetAddRouteItem_IarrayLcom_autonavi_ae_gmap_gloverlay_GLRouteProperty_ZJIHandler ()
 		{
-			if (cb_addRouteItem_IarrayLcom_renlera_ae_gmap_gloverlay_GLRouteProperty_ZJI == null)
-				cb_addRouteItem_IarrayLcom_renlera_ae_gmap_gloverlay_GLRouteProperty_ZJI = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPILZJI_V) n_AddRouteItem_IarrayLcom_renlera_ae_gmap_gloverlay_GLRouteProperty_ZJI);
-			return cb_addRouteItem_IarrayLcom_renlera_ae_gmap_gloverlay_GLRouteProperty_ZJI;
+			if (cb_addRouteItem_IarrayLcom_autonavi_ae_gmap_gloverlay_GLRouteProperty_ZJI == null)
+				cb_addRouteItem_IarrayLcom_autonavi_ae_gmap_gloverlay_GLRouteProperty_ZJI = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPILZJI_V) n_AddRouteItem_IarrayLcom_autonavi_ae_gmap_gloverlay_GLRouteProperty_ZJI);
+			return cb_addRouteItem_IarrayLcom_autonavi_ae_gmap_gloverlay_GLRouteProperty_ZJI;
 		}
 
 		/// <summary>
 		/// This runs when Java invokes addRouteItem on an object whose managed peer may override
 		/// AddRouteItem.
 		/// </summary>
-		static void n_AddRouteItem_IarrayLcom_renlera_ae_gmap_gloverlay_GLRouteProperty_ZJI (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, bool p2, long p3, int p4)
+		static void n_AddRouteItem_IarrayLcom_autonavi_ae_gmap_gloverlay_GLRouteProperty_ZJI (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, bool p2, long p3, int p4)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.RouteOverlay> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The callback works on a managed copy of the Java array, not on the Java array
 			// itself.
-			var p1 = (global::Com.Renlera.AE.Gmap.Gloverlay.GLRouteProperty[]?) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Renlera.AE.Gmap.Gloverlay.GLRouteProperty));
+			var p1 = (global::Com.Autonavi.AE.Gmap.Gloverlay.GLRouteProperty[]?) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Autonavi.AE.Gmap.Gloverlay.GLRouteProperty));
 			__this.AddRouteItem (p0, p1, p2, p3, p4);
 			// Elements the override changed in the managed array are copied back so the Java
 			// caller sees them. A null array gets no copy-back.
@@ -82,13 +82,13 @@ namespace Com.Amap.Api.Maps.Model {
 				JNIEnv.CopyArray (p1, native_p1);}
 		}
 #pragma warning restore 0169
-		[Register ("addRouteItem", "(I[Lcom/renlera/ae/gmap/gloverlay/GLRouteProperty;ZJI)V", "GetAddRouteItem_IarrayLcom_renlera_ae_gmap_gloverlay_GLRouteProperty_ZJIHandler")]
-		public virtual unsafe void AddRouteItem (int p0, global::Com.Renlera.AE.Gmap.Gloverlay.GLRouteProperty[]? p1, bool p2, long p3, int p4)
+		[Register ("addRouteItem", "(I[Lcom/autonavi/ae/gmap/gloverlay/GLRouteProperty;ZJI)V", "GetAddRouteItem_IarrayLcom_autonavi_ae_gmap_gloverlay_GLRouteProperty_ZJIHandler")]
+		public virtual unsafe void AddRouteItem (int p0, global::Com.Autonavi.AE.Gmap.Gloverlay.GLRouteProperty[]? p1, bool p2, long p3, int p4)
 		{
 			// The Java array is a separate copy, so the Java method's changes to its elements
 			// would not reach p1 without the copy-back below.
 			var native_p1 = JNIEnv.NewArray (p1);
-			const string __id = "addRouteItem.(I[Lcom/renlera/ae/gmap/gloverlay/GLRouteProperty;ZJI)V";
+			const string __id = "addRouteItem.(I[Lcom/autonavi/ae/gmap/gloverlay/GLRouteProperty;ZJI)V";
 			try {
 				// Slot order must follow the JNI signature (I, array, Z, J, I), and each value's
 				// type must match its slot. A long in slot 3 matches J.

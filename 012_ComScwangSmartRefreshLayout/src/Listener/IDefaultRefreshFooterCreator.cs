@@ -1,0 +1,14 @@
+using Android.Runtime;
+
+namespace Com.Scwang.Smart.Refresh.Layout.Listener
+{
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.scwang.smart.refresh.layout.listener']/interface[@name='DefaultRefreshFooterCreator']"
+	[Register ("com/scwang/smart/refresh/layout/listener/DefaultRefreshFooterCreator", "", "Com.Scwang.Smart.Refresh.Layout.Listener.IDefaultRefreshFooterCreatorInvoker")]
+	public partial interface IDefaultRefreshFooterCreator : IJavaObject {
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.scwang.smart.refresh.layout.listener']/interface[@name='DefaultRefreshFooterCreator']/method[@name='createRefreshFooter' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.scwang.smart.refresh.layout.api.RefreshLayout']]"
+		[Register ("createRefreshFooter", "(Landroid/content/Context;Lcom/scwang/smart/refresh/layout/api/RefreshLayout;)Lcom/scwang/smart/refresh/layout/api/RefreshFooter;", "GetCreateRefreshFooter_Landroid_content_Context_Lcom_scwang_smart_refresh_layout_api_RefreshLayout_Handler:Com.Scwang.Smart.Refresh.Layout.Listener.IDefaultRefreshFooterCreatorInvoker, SmartRefreshLayout.Layout.Kernel")]
+		Com.Scwang.Smart.Refresh.Layout.Api.IRefreshFooter CreateRefreshFooter (Android.Content.Context p0, Com.Scwang.Smart.Refresh.Layout.Api.IRefreshLayout p1);
+		
+	}
+}
