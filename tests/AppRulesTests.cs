@@ -19,7 +19,7 @@ using Xunit;
 namespace Tourism.Tests
 {
     /// <summary>
-    /// The rules of the app's own infrastructure (013 outside View/) that the screens rest on.
+    /// The rules of the app's own infrastructure (tourism_android outside View/) that the screens rest on.
     /// </summary>
     [Collection("TourismWeb")]
     public class AppRulesTests

@@ -4,7 +4,7 @@ using Xunit;
 namespace Tourism.Tests
 {
     /// <summary>
-    /// The rules the models part (014) carries.
+    /// The rules the models part (Tourism.STD.Models) carries.
     /// </summary>
     public class ModelsTests
     {

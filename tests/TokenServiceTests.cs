@@ -15,7 +15,7 @@ using Xunit;
 namespace Tourism.Tests
 {
     /// <summary>
-    /// 005's token service and HTTP helpers against the server replacement, and its city service.
+    /// MultiplePlatform's token service and HTTP helpers against the server replacement, and its city service.
     /// </summary>
     [Collection("TourismWeb")]
     public class TokenServiceTests

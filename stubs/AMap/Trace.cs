@@ -1,4 +1,4 @@
-// Stand-in for AMap's com.amap.api.trace.TraceLocation, which part 001 names and does not hold.
+// Stand-in for AMap's com.amap.api.trace.TraceLocation, which Com.Amap.Api names and does not hold.
 using Android.Runtime;
 
 namespace Com.Amap.Api.Trace {

@@ -1,5 +1,5 @@
 // Stand-in for JPush's cn.jpush.android.api.InAppMessagingDisplayCallbacks nested types (the dismiss type, error
-// reason and message type), which part 003 names and does not hold.
+// reason and message type), which CN.Jpush.Android names and does not hold.
 using Android.Runtime;
 using Java.Interop;
 

@@ -1,4 +1,4 @@
-// Stand-in for the Java side of MagicIndicator (net.lucode.hackware.magicindicator): the bodies that part 004's
+// Stand-in for the Java side of MagicIndicator (net.lucode.hackware.magicindicator): the bodies that Net.Lucode.Hackware.Magicindicator's
 // glue reaches. setNavigator shows the navigator (a view) in the MagicIndicator and attaches it; a CommonNavigator,
 // when attached or given an adapter while attached, makes one title view for each index with the adapter's
 // getTitleView and shows them in a row (its title container), and makes them again when the adapter's or its own

@@ -1,5 +1,5 @@
 // Stand-in for the AMap engine's own packages (com.autonavi.amap.mapcore, com.autonavi.ae.gmap, com.autonavi.base.*):
-// the points, map state and engine, location, overlay and animation types that part 001 names and does not hold.
+// the points, map state and engine, location, overlay and animation types that Com.Amap.Api names and does not hold.
 using System;
 using Android.Runtime;
 
@@ -30,7 +30,7 @@ namespace Com.Autonavi.Base.AE.Gmap {
 }
 
 namespace Com.Autonavi.Base.AE.Gmap.Glanimation {
-	/// <summary>A map animation step; its Java subclasses are reached through part 001's AbstractAdglAnimationInvoker.</summary>
+	/// <summary>A map animation step; its Java subclasses are reached through Com.Amap.Api's AbstractAdglAnimationInvoker.</summary>
 	[Register ("com/autonavi/base/ae/gmap/glanimation/AbstractAdglAnimation", DoNotGenerateAcw = true)]
 	public abstract class AbstractAdglAnimation : Java.Lang.Object {
 		protected AbstractAdglAnimation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
@@ -43,7 +43,7 @@ namespace Com.Autonavi.Base.Amap.Mapcore {
 	[Register ("com/autonavi/base/amap/mapcore/LinkInfo", DoNotGenerateAcw = true)] public class LinkInfo : Java.Lang.Object {}
 	[Register ("com/autonavi/base/amap/mapcore/MapConfig", DoNotGenerateAcw = true)] public class MapConfig : Java.Lang.Object {}
 
-	/// <summary>A Java object backed by a native one; its Java subclasses are reached through part 001's NativeBaseInvoker.</summary>
+	/// <summary>A Java object backed by a native one; its Java subclasses are reached through Com.Amap.Api's NativeBaseInvoker.</summary>
 	[Register ("com/autonavi/base/amap/mapcore/NativeBase", DoNotGenerateAcw = true)]
 	public abstract class NativeBase : Java.Lang.Object {
 		protected NativeBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}

@@ -1,5 +1,5 @@
 // Stand-in for AMap's com.amap.api.maps types (the map, its options, camera updates, projection, UI settings and
-// listener interfaces) that part 001 names and does not hold, and the map views the app shows. The map keeps its
+// listener interfaces) that Com.Amap.Api names and does not hold, and the map views the app shows. The map keeps its
 // state (camera, overlays, settings, listeners) and draws nothing; camera moves take effect at once, an animated
 // one tells its callback and the camera listeners on the main looper, as the end of the animation.
 using System;

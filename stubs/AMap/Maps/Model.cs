@@ -1,5 +1,5 @@
 // Stand-in for AMap's com.amap.api.maps.model types (points, bounds, camera, markers, overlays and their options,
-// animation, particles) that part 001 names and does not hold: the points, camera and options keep their values,
+// animation, particles) that Com.Amap.Api names and does not hold: the points, camera and options keep their values,
 // the overlays (markers, lines, circles) keep theirs and leave their map when removed.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stand-in for AMap's search services (com.amap.api.services: core, geocoder, help, nearby, poisearch, route,
-// routepoisearch, share, weather): the queries, results and listener interfaces that part 001 names and does not hold.
+// routepoisearch, share, weather): the queries, results and listener interfaces that Com.Amap.Api names and does not hold.
 // No search service stands behind them: a route search or a POI search by keyword answers, on the main looper, with
 // an empty result for its query (code 1000, success); a nearby POI search (one with a bound) with one point of
 // interest at the searched point, in the city and adCode of the setting TOURISM_LOCATION (none when it names no

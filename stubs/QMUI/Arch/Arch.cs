@@ -1,4 +1,4 @@
-// Stand-in for QMUI's arch library (com.qmuiteam.qmui.arch): the types that part 007 names and does not hold.
+// Stand-in for QMUI's arch library (com.qmuiteam.qmui.arch): the types that Com.Qmuiteam.Qmui.Arch names and does not hold.
 using System;
 using Android.Runtime;
 

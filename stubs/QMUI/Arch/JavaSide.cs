@@ -1,5 +1,5 @@
 // Stand-in for the Java side of QMUI's arch library (com.qmuiteam.qmui.arch.QMUIFragment and QMUIFragmentActivity):
-// the bodies that part 007's glue reaches. The activity's onCreate gives it a root view holding its context view
+// the bodies that Com.Qmuiteam.Qmui.Arch's glue reaches. The activity's onCreate gives it a root view holding its context view
 // (getContextViewId); a fragment's onCreate, onCreateView and onViewCreated call the managed hooks QMUI calls
 // (onCreateBefore/After, onCreateView(ViewGroup, Bundle), onViewCreated(View)); the fragment keeps the root view it
 // made, and shows it again when it comes back (after the one above it is popped) without onCreateView(ViewGroup,

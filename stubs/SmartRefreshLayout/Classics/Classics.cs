@@ -1,4 +1,4 @@
-// Stand-in for SmartRefreshLayout's com.scwang.smart.refresh.classics.ClassicsAbstract, which part 008 names and does not hold.
+// Stand-in for SmartRefreshLayout's com.scwang.smart.refresh.classics.ClassicsAbstract, which Com.Scwang.Smart.Refresh.Classics names and does not hold.
 using System;
 using Android.Runtime;
 using Com.Scwang.Smart.Refresh.Layout.Simple;

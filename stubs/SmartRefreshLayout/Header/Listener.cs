@@ -1,4 +1,4 @@
-// Stand-in for SmartRefreshLayout's com.scwang.smart.refresh.header.listener.OnTwoLevelListener, which part 011 names and does not hold.
+// Stand-in for SmartRefreshLayout's com.scwang.smart.refresh.header.listener.OnTwoLevelListener, which Com.Scwang.Smart.Refresh.Header names and does not hold.
 using Android.Runtime;
 
 namespace Com.Scwang.Smart.Refresh.Header.Listener {
