@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Scwang.Smart.Refresh.Layout {
-	// The members of SmartRefreshLayout that SmartRefreshLayout.cs and SmartRefreshLayout.2.cs use and neither holds, in the generated form.
+	// The members of SmartRefreshLayout that SmartRefreshLayout.cs and SmartRefreshLayout.Setters.cs use and neither holds, in the generated form.
 	[global::Android.Runtime.Register ("com/scwang/smart/refresh/layout/SmartRefreshLayout", DoNotGenerateAcw=true)]
 	public partial class SmartRefreshLayout {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/scwang/smart/refresh/layout/SmartRefreshLayout", typeof (SmartRefreshLayout));
