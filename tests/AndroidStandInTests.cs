@@ -10,7 +10,7 @@ using Xunit;
 namespace Tourism.Tests
 {
     /// <summary>
-    /// The app's background jobs (job 18) on the Android stand-ins: the step file, the cache
+    /// The app's background jobs on the Android stand-ins: the step file, the cache
     /// cleaner and the step-counter service.
     /// </summary>
     public class AndroidStandInTests

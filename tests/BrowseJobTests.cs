@@ -9,7 +9,7 @@ using Xunit;
 namespace Tourism.Tests
 {
     /// <summary>
-    /// Jobs 3 to 7 (bind a phone number, home, scenic spots, knowledge and intangible heritage, location and maps), driven
+    /// Binding a phone number, the home, scenic spots, knowledge and intangible heritage, location and maps, driven
     /// as the launcher's user drives the app, with the rules and branches they rest on.
     /// </summary>
     public class BrowseJobTests

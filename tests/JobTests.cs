@@ -3,7 +3,7 @@ using Xunit;
 namespace Tourism.Tests
 {
     /// <summary>
-    /// One short test a job, driven as the launcher's user drives the app (../shared/PLAN.md, "The jobs").
+    /// One short test a job, driven as the launcher's user drives the app.
     /// </summary>
     public class JobTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace Tourism.Tests
 {
     /// <summary>
-    /// The jobs done at a place (../shared/PLAN.md, "The jobs" 10–12): check in at a point, eggs, exploration tasks;
+    /// The jobs done at a place: check in at a point, eggs, exploration tasks;
     /// then the rules of the app's own code that they rest on.
     /// </summary>
     public class PlaceJobTests

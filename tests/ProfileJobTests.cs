@@ -8,7 +8,7 @@ using Xunit;
 namespace Tourism.Tests
 {
     /// <summary>
-    /// Jobs 15–18 (../shared/PLAN.md, "The jobs"): search, the profile, settings with help, feedback and sign-out, and
+    /// Search, the profile, settings with help, feedback and sign-out, and
     /// the background services; each driven from the start as the launcher's user drives the app.
     /// </summary>
     public class ProfileJobTests

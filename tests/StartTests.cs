@@ -14,7 +14,7 @@ using Looper = Android.OS.Looper;
 namespace Tourism.Tests
 {
     /// <summary>
-    /// Job 1, the start, through the program's own classes as the launcher joins them.
+    /// The start, through the program's own classes as the launcher joins them.
     /// </summary>
     [Collection("TourismWeb")]
     public class StartTests

@@ -7,7 +7,7 @@ using Xunit;
 namespace Tourism.Tests
 {
     /// <summary>
-    /// Jobs 8 (browse strategies), 9 (make a strategy), 13 (comments and reports) and 14 (share), driven as the
+    /// Browsing strategies, making a strategy, comments and reports, and sharing, driven as the
     /// launcher's user drives the app from the 攻略 tab.
     /// </summary>
     public class StrategyJobTests
