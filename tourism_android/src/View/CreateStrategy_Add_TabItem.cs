@@ -154,9 +154,9 @@ namespace tourism_android.View
 
             // Selection is matched by InfoId alone, so a new instance of the same tip from a
             // reloaded page still shows as checked.
-            var ws = ViewModel.SelectData.InfoList.FirstOrDefault(T => T.InfoId == obj.DataContext.InfoId);
+            var selected = ViewModel.SelectData.InfoList.FirstOrDefault(T => T.InfoId == obj.DataContext.InfoId);
 
-            if (!ws.IsNull())
+            if (!selected.IsNull())
             {
                 select.Checked = true;
             }

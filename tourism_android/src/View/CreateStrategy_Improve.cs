@@ -47,8 +47,8 @@ namespace tourism_android.View
             var view = this.BindingInflate(Resource.Layout.CreateStrategy_Activity_AddSecond, null);
             // The model arrives serialized under this class's simple name; if it is missing, Data
             // is null and TimeClick will throw.
-            var id = Arguments.GetSerializable(Class.SimpleName);
-            var st = (id.IsNull() ? null : id.As<PublicFragmentSerializableMode.SerializableModel<CreateTrackInfo>>().Model);
+            var argument = Arguments.GetSerializable(Class.SimpleName);
+            var trackInfo = (argument.IsNull() ? null : argument.As<PublicFragmentSerializableMode.SerializableModel<CreateTrackInfo>>().Model);
             // A new Model is built here with commands bound to this fragment's methods, replacing
             // any existing model.
             ViewModel = new Model()
@@ -57,7 +57,7 @@ namespace tourism_android.View
                 SelectRelease = new MvxCommand(ShowRelease),
                 CreateTipsBack = new MvxCommand(BackClick),
                 FoldUpKeyboard = new MvxCommand(FoldUpKeyboard),
-                Data=st
+                Data=trackInfo
             };
             return view;
         }

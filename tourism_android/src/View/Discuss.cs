@@ -200,9 +200,9 @@ namespace tourism_android.View
             // A new popup is built on every long press. OnDismiss disposes it and clears the
             // field.
             mNormalPopup = new QMUIPopup(this.Context, 2);
-            var vew = this.BindingInflate(Resource.Layout.ReportPopupText, null);
-            vew.LayoutParameters = new ViewGroup.LayoutParams(mNormalPopup.GenerateLayoutParam(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent));
-            mNormalPopup.SetContentView(vew);
+            var popupView = this.BindingInflate(Resource.Layout.ReportPopupText, null);
+            popupView.LayoutParameters = new ViewGroup.LayoutParams(mNormalPopup.GenerateLayoutParam(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent));
+            mNormalPopup.SetContentView(popupView);
             mNormalPopup.SetAnimStyle(3);
             mNormalPopup.SetPreferredDirection(0);
 
@@ -266,8 +266,8 @@ namespace tourism_android.View
 
             this.CallTokenServiceForFunction(async (Token) =>
            {
-               var namingClient = Token.CreateClient<ClientForPhoneApiPublic>();
-               var result = await namingClient.GetCreateCommentAsync(ViewModel.InputModel);
+               var client = Token.CreateClient<ClientForPhoneApiPublic>();
+               var result = await client.GetCreateCommentAsync(ViewModel.InputModel);
 
                // The callback runs off the UI thread, so adapter and view changes are posted to
                // the list. The null checks cover a panel freed before the response arrives.
@@ -295,10 +295,10 @@ namespace tourism_android.View
 
                        smartRefreshLayout?.FinishLoadMore(true);
 
-                       var aszx = diclist?.GetAdapter().ConvertAdapter<MvxRecyclerAdapter<CommentInfoForPublicInfo>>();
+                       var commentAdapter = diclist?.GetAdapter().ConvertAdapter<MvxRecyclerAdapter<CommentInfoForPublicInfo>>();
                        // Appending only works when ItemsSource is a List. Any other source ends
                        // the load-more without a notify.
-                       List<CommentInfoForPublicInfo> comment = aszx?.ItemsSource as List<CommentInfoForPublicInfo>;
+                       List<CommentInfoForPublicInfo> comment = commentAdapter?.ItemsSource as List<CommentInfoForPublicInfo>;
                        if (comment.IsNull())
                        {
                            return;

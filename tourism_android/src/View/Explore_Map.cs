@@ -756,22 +756,22 @@ namespace tourism_android.View
             this.CallTokenServiceForFunction(async token =>
             {
                 var api = token.CreateClient<ClientForPhoneApiSceniceMap>();
-                var api1 = await api.GetScenicForExploreAsync(ViewModel.InputSceniceMapData);
+                var result = await api.GetScenicForExploreAsync(ViewModel.InputSceniceMapData);
                 ListView?.Post(() =>
                 {
 
-                        ViewModel.Data = api1.Data;
-                        UserImage.LoadImage(api1.Data.UserHeadImage);
+                        ViewModel.Data = result.Data;
+                        UserImage.LoadImage(result.Data.UserHeadImage);
                         //载入探索切换
-                        if (api1.Data.TaskStatus == "未开始")
+                        if (result.Data.TaskStatus == "未开始")
                         {
                             User_explore_status.SetImageResource(Resource.Drawable.explore_status_node);
                         }
-                        else if (api1.Data.TaskStatus == "已结束")
+                        else if (result.Data.TaskStatus == "已结束")
                         {
                             User_explore_status.SetImageResource(Resource.Drawable.explore_status_over);
                         }
-                        else if (api1.Data.TaskStatus == "任务中")
+                        else if (result.Data.TaskStatus == "任务中")
                         {
                             User_explore_status.SetImageResource(Resource.Drawable.explore_status_play);
                         }
@@ -788,12 +788,12 @@ namespace tourism_android.View
                    // zoom 16.
                    if (ViewModel.IsShowPlaying)
                    {
-                       PositionMarkers((double)api1.Data.Lat, (double)api1.Data.Lng, 16);
+                       PositionMarkers((double)result.Data.Lat, (double)result.Data.Lng, 16);
                    }
 
                     // The play introduction opens automatically only once, for a scenic area that
                     // has exploration whose status is not started.
-                    if (api1.Data.IsExplore && ViewModel.IsShowPlaying && api1.Data.TaskStatus == "未开始")
+                    if (result.Data.IsExplore && ViewModel.IsShowPlaying && result.Data.TaskStatus == "未开始")
                     {
                         DetailPlayIntroduce();
                         ViewModel.IsShowPlaying = false;
@@ -802,7 +802,7 @@ namespace tourism_android.View
                     // IsTrue is true only on the location-driven load, so refreshes after a task
                     // is completed (PullData(false)) never subscribe to the step sensor again.
                     // Subscription also requires the scenic flag from the server.
-                    if (IsTrue && api1.Data.IsScenic)
+                    if (IsTrue && result.Data.IsScenic)
                     {
                         App.GetService<SensorService>().SensorChanged -= Explore_Map_SensorChanged;
                         App.GetService<SensorService>().SensorChanged += Explore_Map_SensorChanged;
@@ -1049,11 +1049,11 @@ namespace tourism_android.View
             this.CallTokenServiceForFunction(async token =>
             {
                 var api = token.CreateClient<ClientForPhoneApiSceniceMap>();
-                var api1 = await api.FeatureMapDetailsAsync(ViewModel.AtourMarker.Title, ViewModel.SceniceId);
+                var result = await api.FeatureMapDetailsAsync(ViewModel.AtourMarker.Title, ViewModel.SceniceId);
 
                 View?.Post(() =>
                 {
-                    ViewModel.AtourData = api1.Data;
+                    ViewModel.AtourData = result.Data;
                     if (AMapManager.AMap.IsNull()) return;
                     PositionMarkers((double)ViewModel.AtourData.Lat, (double)ViewModel.AtourData.Lng, AMapManager.AMap.CameraPosition.Zoom);
                     // IsShowMyPosition false makes the next location fix compute the distance
@@ -1106,11 +1106,11 @@ namespace tourism_android.View
             this.CallTokenServiceForFunction(async token =>
             {
                 var api = token.CreateClient<ClientForPhoneApiSceniceMap>();
-                var api1 = await api.GetTaskCompleteDetailsInfoAsync(info.TaskId);
+                var result = await api.GetTaskCompleteDetailsInfoAsync(info.TaskId);
 
                 View?.Post(() =>
                 {
-                    ShowTaskDialog(api1.Data);
+                    ShowTaskDialog(result.Data);
                 });
 
 

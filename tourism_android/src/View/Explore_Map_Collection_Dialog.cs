@@ -199,9 +199,9 @@ namespace tourism_android.View
             LatLng end = new LatLng((double)ViewModel.Data.Lat, (double)ViewModel.Data.Lng);
             // Straight-line distance in metres. For example, 80 m against a RadiusForTrigger of 50
             // is out of range, and the toast is shown.
-            var amar = AMapUtils.CalculateLineDistance(new LatLng(e.Latitude, e.Longitude), end);
+            var distance = AMapUtils.CalculateLineDistance(new LatLng(e.Latitude, e.Longitude), end);
 
-            if (amar > ViewModel.Data.RadiusForTrigger)
+            if (distance > ViewModel.Data.RadiusForTrigger)
             {
                 ShowErrToast("您当前距离任务点较远，请到任务范围内再试!");
                 return;

@@ -260,8 +260,8 @@ namespace tourism_android.View
             }
             this.CallTokenServiceForFunction(async (token) =>
             {
-                var roles_client = HttpApi.CreateClient<ClientForPhoneApiSceniceMap>(token);
-                var result = await roles_client.GetUserRankAsync(ViewModel.InputData);
+                var client = HttpApi.CreateClient<ClientForPhoneApiSceniceMap>(token);
+                var result = await client.GetUserRankAsync(ViewModel.InputData);
                 // Results are posted to the view's thread; if the view is gone, View is null and
                 // the result is dropped.
                 View?.Post(() =>

@@ -108,7 +108,7 @@ namespace tourism_android.View
                 View?.PostDelayed(() => { HideDialog(); }, 300L);
                 return;
             }
-            // AnswerInformationList gets its entries from Ada_OnAdapterBind as pages bind, so the
+            // AnswerInformationList gets its entries from PagerAdapter_OnAdapterBind as pages bind, so the
             // current question is normally present here; if it is missing, the selection is not
             // stored but the page still advances.
             var index = ViewModel.InputData.AnswerInformationList.FindIndex(T => T.TbId == ViewModel.Tbid);
@@ -212,19 +212,19 @@ namespace tourism_android.View
         /// <summary> 拉取数据 </summary>
         private void PullData_ViewPager()
         {
-            var ada = new MvxPagerAdapter<AnswerTitleInfo>(this.Context, BindingContext.ConvertToAndroid())
+            var pagerAdapter = new MvxPagerAdapter<AnswerTitleInfo>(this.Context, BindingContext.ConvertToAndroid())
             {
                 ItemTemplateId = Resource.Layout.Explore_Map_Task_Answer_Page_Dialog_Item_Cell,
                 ItemsSource = ViewModel.Data.AnswerTitleList,
             };
-            ada.OnAdapterBind -= Ada_OnAdapterBind;
-            ada.OnAdapterBind += Ada_OnAdapterBind;
-            ListView.SetAdapterForViewPager(ada);
+            pagerAdapter.OnAdapterBind -= PagerAdapter_OnAdapterBind;
+            pagerAdapter.OnAdapterBind += PagerAdapter_OnAdapterBind;
+            ListView.SetAdapterForViewPager(pagerAdapter);
             ListView.Adapter.NotifyDataSetChanged();
         }
 
         /// <summary> vp单选 </summary>
-        private void Ada_OnAdapterBind(object sender, MvxAdapterBindEventArgs<AnswerTitleInfo> e)
+        private void PagerAdapter_OnAdapterBind(object sender, MvxAdapterBindEventArgs<AnswerTitleInfo> e)
         {
             // Each page registers an empty answer entry for its question the first time it binds.
             // Rebinding a page does not add a duplicate because the entry is looked up by TitleId

@@ -90,54 +90,54 @@ namespace tourism_android.View
 
             // Each tab needs an unselected and a selected drawable, and each one gets explicit
             // bounds. Without bounds a drawable has a size of zero and would not show.
-            var toDis = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTko1);
-            toDis.SetBounds(0, 0, size, size);
+            var discoverDis = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTko1);
+            discoverDis.SetBounds(0, 0, size, size);
 
-            var toSel = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTko2);
-            toSel.SetBounds(0, 0, size, size);
+            var discoverSel = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTko2);
+            discoverSel.SetBounds(0, 0, size, size);
 
-            var adrDis = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTr1);
-            adrDis.SetBounds(0, 0, size, size);
+            var spotsDis = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTr1);
+            spotsDis.SetBounds(0, 0, size, size);
 
-            var adrSel = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTr2);
-            adrSel.SetBounds(0, 0, size, size);
+            var spotsSel = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTr2);
+            spotsSel.SetBounds(0, 0, size, size);
 
-            var linearDis = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTri1);
-            linearDis.SetBounds(0, 0, size, size);
+            var checkInDis = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTri1);
+            checkInDis.SetBounds(0, 0, size, size);
 
-            var linearSel = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTri2);
-            linearSel.SetBounds(0, 0, size, size);
+            var checkInSel = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTri2);
+            checkInSel.SetBounds(0, 0, size, size);
 
-            var boxDis = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTf1);
-            boxDis.SetBounds(0, 0, size, size);
+            var guidesDis = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTf1);
+            guidesDis.SetBounds(0, 0, size, size);
 
-            var boxSel = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTf2);
-            boxSel.SetBounds(0, 0, size, size);
+            var guidesSel = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTf2);
+            guidesSel.SetBounds(0, 0, size, size);
 
-            var emailDis = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTw1);
-            emailDis.SetBounds(0, 0, size, size);
+            var profileDis = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTw1);
+            profileDis.SetBounds(0, 0, size, size);
 
-            var emailSel = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTw2);
-            emailSel.SetBounds(0, 0, size, size);
+            var profileSel = ContextCompat.GetDrawable(Context, Resource.Mipmap.ImgTw2);
+            profileSel.SetBounds(0, 0, size, size);
             _mUITabSegment.SetHasIndicator(false);
-            Com.Qmuiteam.Qmui.Widget.QMUITabSegment.Tab tab = new QMUITabSegment.Tab(toDis, toSel, "发现", false, false);
+            Com.Qmuiteam.Qmui.Widget.QMUITabSegment.Tab discoverTab = new QMUITabSegment.Tab(discoverDis, discoverSel, "发现", false, false);
 
-            Com.Qmuiteam.Qmui.Widget.QMUITabSegment.Tab adr = new QMUITabSegment.Tab(adrDis, adrSel, "景区", false, false);
+            Com.Qmuiteam.Qmui.Widget.QMUITabSegment.Tab spotsTab = new QMUITabSegment.Tab(spotsDis, spotsSel, "景区", false, false);
 
-            Com.Qmuiteam.Qmui.Widget.QMUITabSegment.Tab linear = new QMUITabSegment.Tab(linearDis, linearSel, "打卡", false, false);
+            Com.Qmuiteam.Qmui.Widget.QMUITabSegment.Tab checkInTab = new QMUITabSegment.Tab(checkInDis, checkInSel, "打卡", false, false);
 
-            Com.Qmuiteam.Qmui.Widget.QMUITabSegment.Tab box = new QMUITabSegment.Tab(boxDis, boxSel, "攻略", false, false);
+            Com.Qmuiteam.Qmui.Widget.QMUITabSegment.Tab guidesTab = new QMUITabSegment.Tab(guidesDis, guidesSel, "攻略", false, false);
 
-            Com.Qmuiteam.Qmui.Widget.QMUITabSegment.Tab email = new QMUITabSegment.Tab(emailDis, emailSel, "我的", false, false);
+            Com.Qmuiteam.Qmui.Widget.QMUITabSegment.Tab profileTab = new QMUITabSegment.Tab(profileDis, profileSel, "我的", false, false);
 
             tabbar.SetDefaultNormalColor(QMUIResHelper.GetAttrColor(Context, Resource.Attribute.app_skin_tab_item_text_color));
             tabbar.SetDefaultSelectedColor(QMUIResHelper.GetAttrColor(Context, Resource.Attribute.app_skin_tab_item_text_color_select));
             _mUITabSegment.SetTabTextSize(Com.Qmuiteam.Qmui.Util.QMUIDisplayHelper.Dp2px(Context, 13));
-            _mUITabSegment.AddTab(tab);
-            _mUITabSegment.AddTab(adr);
-            _mUITabSegment.AddTab(linear);
-            _mUITabSegment.AddTab(box);
-            _mUITabSegment.AddTab(email);
+            _mUITabSegment.AddTab(discoverTab);
+            _mUITabSegment.AddTab(spotsTab);
+            _mUITabSegment.AddTab(checkInTab);
+            _mUITabSegment.AddTab(guidesTab);
+            _mUITabSegment.AddTab(profileTab);
 
             // The saved PagePosition is restored before the handler is attached. Because of that,
             // this first selection does not move the pager through MTabSegment_TabSelected.

@@ -796,9 +796,9 @@ namespace tourism_android.View
 				this.citySelectList = result.ListData;
 				this.View?.Post(() =>
 				{
-					var jd = new Android.Runtime.JavaList<System.Collections.IList>();
+					var lists = new Android.Runtime.JavaList<System.Collections.IList>();
 					var index = 0;
-					var js = new Android.Runtime.JavaList<CityItem>(this.citySelectList.ConvertAll(T =>
+					var list = new Android.Runtime.JavaList<CityItem>(this.citySelectList.ConvertAll(T =>
 					{
 						// The indexes are -1 until a match is found, so the first city whose
 						// AdCode matches the current city becomes the preselected entry.
@@ -810,7 +810,7 @@ namespace tourism_android.View
 							}
 						}
 						var index1 = 0;
-						jd.Add(new Android.Runtime.JavaList<CityItem>(T.Option.ConvertAll(T1 =>
+						lists.Add(new Android.Runtime.JavaList<CityItem>(T.Option.ConvertAll(T1 =>
 						{
 							if (PickerManager.Index1 == -1)
 							{
@@ -834,10 +834,10 @@ namespace tourism_android.View
 							Info = T
 						};
 					}));
-					if (js.Count > 0 && jd.Count > 0)
+					if (list.Count > 0 && lists.Count > 0)
 					{
-						var jTestOptionsPickerView = PickerManager.SetPicker(js, jd);
-						jTestOptionsPickerView?.Show();
+						var dialog = PickerManager.SetPicker(list, lists);
+						dialog?.Show();
 					}
 				});
 			}, (error) =>

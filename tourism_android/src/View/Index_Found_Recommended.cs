@@ -134,7 +134,7 @@ namespace tourism_android.View
 
             // CityId values repeat in this list (2 and 3 each appear twice), so a click handler
             // cannot tell the cities apart by ID alone.
-            List<cityData> data2 = new List<cityData>()
+            List<cityData> cityTextData = new List<cityData>()
             {
                 new cityData{CityId=1,CityName="铜仁",CityLable="锦江花城"},
                 new cityData{CityId=2,CityName="黔东南",CityLable="千户苗寨"},
@@ -143,7 +143,7 @@ namespace tourism_android.View
                 new cityData{CityId=3,CityName="黔南",CityLable="百里杜鹃"}
             };
             city = new Rec_City(data);
-            cityText = new Rec_CityText(data2);
+            cityText = new Rec_CityText(cityTextData);
             // Both adapters share one handler; the sender is the tapped item view, not the
             // adapter.
             cityText.ClickItem += new EventHandler<UltraPagerAdapterEventArgs<cityData>>(Adapter_ClickItem);
@@ -400,14 +400,14 @@ namespace tourism_android.View
                 // below; a PagerAdapter must add the view itself.
                 View view = inflater.Inflate(Resource.Layout.layout_foundRecommendedView, null);
                 QMUIRoundLinearLayout lay = view.FindViewById<QMUIRoundLinearLayout>(Resource.Id.layitem);
-                QMUILinkTextView txt1 = view.FindViewById<QMUILinkTextView>(Resource.Id.txtexploreline);
+                QMUILinkTextView lineText = view.FindViewById<QMUILinkTextView>(Resource.Id.txtexploreline);
                 // Every access to PhotoAlbum goes through the static list inside ListAlbum, so the
                 // last constructed ListAlbum decides the content.
-                txt1.Text = PhotoAlbum[position].ExploreLine;
-                QMUILinkTextView txt2 = view.FindViewById<QMUILinkTextView>(Resource.Id.titletxtview);
-                txt2.Text = PhotoAlbum[position].ExploreTitle;
-                QMUILinkTextView txt3 = view.FindViewById<QMUILinkTextView>(Resource.Id.txtexploreintroduce);
-                txt3.Text = PhotoAlbum[position].ExploreIntroduce;
+                lineText.Text = PhotoAlbum[position].ExploreLine;
+                QMUILinkTextView titleText = view.FindViewById<QMUILinkTextView>(Resource.Id.titletxtview);
+                titleText.Text = PhotoAlbum[position].ExploreTitle;
+                QMUILinkTextView introduceText = view.FindViewById<QMUILinkTextView>(Resource.Id.txtexploreintroduce);
+                introduceText.Text = PhotoAlbum[position].ExploreIntroduce;
                 QMUIRadiusImageView img = view.FindViewById<QMUIRadiusImageView>(Resource.Id.iphotoId);
                 img.SetImageResource(PhotoAlbum[position].PhotoID);
                 // The click is bound on the inner round layout, not the page root, so only taps

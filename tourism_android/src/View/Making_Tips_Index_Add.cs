@@ -432,16 +432,16 @@ namespace tourism_android.View
                     ViewModel.TemporaryData.TravelName = "";
                     foreach (var item in result.Data.InputCreateTipsInfo.SelectThemeList)
                     {
-                        var ttftp = result.Data.TipsForThemeTypeList.FirstOrDefault(T => T.Id == item);
-                        if (!ttftp.IsNull())
+                        var themeType = result.Data.TipsForThemeTypeList.FirstOrDefault(T => T.Id == item);
+                        if (!themeType.IsNull())
                         {
                             if (ViewModel.TemporaryData.TravelName.Length > 0)
                             {
-                                ViewModel.TemporaryData.TravelName += "·" + ttftp.Name;
+                                ViewModel.TemporaryData.TravelName += "·" + themeType.Name;
                             }
                             else
                             {
-                                ViewModel.TemporaryData.TravelName += ttftp.Name;
+                                ViewModel.TemporaryData.TravelName += themeType.Name;
                             }
 
                         }

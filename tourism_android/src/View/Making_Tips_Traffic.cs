@@ -62,10 +62,10 @@ namespace tourism_android.View
                 SubmitClick = new MvxCommand(SubmitClick),
                 ThemeData = TrafficType.GetList(),
             };
-            var icover = Arguments.GetSerializable(Class.SimpleName);
+            var argument = Arguments.GetSerializable(Class.SimpleName);
             // The caller can pass the preselected Id under the class's simple name. Without it, 0
             // is selected.
-            ViewModel.Select = icover.IsNull() ? 0 : ((PublicFragmentSerializableMode.SerializableModel<int>)(object)icover).Model;
+            ViewModel.Select = argument.IsNull() ? 0 : ((PublicFragmentSerializableMode.SerializableModel<int>)(object)argument).Model;
 
             traffic = view.FindViewById<RecyclerView>(Resource.Id.traffic);
             traffic.SetItemAnimator(new DefaultItemAnimator());

@@ -280,8 +280,8 @@ namespace tourism_android.View
             int type = inputCreateTipsForTrackModel.IsNotNull() ? inputCreateTipsForTrackModel.TravelType : 0;
             making_Tips_Traffic.Arguments.PutSerializable(making_Tips_Traffic.Class.SimpleName, new SerializableModel<int>(type));
 
-            making_Tips_Traffic.CloseClick -= Mst_CloseClick;
-            making_Tips_Traffic.CloseClick += Mst_CloseClick;
+            making_Tips_Traffic.CloseClick -= Traffic_CloseClick;
+            making_Tips_Traffic.CloseClick += Traffic_CloseClick;
             //弹出后台阴影
             buttomFrame.SetBackgroundResource(Resource.Color.backshadow);
 
@@ -293,7 +293,7 @@ namespace tourism_android.View
                 .Commit();
         }
 
-        private void Mst_CloseClick(object sender, int e)
+        private void Traffic_CloseClick(object sender, int e)
         {
             Console.WriteLine(e);
             ChildFragmentManager.PopBackStack();

@@ -117,13 +117,13 @@ namespace tourism_android.View
 
             // MapData must already be loaded here; before the detail request finishes, the
             // destination coordinates are not available.
-            using (var mRADSearch = new RouteSearch(Context))
+            using (var routeSearch = new RouteSearch(Context))
             {
-                mRADSearch.SetRouteSearchListener(this);
+                routeSearch.SetRouteSearchListener(this);
                 RouteSearch.WalkRouteQuery walkRouteQuery = new RouteSearch.WalkRouteQuery(
                     new RouteSearch.FromAndTo(new LatLonPoint(e.Latitude, e.Longitude),
                     new LatLonPoint((double)ViewModel.MapData.Lat, (double)ViewModel.MapData.Lng)));
-                mRADSearch.CalculateWalkRouteAsyn(walkRouteQuery);
+                routeSearch.CalculateWalkRouteAsyn(walkRouteQuery);
                 // Detached after the first usable fix, so one tap gives one walking search.
                 this.CallAMapLocationForGlobalService(Context).OnLocation -= Scenice_OnLocation;
             }

@@ -227,14 +227,14 @@ namespace tourism_android.View
             // Zooms to 16 on the chosen spot, then requests a driving route from the city
             // service's position to it.
             PositionMarkers((double)viewTag.Item.Lat, (double)viewTag.Item.Lng, 16);
-            using (RouteSearch mRADSearch = new RouteSearch(Context))
+            using (RouteSearch routeSearch = new RouteSearch(Context))
             {
-                mRADSearch.SetRouteSearchListener(this);
+                routeSearch.SetRouteSearchListener(this);
                 using (RouteSearch.FromAndTo fromAndTo = new RouteSearch.FromAndTo(new LatLonPoint(this.CallCityService().Lat, this.CallCityService().Lng), new LatLonPoint((double)viewTag.Item.Lat, (double)viewTag.Item.Lng)))
                 {
                     using (RouteSearch.DriveRouteQuery driveRouteQuery = new RouteSearch.DriveRouteQuery(fromAndTo, RouteSearch.DrivingDefault, null, null, ""))
                     {
-                        mRADSearch.CalculateDriveRouteAsyn(driveRouteQuery);
+                        routeSearch.CalculateDriveRouteAsyn(driveRouteQuery);
                     }
                 }
             }

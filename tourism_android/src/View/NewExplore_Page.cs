@@ -121,7 +121,7 @@ namespace tourism_android.View
         private void GoToScenice(object sender, EventArgs e)
         {
             // Reads back the item that RecyclerView_OnAdapterBind stored on the row.
-            var vt = sender.GetViewTag<IndexExploreInfo>();
+            var viewTag = sender.GetViewTag<IndexExploreInfo>();
             var exploreMap = new Explore_Map()
             {
                 Arguments = new Bundle()
@@ -130,7 +130,7 @@ namespace tourism_android.View
             {
                 ParameterValues = new Dictionary<string, string>()
                 {
-                    { "sceniceId", vt.Item.SceniceId },
+                    { "sceniceId", viewTag.Item.SceniceId },
                 }
             });
             StartFragment(exploreMap);

@@ -143,7 +143,7 @@ namespace tourism_android.View
 
                     // When the item is not in Data the index is -1 and that value is still passed
                     // on to the adapter notification.
-                    Reavh(index);
+                    RefreshAfterRemoval(index);
 
                     // Listeners receive the removed item so the caller can drop it from its own
                     // state.
@@ -367,11 +367,11 @@ namespace tourism_android.View
         /// <summary>
         /// 刷新
         /// </summary>
-        void Reavh(int eggsDataInfo)
+        void RefreshAfterRemoval(int index)
         {
             // The removal notification is followed by a full data-set change so the rows after the
             // removed one are bound again with their new positions.
-            recyclerView.GetAdapter().NotifyItemRemoved(eggsDataInfo);
+            recyclerView.GetAdapter().NotifyItemRemoved(index);
             //修正后面的值
             recyclerView.GetAdapter().NotifyDataSetChanged();
         }
@@ -387,9 +387,9 @@ namespace tourism_android.View
             //判断是否领取 并且是否是 '周'
             if ((viewTag.Item.IsUnlock == true) && (viewTag.Item.RetentionPeriod == (int)RetentionPeriodEnum.ShortTerm))
             {
-                New_Eggs_Dialog scenice_Push_Card_View_Gage = new New_Eggs_Dialog();
-                scenice_Push_Card_View_Gage.Arguments = new Android.OS.Bundle();
-                CreateRequestParam(scenice_Push_Card_View_Gage,
+                New_Eggs_Dialog eggsDialog = new New_Eggs_Dialog();
+                eggsDialog.Arguments = new Android.OS.Bundle();
+                CreateRequestParam(eggsDialog,
                     new MvxViewModelRequest<New_Eggs_Dialog.Model>
                     {
                         ParameterValues = new Dictionary<string, string>
@@ -399,7 +399,7 @@ namespace tourism_android.View
                             {"IsUnlock",viewTag.Item.IsUnlock.ToString() }
                         }
                     });
-                scenice_Push_Card_View_Gage.Arguments.PutSerializable(scenice_Push_Card_View_Gage.Class.SimpleName, new SerializableModel<New_Eggs_Dialog.EggsDetailsInfoDialog>(new New_Eggs_Dialog.EggsDetailsInfoDialog
+                eggsDialog.Arguments.PutSerializable(eggsDialog.Class.SimpleName, new SerializableModel<New_Eggs_Dialog.EggsDetailsInfoDialog>(new New_Eggs_Dialog.EggsDetailsInfoDialog
                 {
                     IsUnlock = viewTag.Item.IsUnlock,
                     CreateHeadImage = viewTag.Item.CreateHeadImage,
@@ -426,9 +426,9 @@ namespace tourism_android.View
 
                 // Removing the fragment before Show lets the dialog be shown without an 'already
                 // added' error if the same instance had been attached.
-                this.Activity.SupportFragmentManager.BeginTransaction().Remove(scenice_Push_Card_View_Gage).Commit();
+                this.Activity.SupportFragmentManager.BeginTransaction().Remove(eggsDialog).Commit();
 
-                scenice_Push_Card_View_Gage.Show(this.Activity.SupportFragmentManager, scenice_Push_Card_View_Gage.Class.SimpleName);
+                eggsDialog.Show(this.Activity.SupportFragmentManager, eggsDialog.Class.SimpleName);
             }
             else
             {

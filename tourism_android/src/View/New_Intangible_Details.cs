@@ -228,14 +228,14 @@ namespace tourism_android.View
         /// </summary>
         private void CommentClick()
         {
-            // Dims the host frame behind the panel; CityView_CloseClick1 resets it with 0 when the
+            // Dims the host frame behind the panel; Discuss_CloseClick resets it with 0 when the
             // panel closes.
             frameLayout.SetBackgroundResource(Resource.Color.QMUI_Black70);
             var fragment = new Discuss();
             // The panel instance is new each time, so the remove is only a guard and one handler
             // results.
-            fragment.CloseClick -= CityView_CloseClick1;
-            fragment.CloseClick += CityView_CloseClick1;
+            fragment.CloseClick -= Discuss_CloseClick;
+            fragment.CloseClick += Discuss_CloseClick;
             fragment.Arguments = new Bundle();
             fragment.Arguments.PutSerializable(CollectType.Intangible.ToString(), new SerializableModel<InputCommentModel>
             (
@@ -260,7 +260,7 @@ namespace tourism_android.View
                 .Replace(Resource.Id.frame_layout, fragment).AddToBackStack(fragment.Class.SimpleName).Commit();
         }
 
-        private void CityView_CloseClick1(object sender, bool e)
+        private void Discuss_CloseClick(object sender, bool e)
         {
             #region 关闭评论界面
             if (e)

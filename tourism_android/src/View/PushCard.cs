@@ -45,7 +45,7 @@ namespace tourism_android.View
             magicIndicator.DisposeEx();
             magicIndicator = null;
             viewPager.DisposeEx(); viewPager = null;
-            montmorillonite.DisposeEx(); montmorillonite = null;
+            sheetContainer.DisposeEx(); sheetContainer = null;
         }
 
         public class Model : MvxViewModel
@@ -79,12 +79,12 @@ namespace tourism_android.View
 
         MagicIndicator magicIndicator;
         ViewPager viewPager;
-        FrameLayout montmorillonite;
+        FrameLayout sheetContainer;
         protected override Android.Views.View OnCreateView(ViewGroup p0, Bundle p1)
         {
             Android.Views.View view = this.BindingInflate(Resource.Layout.fragment_push_card_new, null);
             magicIndicator = view.FindViewById<MagicIndicator>(Resource.Id.magicIndicator);
-            montmorillonite = view.FindViewById<FrameLayout>(Resource.Id.montmorillonite);
+            sheetContainer = view.FindViewById<FrameLayout>(Resource.Id.montmorillonite);
             viewPager = view.FindViewById<ViewPager>(Resource.Id.viewPager);
 
             ViewModel.GoPlayCard = new MvxCommand(PlayCard_Click);
@@ -106,27 +106,27 @@ namespace tourism_android.View
                 ChildFragmentManager.PopBackStack();
                 ViewModel.ShowSelectScreening = false;
                 // Clearing the background removes the dim overlay shown behind the sheet.
-                montmorillonite.SetBackgroundResource(0);
+                sheetContainer.SetBackgroundResource(0);
             }
             else
             {
                 ViewModel.ShowSelectScreening = true;
-                PushCard_SelectType push_Card_Wait = new PushCard_SelectType
+                PushCard_SelectType selectType = new PushCard_SelectType
                 {
                     Arguments = new Bundle()
                 };
                 // The current TypeNum is passed under the sheet's class name, and the same name is
                 // used as the back-stack entry.
-                push_Card_Wait.Arguments.PutSerializable(push_Card_Wait.Class.SimpleName, new PublicFragmentSerializableMode.SerializableModel<int>(ViewModel.TypeNum));
+                selectType.Arguments.PutSerializable(selectType.Class.SimpleName, new PublicFragmentSerializableMode.SerializableModel<int>(ViewModel.TypeNum));
                 // Detaches before attaching, so a single close never runs the handler twice.
-                push_Card_Wait.CloseClick -= Mst_CloseClick;
-                push_Card_Wait.CloseClick += Mst_CloseClick;
-                montmorillonite.SetBackgroundResource(Resource.Color.BackgroundForBlackA000);
+                selectType.CloseClick -= SelectType_CloseClick;
+                selectType.CloseClick += SelectType_CloseClick;
+                sheetContainer.SetBackgroundResource(Resource.Color.BackgroundForBlackA000);
                 tourism_android.TransitionConfig transitionConfig = AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_DOWN;
                 ChildFragmentManager.BeginTransaction()
                     .SetCustomAnimations(transitionConfig.Enter, transitionConfig.Exit, transitionConfig.Popenter, transitionConfig.Popout)
-                    .Replace(Resource.Id.montmorillonite, push_Card_Wait)
-                    .AddToBackStack(push_Card_Wait.Class.SimpleName)
+                    .Replace(Resource.Id.montmorillonite, selectType)
+                    .AddToBackStack(selectType.Class.SimpleName)
                     .Commit();
             }
         }
@@ -135,12 +135,12 @@ namespace tourism_android.View
         /// Closing always pops the sheet and clears the flag; TypeNum changes only when a different
         /// category was picked.
         /// </summary>
-        private void Mst_CloseClick(object sender, int e)
+        private void SelectType_CloseClick(object sender, int e)
         {
             // The container may already be released when the close arrives.
-            if (!montmorillonite.IsNull())
+            if (!sheetContainer.IsNull())
             {
-                montmorillonite.Background = null;
+                sheetContainer.Background = null;
             }
 
             ChildFragmentManager.PopBackStack();
