@@ -269,7 +269,7 @@ namespace tourism_android.View
                     if (reload)
                     {
                         //重新下拉保留数据
-                        ViewModel.Data = (RankForSceniceExploreInfo)result.Data;
+                        ViewModel.Data = result.Data;
                         // The server sends this fixed text when the user has no rank, so the
                         // comparison must match it exactly.
                         if (result.Data.UserRank != "暂无名次")
