@@ -199,12 +199,12 @@ namespace tourism_android.View
 
             // A new popup is built on every long press. OnDismiss disposes it and clears the
             // field.
-            mNormalPopup = new QMUIPopup(this.Context, 2);
+            mNormalPopup = new QMUIPopup(this.Context, QMUIPopup.DirectionNone);
             var popupView = this.BindingInflate(Resource.Layout.ReportPopupText, null);
             popupView.LayoutParameters = new ViewGroup.LayoutParams(mNormalPopup.GenerateLayoutParam(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent));
             mNormalPopup.SetContentView(popupView);
-            mNormalPopup.SetAnimStyle(3);
-            mNormalPopup.SetPreferredDirection(0);
+            mNormalPopup.SetAnimStyle(QMUIPopup.AnimGrowFromCenter);
+            mNormalPopup.SetPreferredDirection(QMUIPopup.DirectionTop);
 
             // The pressed TextView is kept so that Copy can read its text after the popup closes.
             ViewModel.textview = sender as TextView;

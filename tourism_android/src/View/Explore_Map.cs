@@ -404,7 +404,7 @@ namespace tourism_android.View
 
             if (!AMapManager.AMap.IsNull())
             {
-                AMapManager.AMap.MapType = 1;
+                AMapManager.AMap.MapType = AMap.MapTypeNormal;
                 AMapManager.AMap.UiSettings.ZoomControlsEnabled = false;
             }
 

@@ -90,8 +90,8 @@ namespace tourism_android.View
             if (!AMapManager.AMap.IsNull())
             {
 
-                // Map type 1 is set, and the zoom buttons are hidden.
-                this.AMapManager.AMap.MapType = 1;
+                // The normal map type is set, and the zoom buttons are hidden.
+                this.AMapManager.AMap.MapType = AMap.MapTypeNormal;
 
                 this.AMapManager.AMap.UiSettings.ZoomControlsEnabled = false;
 

@@ -329,16 +329,16 @@ namespace tourism_android.View
         private void MoreButton_Click(object sender, EventArgs e)
         {
             // A new popup is built on each tap; OnDismiss disposes it and clears the field.
-            mNormalPopup = new Com.Qmuiteam.Qmui.Widget.Popup.QMUIPopup(Context, 2);
+            mNormalPopup = new Com.Qmuiteam.Qmui.Widget.Popup.QMUIPopup(Context, QMUIPopup.DirectionNone);
 
             // The tapped item is stored so the popup commands know which item to act on.
             ViewModel.EggsDataInfo = ((LinearLayout)sender).GetViewTag<EggsForUserInfo>().Item;
 
             mNormalPopup.SetContentView(this.GetMorePopupView(((LinearLayout)sender).GetViewTag<EggsForUserInfo>().Item));
 
-            mNormalPopup.SetAnimStyle(0x03);
+            mNormalPopup.SetAnimStyle(QMUIPopup.AnimGrowFromCenter);
 
-            mNormalPopup.SetPreferredDirection(0);
+            mNormalPopup.SetPreferredDirection(QMUIPopup.DirectionTop);
 
             mNormalPopup.Show(sender as Android.Widget.LinearLayout);
 
