@@ -342,7 +342,7 @@ namespace tourism_android.View
                             }
                             // index1 is incremented after the check so it equals the position of
                             // T1 in T.Option.
-                            var index2 = index1++;
+                            index1++;
                             return new CityItem()
                             {
                                 Info = T1,
@@ -353,7 +353,7 @@ namespace tourism_android.View
 
 
 
-                        var index0 = index++;
+                        index++;
                         return new CityItem()
                         {
                             Info = T,

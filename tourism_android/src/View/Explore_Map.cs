@@ -969,7 +969,7 @@ namespace tourism_android.View
         {
             if (!(resource is BitmapDrawable baseBitmap)) return;
 
-            var addmarker = AMapManager.AMap?.AddMarker(new MarkerOptions()
+            AMapManager.AMap?.AddMarker(new MarkerOptions()
                 .InvokePosition(new LatLng((double)target.Data.Lat, (double)target.Data.Lng))
                 .InvokeTitle(target.Data.TaskId)
                 .InvokeSnippet("")
