@@ -490,14 +490,14 @@ namespace tourism_android.View
             btnMappingTarget.CreateViewTag(e.DataContext);
 
             //  评论列表
-            var gv = e.Holder.ItemView.FindViewById<RecyclerView>(Resource.Id.comment_recycler_item);
-            gv.SetItemAnimator(new DefaultItemAnimator());
+            var commentRecyclerView = e.Holder.ItemView.FindViewById<RecyclerView>(Resource.Id.comment_recycler_item);
+            commentRecyclerView.SetItemAnimator(new DefaultItemAnimator());
 
-            gv.HasFixedSize = true;
+            commentRecyclerView.HasFixedSize = true;
 
-            gv.NestedScrollingEnabled = false;
+            commentRecyclerView.NestedScrollingEnabled = false;
 
-            gv.SetLayoutManager(new LinearLayoutManager(Context)
+            commentRecyclerView.SetLayoutManager(new LinearLayoutManager(Context)
             {
                 Orientation = LinearLayoutManager.Vertical,
 
@@ -512,7 +512,7 @@ namespace tourism_android.View
 
             // At most the first three comments are shown, and tapping any of them opens the full
             // comment dialog for that post.
-            gv.SetAdapter(new MvxRecyclerAdapter<CommentsInfo>(tourism_android.Tool.AndroidEx.ConvertToAndroid(BindingContext))
+            commentRecyclerView.SetAdapter(new MvxRecyclerAdapter<CommentsInfo>(tourism_android.Tool.AndroidEx.ConvertToAndroid(BindingContext))
             {
                 ItemTemplateId = Resource.Layout.content,
                 ItemsSource = e.DataContext.CommentsList.Skip(0).Take(3).ToList(),
@@ -523,7 +523,7 @@ namespace tourism_android.View
                 })
             });
 
-            tourism_android.Tool.AndroidEx.ConvertAdapter<MvxRecyclerAdapter<CommentsInfo>>(gv.GetAdapter()).MvxViewHolderBound += Comments_OnAdapterBind;
+            tourism_android.Tool.AndroidEx.ConvertAdapter<MvxRecyclerAdapter<CommentsInfo>>(commentRecyclerView.GetAdapter()).MvxViewHolderBound += Comments_OnAdapterBind;
 
             var ImageView = e.Holder.ItemView.FindViewById<Android.Widget.ImageView>(Resource.Id.img_CardImage);
 

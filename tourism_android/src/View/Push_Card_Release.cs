@@ -329,22 +329,22 @@ namespace tourism_android.View
             {
                 return;
             }
-            var vt = sender.GetViewTag<UploadImageBitmap>();
-            using (var vb = new ImageViewerBuilder(Context, imageViewer, imageViewer, imageViewer, vt.Item.Id))
+            var viewTag = sender.GetViewTag<UploadImageBitmap>();
+            using (var viewerBuilder = new ImageViewerBuilder(Context, imageViewer, imageViewer, imageViewer, viewTag.Item.Id))
             {
-                vb.SetViewerCallback(imageViewer.MemoryManager);
-                vb.Show();
+                viewerBuilder.SetViewerCallback(imageViewer.MemoryManager);
+                viewerBuilder.Show();
             }
 
         }
         private void DeleteImage(object sender, EventArgs e)
         {
-            var vt = sender.GetViewTag<UploadImageBitmap>();
-            if (vt.IsNull())
+            var viewTag = sender.GetViewTag<UploadImageBitmap>();
+            if (viewTag.IsNull())
             {
                 return;
             }
-            ViewModel.RemoveUploadImageBitmap(vt.Item.Id);
+            ViewModel.RemoveUploadImageBitmap(viewTag.Item.Id);
             RefreshRv();
         }
         #endregion

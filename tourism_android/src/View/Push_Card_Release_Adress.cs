@@ -133,7 +133,7 @@ namespace tourism_android.View
             // as it was.
             if (e.P1 == 1000)
             {
-                string titl = "";
+                string title = "";
                 string Snippet = "";
                 string adcode = "";
                 if (e.P0.Pois is not null)
@@ -146,7 +146,7 @@ namespace tourism_android.View
                         if (value.Distance <= distance)
                         {
                             distance = value.Distance;
-                            titl = value.Title;
+                            title = value.Title;
                             Snippet = value.Snippet;
                             // Keeps the first four digits of the code and sets the last two to
                             // zero, e.g. "110105" becomes "110100". This throws if the code has
@@ -161,7 +161,7 @@ namespace tourism_android.View
                 // With no snippet, the device address is used; otherwise the city is put in front
                 // of the snippet.
                 ViewModel.Release.LocationAddr = Snippet.IsNullOrEmpty(true) ? ViewModel.PositionPrefix : ViewModel.Position + Snippet;
-                ViewModel.Release.LocationName = titl.IsNullOrEmpty(true) ? ViewModel.PositionPoiName : titl;
+                ViewModel.Release.LocationName = title.IsNullOrEmpty(true) ? ViewModel.PositionPoiName : title;
                 // The same Release object is changed in place, so the change must be raised by
                 // hand for bindings to refresh.
                 ViewModel.RaisePropertyChanged(nameof(Model.Release));
@@ -191,7 +191,7 @@ namespace tourism_android.View
             if (ViewModel.IsFirstLocation)
             {
                 ViewModel.IsFirstLocation = false;
-                Posi(e.Latitude, e.Longitude);
+                AnimateCameraTo(e.Latitude, e.Longitude);
 
                 ViewModel.Release.LocationLat = e.Latitude;
                 ViewModel.Release.LocationLng = e.Longitude;
@@ -291,7 +291,7 @@ namespace tourism_android.View
         /// </summary>
         /// <param name="lat"></param>
         /// <param name="lng"></param>
-        private void Posi(double lat, double lng)//纬度,经度
+        private void AnimateCameraTo(double lat, double lng)//纬度,经度
         {
             using var latLng = new LatLng(lat, lng);
             // Zoom 18 with no tilt and no bearing.

@@ -123,20 +123,20 @@ namespace tourism_android.View
             }
 
             // Removing before adding keeps the close handler attached exactly once.
-            var sharingF = new Sharing { Arguments = new Bundle() };
-            sharingF.CloseClick -= Sharing_CloseClick;
-            sharingF.CloseClick += Sharing_CloseClick;
+            var sharing = new Sharing { Arguments = new Bundle() };
+            sharing.CloseClick -= Sharing_CloseClick;
+            sharing.CloseClick += Sharing_CloseClick;
             // Dims the host frame behind the sheet; both close paths reset it to 0.
             frameLayout.SetBackgroundResource(Resource.Color.black_40);
 
-            ToolEx.CreateRequestParam<Sharing>(sharingF, new MvxViewModelRequest<Sharing.SharingModel>() { ParameterValues = new Dictionary<string, string>() { { "ImageUrl", "" } } });
+            ToolEx.CreateRequestParam<Sharing>(sharing, new MvxViewModelRequest<Sharing.SharingModel>() { ParameterValues = new Dictionary<string, string>() { { "ImageUrl", "" } } });
             // The sheet gets a mutable ARGB_8888 copy, so disposing or replacing the field bitmap
             // does not affect what it is sharing.
             var bitmap2 = bitmap.Copy(Bitmap.Config.Argb8888, true);
-            sharingF.Arguments.PutSerializable(ShareDialogType.OnlyImageShare.ToString(), new Tool.PublicFragmentSerializableMode.SerializableModel<Bitmap>(bitmap2));
+            sharing.Arguments.PutSerializable(ShareDialogType.OnlyImageShare.ToString(), new Tool.PublicFragmentSerializableMode.SerializableModel<Bitmap>(bitmap2));
 
             var transition = AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_CONFIG;
-            ChildFragmentManager.BeginTransaction().SetCustomAnimations(transition.Enter, transition.Exit, transition.Popenter, transition.Popout).Replace(Resource.Id.view_push_card_share_frameLayout, sharingF).AddToBackStack(sharingF.Class.SimpleName).Commit();
+            ChildFragmentManager.BeginTransaction().SetCustomAnimations(transition.Enter, transition.Exit, transition.Popenter, transition.Popout).Replace(Resource.Id.view_push_card_share_frameLayout, sharing).AddToBackStack(sharing.Class.SimpleName).Commit();
         }
 
         private void Sharing_CloseClick(object sender, int e)

@@ -112,8 +112,8 @@ namespace tourism_android.View
             AMapManager.SetCreateInstance(view, Resource.Id.myMap, p1);
             SetMyPosition();
             LinearLayout title = view.FindViewById<LinearLayout>(Resource.Id.ll_title);
-            var viewMS = Android.Views.View.MeasureSpec.MakeMeasureSpec(0, MeasureSpecMode.Unspecified);
-            title.Measure(0, viewMS);
+            var heightSpec = Android.Views.View.MeasureSpec.MakeMeasureSpec(0, MeasureSpecMode.Unspecified);
+            title.Measure(0, heightSpec);
             float rectWidth = QMUIDisplayHelper.GetScreenWidth(Context) * 0.4f;
             // The rectangle holds padding for the bounds fit. The sides are each 20% of the screen
             // width; the top is twice the status bar and the bottom is the title height plus 20dp.
@@ -255,8 +255,8 @@ namespace tourism_android.View
             AMapManager?.AMap?.AddMarker(marker);
             LatLngBounds bounds = builder.Build();
             // The argument order here is left, width, top, height, taken from RectOfMap.
-            CameraUpdate cu = CameraUpdateFactory.NewLatLngBoundsRect(bounds, ViewModel.RectOfMap.Left, ViewModel.RectOfMap.Width, ViewModel.RectOfMap.Top, ViewModel.RectOfMap.Height);
-            AMapManager?.AMap?.AnimateCamera(cu);
+            CameraUpdate cameraUpdate = CameraUpdateFactory.NewLatLngBoundsRect(bounds, ViewModel.RectOfMap.Left, ViewModel.RectOfMap.Width, ViewModel.RectOfMap.Top, ViewModel.RectOfMap.Height);
+            AMapManager?.AMap?.AnimateCamera(cameraUpdate);
         }
     }
 }

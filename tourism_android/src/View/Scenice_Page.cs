@@ -865,13 +865,13 @@ namespace tourism_android.View
 
             // The builder is disposed once Show has been called. The viewer supplies the data, the
             // transformer and the loader.
-            using (var xT = new Com.Github.Iielse.Imageviewer.ImageViewerBuilder(this.Context,
+            using (var viewerBuilder = new Com.Github.Iielse.Imageviewer.ImageViewerBuilder(this.Context,
                 imageViewer, imageViewer, imageViewer, xViewTag.Item.IdIndex))
             {
 
-                xT.SetViewerCallback(imageViewer.MemoryManager);
+                viewerBuilder.SetViewerCallback(imageViewer.MemoryManager);
 
-                xT.Show();
+                viewerBuilder.Show();
 
             }
 

@@ -624,14 +624,14 @@ namespace tourism_android.View
                         ViewPagerHelper.Bind(magicIndicator, viewPager);
                         #endregion
 
-                        var vtmBtms = new List<string>();
+                        var typeNames = new List<string>();
                         result.Data.SceniceDetailsTypeList.ForEach(t =>
                         {
-                            vtmBtms.Add(t.Name);
+                            typeNames.Add(t.Name);
                         });
 
                         //景点类型
-                        ViewModel.SceniceTypeText = string.Join("    |    ", vtmBtms);
+                        ViewModel.SceniceTypeText = string.Join("    |    ", typeNames);
 
                         // Data is assigned only after the pager and indicator are built. The like,
                         // bookmark and distance handlers all return early or depend on this value

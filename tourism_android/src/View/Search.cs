@@ -154,16 +154,16 @@ namespace tourism_android.View
 
             // search_plate is the platform underline behind the input. Making it transparent
             // removes the line, and the null check covers layouts without it.
-            var magImage = searchView.FindViewById(Resource.Id.search_plate);
+            var searchPlate = searchView.FindViewById(Resource.Id.search_plate);
 
 
             searchView.RequestFocus();
 
 
-            if (magImage != null)
+            if (searchPlate != null)
             {
 
-                magImage.SetBackgroundColor(Color.Transparent);
+                searchPlate.SetBackgroundColor(Color.Transparent);
             }
             ImageView magImage1 = searchView.FindViewById<ImageView>(Resource.Id.search_mag_icon);
             magImage1.SetImageResource(Resource.Drawable.sousuo4x);
@@ -414,9 +414,9 @@ namespace tourism_android.View
         public class Hot_Text : BaseAdapter
         {
             public List<TextData> dataModel;
-            public Hot_Text(List<TextData> fdata)
+            public Hot_Text(List<TextData> data)
             {
-                DataModelad = fdata;
+                DataModelad = data;
             }
             public List<TextData> DataModelad
             {

@@ -299,7 +299,7 @@ namespace tourism_android.View
                 T.Remove();
             });
 
-            using LatLngBounds.Builder boud = new LatLngBounds.Builder();
+            using LatLngBounds.Builder boundsBuilder = new LatLngBounds.Builder();
             List<LatLng> latLngs = new List<LatLng>();
 
             ViewModel.TipsSituationInfo.CityList.ForEach(T =>
@@ -312,7 +312,7 @@ namespace tourism_android.View
                               .InvokeTitle(T.Clid)
                               .InvokeSnippet(T.Day.ToString());
 
-                boud.Include(markerOption.Position);
+                boundsBuilder.Include(markerOption.Position);
                 // The polyline runs in CityList order, so that list's order sets the drawn route.
                 latLngs.Add(new LatLng((double)T.Lat, (double)T.Lng));
                 AMapManager.AMap?.AddMarker(markerOption);
@@ -329,7 +329,7 @@ namespace tourism_android.View
             // markers clear of the bottom bar. With an empty CityList the camera is left as it is.
             if (latLngs.Count > 0)
             {
-                AMapManager.AMap?.MoveCamera(CameraUpdateFactory.NewLatLngBoundsRect(boud.Build(), 300, 300, 300, 500));
+                AMapManager.AMap?.MoveCamera(CameraUpdateFactory.NewLatLngBoundsRect(boundsBuilder.Build(), 300, 300, 300, 500));
             }
         }
 

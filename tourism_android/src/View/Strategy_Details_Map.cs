@@ -274,15 +274,15 @@ namespace tourism_android.View
         protected Android.Views.View GetMyBitmap(ViewStates states, string cityname, string index)
         {
             Android.Views.View Root = this.BindingInflate(Resource.Layout.StrategyMap_MarkView, null);
-            using (var riBBtn = Root.FindViewById<Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.StrategyMap_markView_textview))
+            using (var nameButton = Root.FindViewById<Com.Qmuiteam.Qmui.Widget.Roundwidget.QMUIRoundButton>(Resource.Id.StrategyMap_markView_textview))
             {
-                riBBtn.Text = cityname;
+                nameButton.Text = cityname;
                 var imageView = Root.FindViewById<Android.Widget.ImageView>(Resource.Id.StrategyMap_markView_imageView);
                 using (var textView = Root.FindViewById<Com.Qmuiteam.Qmui.Widget.Textview.QMUISpanTouchFixTextView>(Resource.Id.StrategyMap_markView_textview_icon))
                 {
                     textView.Text = index;
                     imageView.SetScaleType(Android.Widget.ImageView.ScaleType.FitCenter);
-                    riBBtn.Visibility = states;
+                    nameButton.Visibility = states;
                     return Root;
                 }
             }
@@ -295,15 +295,15 @@ namespace tourism_android.View
         /// </summary>
         public void PermissionsCall(string id)
         {
-            List<LatLonPoint> li;
+            List<LatLonPoint> cityPoints;
             this.AMapManager.AMap?.Clear(true);
-            using (LatLngBounds.Builder boud = new LatLngBounds.Builder())
+            using (LatLngBounds.Builder boundsBuilder = new LatLngBounds.Builder())
             {
-                li = new List<LatLonPoint>();
+                cityPoints = new List<LatLonPoint>();
                 var marklist = ViewModel.TipsInteriorDetailsInfo.TipsDetailsList.ConvertAll(T =>
                 {
-                    boud.Include(new LatLng((double)T.Lat, (double)T.Lng));
-                    li.Add(new LatLonPoint((double)T.Lat, (double)T.Lng));
+                    boundsBuilder.Include(new LatLng((double)T.Lat, (double)T.Lng));
+                    cityPoints.Add(new LatLonPoint((double)T.Lat, (double)T.Lng));
 
                     MarkerOptions options = new MarkerOptions();
                     // A marker's Title holds the stop's TTid, which OnMarkerClick matches to find
@@ -330,9 +330,9 @@ namespace tourism_android.View
                 // in pixels, with a larger bottom inset of 900 that keeps markers above the card
                 // pager. Every stop is passed to Include before Build, and Build runs only when at
                 // least one stop was included.
-                if (li.Count > 0)
+                if (cityPoints.Count > 0)
                 {
-                    AMapManager.AMap?.MoveCamera(CameraUpdateFactory.NewLatLngBoundsRect(boud.Build(), 300, 300, 300, 900));
+                    AMapManager.AMap?.MoveCamera(CameraUpdateFactory.NewLatLngBoundsRect(boundsBuilder.Build(), 300, 300, 300, 900));
                 }
             }
         }
@@ -372,9 +372,9 @@ namespace tourism_android.View
             }
         }
 
-        private void SetMovaCamera(LatLng newpsto)
+        private void SetMovaCamera(LatLng target)
         {
-            using (CameraUpdate cameraUpdate = CameraUpdateFactory.NewCameraPosition(new CameraPosition(newpsto, 16, 0, 0)))
+            using (CameraUpdate cameraUpdate = CameraUpdateFactory.NewCameraPosition(new CameraPosition(target, 16, 0, 0)))
             {
                 AMapManager.AMap?.MoveCamera(cameraUpdate);
             }
@@ -403,16 +403,16 @@ namespace tourism_android.View
             DrivePath path = list[0];
 
             IList<DriveStep> list1 = path.Steps;
-            List<LatLng> li = new List<LatLng>();
+            List<LatLng> pathPoints = new List<LatLng>();
             foreach (DriveStep element1 in list1)
             {
                 IList<LatLonPoint> list2 = element1.Polyline;
                 foreach (LatLonPoint element2 in list2)
                 {
-                    li.Add(new LatLng(element2.Latitude, element2.Longitude));
+                    pathPoints.Add(new LatLng(element2.Latitude, element2.Longitude));
                 }
             }
-            AMapManager.AMap?.AddPolyline(new PolylineOptions().SetDottedLine(false).AboveMaskLayer(true).Add(li.ToArray()).InvokeWidth(10f).Geodesic(true).InvokeColor(Color.ParseColor("#FF9393")));
+            AMapManager.AMap?.AddPolyline(new PolylineOptions().SetDottedLine(false).AboveMaskLayer(true).Add(pathPoints.ToArray()).InvokeWidth(10f).Geodesic(true).InvokeColor(Color.ParseColor("#FF9393")));
         }
 
         public void OnRideRouteSearched(RideRouteResult p0, int p1)

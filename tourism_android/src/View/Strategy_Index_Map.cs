@@ -206,14 +206,14 @@ namespace tourism_android.View
         {
             // Builds the marker view: the day badge reads "D" plus the day, e.g. day 3 gives "D3";
             // states controls whether the city name is shown.
-            var viewss = this.BindingInflate(Resource.Layout.Item_Strategy_Map_Mark, null);
-            using var toat = viewss.FindViewById<LinearLayout>(Resource.Id.UnTestView);
-            using var qview = viewss.FindViewById<QMUIRoundButton>(Resource.Id.Strategy_Map_Toast);
-            qview.Text = cityname;
-            using var day = viewss.FindViewById<QMUIRoundButton>(Resource.Id.Strategy_Map_Day);
+            var markerView = this.BindingInflate(Resource.Layout.Item_Strategy_Map_Mark, null);
+            using var nameLayout = markerView.FindViewById<LinearLayout>(Resource.Id.UnTestView);
+            using var nameButton = markerView.FindViewById<QMUIRoundButton>(Resource.Id.Strategy_Map_Toast);
+            nameButton.Text = cityname;
+            using var day = markerView.FindViewById<QMUIRoundButton>(Resource.Id.Strategy_Map_Day);
             day.Text = "D" + index.ToString();
-            toat.Visibility = states;
-            return viewss;
+            nameLayout.Visibility = states;
+            return markerView;
         }
 
         /// <summary>
@@ -225,21 +225,21 @@ namespace tourism_android.View
             RemoveMarkers();
 
             //上帝视角
-            using var boud = new LatLngBounds
+            using var boundsBuilder = new LatLngBounds
                 .Builder();
-            var li = new List<Com.Amap.Api.Services.Core.LatLonPoint>();
+            var cityPoints = new List<Com.Amap.Api.Services.Core.LatLonPoint>();
             var latLngs = new List<LatLng>();
 
             // One pass fills the bounds and builds a marker per city; only the city whose Clid
             // matches id shows its name label, the rest show only the day badge.
-            var mms =ViewModel.TipsInteriorDetailsInfo.ConvertAll(T =>
+            var markerOptionsList =ViewModel.TipsInteriorDetailsInfo.ConvertAll(T =>
             {
-                boud.Include(new LatLng((double)T.Lat, (double)T.Lng));
-                li.Add( new Com.Amap.Api.Services.Core.LatLonPoint((double)T.Lat,(double)T.Lng));
-                MarkerOptions sod=new MarkerOptions()!;
+                boundsBuilder.Include(new LatLng((double)T.Lat, (double)T.Lng));
+                cityPoints.Add( new Com.Amap.Api.Services.Core.LatLonPoint((double)T.Lat,(double)T.Lng));
+                MarkerOptions markerOptions=new MarkerOptions()!;
                 if (id == T.Clid)
                 {
-                    sod = new MarkerOptions()!
+                    markerOptions = new MarkerOptions()!
                         .InvokePosition(new LatLng((double)T.Lat, (double)T.Lng))
                         .InvokeIcon(BitmapDescriptorFactory.FromView(GetMyBitmap(ViewStates.Visible,T.Cityname,T.Day)))
                         .InvokeSnippet(T.Cityname)
@@ -247,19 +247,19 @@ namespace tourism_android.View
                 }
                 else
                 {
-                    sod = new MarkerOptions()!
+                    markerOptions = new MarkerOptions()!
                         .InvokePosition(new LatLng((double)T.Lat, (double)T.Lng))
                         .InvokeIcon(BitmapDescriptorFactory.FromView(GetMyBitmap(ViewStates.Gone, T.Cityname, T.Day)))
                         .InvokeSnippet(T.Cityname)
                         .InvokeTitle(T.Clid);
                 }
                 latLngs.Add(new LatLng((double)T.Lat,(double)T.Lng));
-                AMapManager.AMap?.AddMarker(sod);
-                return sod;
+                AMapManager.AMap?.AddMarker(markerOptions);
+                return markerOptions;
             });
             // Padding is 300 px on the left, right and top and 900 px at the bottom, leaving the
             // lower part of the screen clear for the card strip.
-            AMapManager.AMap?.MoveCamera(CameraUpdateFactory.NewLatLngBoundsRect(boud.Build()!, 300, 300, 300,900));
+            AMapManager.AMap?.MoveCamera(CameraUpdateFactory.NewLatLngBoundsRect(boundsBuilder.Build()!, 300, 300, 300,900));
         }
 
         /// <summary>
@@ -279,27 +279,27 @@ namespace tourism_android.View
         public bool OnMarkerClick(Marker p0)
         {
             PermissionsCall(p0.Title,false);
-            using var ew = new LatLng(p0.Options.Position.Latitude, p0.Options.Position.Longitude);
-            SetMovaCamera(ew);
-            var intt = 0;
+            using var latLng = new LatLng(p0.Options.Position.Latitude, p0.Options.Position.Longitude);
+            SetMovaCamera(latLng);
+            var index = 0;
             foreach (var t in ViewModel.TipsInteriorDetailsInfo)
             {
                 if (p0.Title==t.Clid)
                 {
                     // Changing the page here also raises OnPageSelected, which redraws and
                     // recentres on the same city.
-                    detailsPageView.SetCurrentItem(intt, true);
+                    detailsPageView.SetCurrentItem(index, true);
                     return true;
                 }
-                intt++;
+                index++;
             }
             return true;
         }
 
-        private void SetMovaCamera(LatLng newpsto)
+        private void SetMovaCamera(LatLng target)
         {
             // Centres on the point at zoom 10 with no tilt or bearing.
-            using var up = CameraUpdateFactory.NewCameraPosition(new CameraPosition(newpsto, 10, 0, 0));
+            using var up = CameraUpdateFactory.NewCameraPosition(new CameraPosition(target, 10, 0, 0));
             AMapManager.AMap?.MoveCamera(up);
         }
 
@@ -336,8 +336,8 @@ namespace tourism_android.View
             var latLngs=new List<LatLng>();
             foreach (var m in steps)
             {
-                var lls = m.Polyline;
-                foreach (var t in lls)
+                var points = m.Polyline;
+                foreach (var t in points)
                 {
                     latLngs.Add(new LatLng(t.Latitude,t.Longitude));
                 }
@@ -384,10 +384,10 @@ namespace tourism_android.View
         /// </summary>
         public void OnPageSelected(int position)
         {
-            var clo = ViewModel.TipsInteriorDetailsInfo[position];
-            PermissionsCall(clo.Clid,false);
-            using var ew = new LatLng((double)clo.Lat, (double)clo.Lng);
-            SetMovaCamera(ew);
+            var city = ViewModel.TipsInteriorDetailsInfo[position];
+            PermissionsCall(city.Clid,false);
+            using var latLng = new LatLng((double)city.Lat, (double)city.Lng);
+            SetMovaCamera(latLng);
         }
         #endregion
         #region #数据ViewModel

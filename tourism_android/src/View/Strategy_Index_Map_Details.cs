@@ -287,16 +287,16 @@ namespace tourism_android.View
 
         public void PermissionsCall(string id, bool isShow)
         {
-            List<LatLonPoint> li;
-            using var boud = new LatLngBounds.Builder();
-            li = new List<LatLonPoint>();
+            List<LatLonPoint> cityPoints;
+            using var boundsBuilder = new LatLngBounds.Builder();
+            cityPoints = new List<LatLonPoint>();
             AMapManager.AMap?.Clear(true);
             // Every call replaces the markers with one for each stop, and the marker title carries
             // the stop's TTid. OnMarkerClick relies on that title to find the matching pager page.
             var result = ViewModel.TipsInteriorDetailsInfo.ConvertAll(T =>
                {
-                   boud.Include(new LatLng((double)T.Lat, (double)T.Lng));
-                   li.Add(new LatLonPoint((double)T.Lat, (double)T.Lng));
+                   boundsBuilder.Include(new LatLng((double)T.Lat, (double)T.Lng));
+                   cityPoints.Add(new LatLonPoint((double)T.Lat, (double)T.Lng));
                    MarkerOptions markeroption = new MarkerOptions();
                    // Only the stop whose TTid equals id gets its city-name label visible; all
                    // others show just the order number. The first call passes "", so no label is
@@ -323,17 +323,17 @@ namespace tourism_android.View
             // The camera fits every stop into view. The bottom padding of 900 is three times the
             // other sides, which keeps the points above the card pager. With no stops the camera
             // is left as it is.
-            if (li.Count > 0)
+            if (cityPoints.Count > 0)
             {
-                AMapManager.AMap?.MoveCamera(CameraUpdateFactory.NewLatLngBoundsRect(boud.Build(), 300, 300, 300, 900));
+                AMapManager.AMap?.MoveCamera(CameraUpdateFactory.NewLatLngBoundsRect(boundsBuilder.Build(), 300, 300, 300, 900));
             }
         }
         public bool OnMarkerClick(Marker p0)
         {
             // Redraws the markers first so the tapped stop is drawn with its label visible.
             PermissionsCall(p0.Title, false);
-            using var newpsto = new LatLng(p0.Options.Position.Latitude, p0.Options.Position.Longitude);
-            SetMovaCamera(newpsto);
+            using var target = new LatLng(p0.Options.Position.Latitude, p0.Options.Position.Longitude);
+            SetMovaCamera(target);
             var i = 0;
             // The pager position equals the list index because the adapter's ItemsSource is this
             // same list, in the same order.
@@ -351,11 +351,11 @@ namespace tourism_android.View
             // to a marker tap.
             return true;
         }
-        void SetMovaCamera(LatLng newpsto)
+        void SetMovaCamera(LatLng target)
         {
             // Unlike PositionMarkers, this resets tilt and bearing to 0 and jumps without
             // animation.
-            using var center = CameraUpdateFactory.NewCameraPosition(new CameraPosition(newpsto, 16, 0.0F, 0.0F)); // 定义一个CameraUpdate改变地图显示视裁
+            using var center = CameraUpdateFactory.NewCameraPosition(new CameraPosition(target, 16, 0.0F, 0.0F)); // 定义一个CameraUpdate改变地图显示视裁
             AMapManager.AMap?.MoveCamera(center);
         }
 
@@ -412,8 +412,8 @@ namespace tourism_android.View
             var data = ViewModel.TipsInteriorDetailsInfo[position];
 
             PermissionsCall(data.TTid, false);
-            using var newpsto = new LatLng((double)data.Lat, (double)data.Lng);
-            SetMovaCamera(newpsto);
+            using var target = new LatLng((double)data.Lat, (double)data.Lng);
+            SetMovaCamera(target);
         }
     }
 }

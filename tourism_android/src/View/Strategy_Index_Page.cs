@@ -164,10 +164,10 @@ namespace tourism_android.View
             Close_image.Click += Search_close_btn_Click;
             // LayoutParams sizes are in pixels, so this icon is 35 px square whatever the screen
             // density.
-            var jj = Search_image.LayoutParameters;
-            jj.Width = 35;
-            jj .Height = 35;
-            Search_image.LayoutParameters = jj;
+            var layoutParams = Search_image.LayoutParameters;
+            layoutParams.Width = 35;
+            layoutParams .Height = 35;
+            Search_image.LayoutParameters = layoutParams;
 
             ViewModel = new Model()
             {
@@ -591,7 +591,7 @@ namespace tourism_android.View
                 var user_Big_V_Image = e.Holder.ItemView.FindViewById<ImageView>(Resource.Id.user_Big_V_Image);
                 user_Big_V_Image.SetImageIsBigV(e.DataContext.IsBigVType);
                 //轮播图
-                var nagImage = e.Holder.ItemView.FindViewById<Net.Lucode.Hackware.Magicindicator.MagicIndicator>(Resource.Id.tabPageIndicatort);
+                var indicator = e.Holder.ItemView.FindViewById<Net.Lucode.Hackware.Magicindicator.MagicIndicator>(Resource.Id.tabPageIndicatort);
                 var viewPage = e.Holder.ItemView.FindViewById<AndroidX.ViewPager.Widget.ViewPager>(Resource.Id.viewPager);
                 // Rows without a ViewPager get no carousel, and nothing after this runs for them.
                 if (ExtSystem.IsNull(viewPage)) return;
@@ -619,8 +619,8 @@ namespace tourism_android.View
                     CircleCount = ImageDatas.Count,
                     CircleColor = Color.ParseColor("#FFFFFF").ToArgb()
                 };
-                nagImage.Navigator = circleNavigator;
-                Net.Lucode.Hackware.Magicindicator.ViewPagerHelper.Bind(nagImage, viewPage);
+                indicator.Navigator = circleNavigator;
+                Net.Lucode.Hackware.Magicindicator.ViewPagerHelper.Bind(indicator, viewPage);
             }
         }
         #endregion

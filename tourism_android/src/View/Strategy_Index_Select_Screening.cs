@@ -338,8 +338,8 @@ namespace tourism_android.View
             else
             {
                 var buttons = this.GetGlobalData().GlobalInfo?.TravelThemeId;
-                var butObj = buttons.Where(T => T == item.Item.TipsSpendingId).FirstOrDefault();
-                if (!butObj.IsNullOrEmpty())
+                var themeId = buttons.Where(T => T == item.Item.TipsSpendingId).FirstOrDefault();
+                if (!themeId.IsNullOrEmpty())
                 {
                     SetBorderColor(sender as Android.Widget.Button, "#F7F9FA");
                     // When the theme being deselected is the only stored id and no "" entry is
@@ -347,8 +347,8 @@ namespace tourism_android.View
                     // recorded, the call returns without changing anything.
                     if (buttons.Count == 1)
                     {
-                        var butObj1object = buttons.Where(T => T == "").FirstOrDefault();
-                        if (butObj1object.IsNull())
+                        var allThemeId = buttons.Where(T => T == "").FirstOrDefault();
+                        if (allThemeId.IsNull())
                         {
                             ClearBothThemeButton(selectModel.ThemeButtonView.Where(T => T.Id == "")?.FirstOrDefault()?.Button, "");
                             return;
@@ -357,7 +357,7 @@ namespace tourism_android.View
 
                     // This removes the id from the same list object that is held globally, then
                     // assigns it back.
-                    buttons.Remove(butObj);
+                    buttons.Remove(themeId);
                     this.GetGlobalData().GlobalInfo.TravelThemeId = buttons;
                     selectModel.ThemeButtonView.Remove(selectModel.ThemeButtonView.Where(T => T.Id == item.Item.TipsSpendingId).FirstOrDefault());
                 }

@@ -134,11 +134,11 @@ namespace tourism_android.View
         /// </summary>
         protected override Android.Views.View OnCreateView(ViewGroup p0, Bundle p1)
         {
-            var viewfind = this.BindingInflate(Resource.Layout.Strategy_Tourism_Scenice_Details_Fragment, null);
+            var view = this.BindingInflate(Resource.Layout.Strategy_Tourism_Scenice_Details_Fragment, null);
             //地图初始化
-            this.AMapManager.SetCreateInstance(viewfind, Resource.Id.map, p1);
+            this.AMapManager.SetCreateInstance(view, Resource.Id.map, p1);
 
-            recyclerView = viewfind.FindViewById<RecyclerView>(Resource.Id.RecyclerView);
+            recyclerView = view.FindViewById<RecyclerView>(Resource.Id.RecyclerView);
             recyclerView.HasFixedSize = true;
             // Nested scrolling is off so the list scrolls with its parent instead of on its own.
             recyclerView.NestedScrollingEnabled = false;
@@ -167,7 +167,7 @@ namespace tourism_android.View
             //返回
             ViewModel.BackClick = new MvxCommand(BackClick);
             GetLoadingData();
-            return viewfind; 
+            return view; 
         }
 
         private void BackClick()

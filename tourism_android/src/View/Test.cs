@@ -41,7 +41,7 @@ namespace tourism_android.View
 
         private Com.Qmuiteam.Qmui.Widget.QMUITabSegment tabbar;
         private ViewPager viewPager;
-        MvxViewModelRequest testfa;
+        MvxViewModelRequest request;
         protected override Android.Views.View OnCreateView(ViewGroup p0, Bundle savedInstanceState)
         {
             // Binding inflate with no parent, so the view model bindings apply to the returned
@@ -105,15 +105,15 @@ namespace tourism_android.View
             MvxFragmentPagerAdapter mvxFragment = viewPager.Adapter as MvxFragmentPagerAdapter;
             if (mvxFragment != null)
             {
-                // The page's view model gets the spot id as "sceniceId". testfa only keeps the
+                // The page's view model gets the spot id as "sceniceId". request only keeps the
                 // last request built.
-                testfa = new MvxViewModelRequest<Scenice_Picture.Model> { ParameterValues = new Dictionary<string, string> { { "sceniceId", item.SceniceId } } };
+                request = new MvxViewModelRequest<Scenice_Picture.Model> { ParameterValues = new Dictionary<string, string> { { "sceniceId", item.SceniceId } } };
                 // Pages are added only when Fragments is a List. The adapter is still notified
                 // either way.
                 List<MvxViewPagerFragmentInfo> fragments = mvxFragment.Fragments as List<MvxViewPagerFragmentInfo>;
                 if (fragments != null)
                 {
-                    fragments.Add(new MvxViewPagerFragmentInfo(item.SceniceName, item.SceniceId, typeof(Scenice_Picture), testfa));
+                    fragments.Add(new MvxViewPagerFragmentInfo(item.SceniceName, item.SceniceId, typeof(Scenice_Picture), request));
                 }
                 viewPager.Adapter.NotifyDataSetChanged();
             }

@@ -89,8 +89,8 @@ namespace tourism_android.View
             });
             // The timeline rows use a different item layout from the inner rows built in the bind
             // handler below.
-            int mxvid = Resource.Layout.layout_user_clock_for_time_details_item;
-            recyclerView.SetAdapter(new MvxRecyclerAdapter<ClockForTimInfo>(BindingContext.ConvertToAndroid()) { ItemTemplateId = mxvid });
+            int itemLayoutId = Resource.Layout.layout_user_clock_for_time_details_item;
+            recyclerView.SetAdapter(new MvxRecyclerAdapter<ClockForTimInfo>(BindingContext.ConvertToAndroid()) { ItemTemplateId = itemLayoutId });
 
             recyclerView.GetAdapter().ConvertAdapter<MvxRecyclerAdapter<ClockForTimInfo>>().MvxViewHolderBound += User_ClockFootPrint_MvxViewHolderBound;
             return view;
@@ -163,11 +163,11 @@ namespace tourism_android.View
                     SmoothScrollbarEnabled = true,
                     AutoMeasureEnabled = true
                 });
-                int mxvid = Resource.Layout.layout_user_clock_details_item;
+                int itemLayoutId = Resource.Layout.layout_user_clock_details_item;
                 outrecyclerView.SetAdapter(new MvxRecyclerAdapter<ClockDetailsInfo>(
                     BindingContext.ConvertToAndroid())
                 {
-                    ItemTemplateId = mxvid,
+                    ItemTemplateId = itemLayoutId,
                     ItemsSource = obj.DataContext.ClockDetailsList
                 });
                 outrecyclerView.GetAdapter().ConvertAdapter<MvxRecyclerAdapter<ClockDetailsInfo>>().MvxViewHolderBound += User_ClockFootPrint_MvxViewHolderBound1;

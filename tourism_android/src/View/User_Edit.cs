@@ -69,8 +69,8 @@ namespace tourism_android.View
             RadioButton button = group.FindViewById<RadioButton>(checkedId);
             // The radio button Tag holds the gender code; a tag that does not parse falls back to
             // 0.
-            var ddd = button.Tag;
-            ViewModel.Data.UserGender = ConvertEx.ToInt32(((object)ddd).ToString(), 0);
+            var genderTag = button.Tag;
+            ViewModel.Data.UserGender = ConvertEx.ToInt32(((object)genderTag).ToString(), 0);
             ViewModel.RaiseAllPropertiesChanged();
         }
         /// <summary>
@@ -185,11 +185,11 @@ namespace tourism_android.View
         /// Set once an activity result arrives, so returning from the camera, album or cropper does
         /// not reload the profile and overwrite the new photo or unsaved edits.
         /// </summary>
-        bool strtus = false;
+        bool hadActivityResult = false;
         public override void OnStart()
         {
             base.OnStart();
-            if (!strtus)
+            if (!hadActivityResult)
             {
                 GetData();
             }
@@ -242,7 +242,7 @@ namespace tourism_android.View
         /// </summary>
         public override void OnActivityResult(int requestCode, int resultCode, Intent data)
         {
-            strtus = true;
+            hadActivityResult = true;
 
             base.OnActivityResult(requestCode, resultCode, data);
             //选择成功
@@ -267,8 +267,8 @@ namespace tourism_android.View
                 {
                     // The rotation read from the cropped file's metadata is applied before upload
                     // so the image shows upright.
-                    var rr = AndroidEx.GetBitmapDegree(ViewModel.file);
-                    UploadFile(ViewModel.file, rr);
+                    var degree = AndroidEx.GetBitmapDegree(ViewModel.file);
+                    UploadFile(ViewModel.file, degree);
                 }
             }
         }

@@ -282,19 +282,19 @@ namespace tourism_android.View
         {
             if (e.ImageViewerViewType == ImageViewerViewType.PhotoView2)
             {
-                var vie = e.View as ImageView;
+                var imageView = e.View as ImageView;
                 if (!e.Item.LocalPath.IsNullOrEmpty())
                 {
                     // The full-size preview is decoded again from the file, capped at 1920,
                     // instead of reusing the half-size thumbnail bitmap.
                     using (var bit = await AndroidEx.ScaleImage(e.Item.LocalPath, 1920))
                     {
-                        vie?.SetImageBitmap(bit);
+                        imageView?.SetImageBitmap(bit);
                     }
                 }
                 else
                 {
-                    vie.LoadImage(e.Item.ImageForFile);
+                    imageView.LoadImage(e.Item.ImageForFile);
                 }
             }
         }

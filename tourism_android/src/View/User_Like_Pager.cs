@@ -408,12 +408,12 @@ namespace tourism_android.View
 
                 return;
             }
-            // Con is the displayed height at full screen width; for example, a 1000x2000 image on
+            // scaledHeight is the displayed height at full screen width; for example, a 1000x2000 image on
             // a 1080 px screen gives 2160.
-            var Con = (float)QMUIDisplayHelper.GetScreenWidth(this.Context) / (float)e.DataContext.HeadImage.Width * e.DataContext.HeadImage.Height;
+            var scaledHeight = (float)QMUIDisplayHelper.GetScreenWidth(this.Context) / (float)e.DataContext.HeadImage.Width * e.DataContext.HeadImage.Height;
             // Images that come out taller than the screen width minus 30 are clamped to a square
             // of screen width minus 30 dp and center-cropped.
-            if (Con > (QMUIDisplayHelper.GetScreenWidth(this.Context) - 30))
+            if (scaledHeight > (QMUIDisplayHelper.GetScreenWidth(this.Context) - 30))
             {
                 using var paramLayout =  ivBg.LayoutParameters;
                 paramLayout.Width = (QMUIDisplayHelper.GetScreenWidth(this.Context) - QMUIDisplayHelper.Dp2px(this.Context, 30));

@@ -129,7 +129,7 @@ namespace tourism_android.View
                     // lists.
                     this.ShowErrToast("删除成功");
                     mNormalPopup?.Dismiss();
-                    Reavh();
+                    RemoveDeletedMessage();
                 });
             }, (Exception error) =>
             {
@@ -287,7 +287,7 @@ namespace tourism_android.View
         /// Removes the message held in EggsDataInfo from the local lists after a successful delete,
         /// without refetching.
         /// </summary>
-        private void Reavh()
+        private void RemoveDeletedMessage()
         {
             int itemIndex = -1;
             // Finds the group that holds the selected message by reference. itemIndex keeps the
