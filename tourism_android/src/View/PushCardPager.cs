@@ -336,14 +336,14 @@ namespace tourism_android.View
             if (e.DataContext.PointImage.RemoteFilePath.IsNullOrEmpty())
                 return;
 
-            ImageView imageView1 = e.Holder.ItemView.FindViewById<ImageView>(Resource_View.Push_Card_Adapter_ImageView);
+            ImageView pointImageView = e.Holder.ItemView.FindViewById<ImageView>(Resource_View.Push_Card_Adapter_ImageView);
             //为空判断一下
-            if(imageView1.IsNull())
+            if(pointImageView.IsNull())
                 return;
             //ImageView Size
-            this.recyclerView.SetImageViewSize(imageView1, e.DataContext.PointImage, 2, 10);
+            this.recyclerView.SetImageViewSize(pointImageView, e.DataContext.PointImage, 2, 10);
 
-            imageView1.LoadImage(e.DataContext.PointImage.RemoteFilePath);
+            pointImageView.LoadImage(e.DataContext.PointImage.RemoteFilePath);
         }
 
         private void UserView_Click(object sender, EventArgs e)

@@ -398,12 +398,12 @@ namespace tourism_android.View
                         {
                             continue;
                         }
-                        using (var descriptor3 = BitmapDescriptorFactory.FromView(GetMapView(item.IsUnlock)))
+                        using (var markerIcon = BitmapDescriptorFactory.FromView(GetMapView(item.IsUnlock)))
                         {
                             // The item's Tid is stored as the marker title. OnMarkerClick and
                             // DetailsChangeMarker find the item again by comparing Title with Tid,
                             // so Tids need to be unique.
-                            AMapManager.AMap?.AddMarker(new MarkerOptions().InvokePosition(new LatLng((double)item.Lat, (double)item.Lng)).InvokeTitle(item.Tid).InvokeSnippet("").InfoWindowEnable(false).InvokeIcon(descriptor3));
+                            AMapManager.AMap?.AddMarker(new MarkerOptions().InvokePosition(new LatLng((double)item.Lat, (double)item.Lng)).InvokeTitle(item.Tid).InvokeSnippet("").InfoWindowEnable(false).InvokeIcon(markerIcon));
                         }
                     }
 

@@ -299,9 +299,9 @@ namespace tourism_android.View
                         // unchanged. Uploads apply the rotation separately in UploadFile.
                         using (var b = e.DataContext.Bitmap.Copy(Android.Graphics.Bitmap.Config.Rgb565, true))
                         {
-                            using (var b1 = Android.Graphics.Bitmap.CreateBitmap(b, 0, 0, b.Width, b.Height, matrix, true))
+                            using (var rotated = Android.Graphics.Bitmap.CreateBitmap(b, 0, 0, b.Width, b.Height, matrix, true))
                             {
-                                imageView.SetImageBitmap(b1);
+                                imageView.SetImageBitmap(rotated);
                                 imageView.Click += Image_Click;
                                 imageView.CreateViewTag(e.DataContext);
                             }

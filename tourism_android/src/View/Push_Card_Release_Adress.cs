@@ -111,12 +111,12 @@ namespace tourism_android.View
             var value1 = ViewModel.ScopeofData;
             foreach (TypeConstant value in value1)
                 item.Add(value.Value);
-            var value2 = new QMUIDialog.CheckableDialogBuilder(Context);
-            value2.AddItems(item.ToArray(), this);
+            var dialogBuilder = new QMUIDialog.CheckableDialogBuilder(Context);
+            dialogBuilder.AddItems(item.ToArray(), this);
 
             // The dialog is kept in a field so that OnClick can dismiss it and Free can dispose
             // it.
-            Dialog = value2.Create(Resource.Style.DialogTheme1);
+            Dialog = dialogBuilder.Create(Resource.Style.DialogTheme1);
             Dialog.Show();
 
         }

@@ -132,8 +132,8 @@ namespace tourism_android.View
             ToolEx.CreateRequestParam<Sharing>(sharing, new MvxViewModelRequest<Sharing.SharingModel>() { ParameterValues = new Dictionary<string, string>() { { "ImageUrl", "" } } });
             // The sheet gets a mutable ARGB_8888 copy, so disposing or replacing the field bitmap
             // does not affect what it is sharing.
-            var bitmap2 = bitmap.Copy(Bitmap.Config.Argb8888, true);
-            sharing.Arguments.PutSerializable(ShareDialogType.OnlyImageShare.ToString(), new Tool.PublicFragmentSerializableMode.SerializableModel<Bitmap>(bitmap2));
+            var bitmapCopy = bitmap.Copy(Bitmap.Config.Argb8888, true);
+            sharing.Arguments.PutSerializable(ShareDialogType.OnlyImageShare.ToString(), new Tool.PublicFragmentSerializableMode.SerializableModel<Bitmap>(bitmapCopy));
 
             var transition = AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_CONFIG;
             ChildFragmentManager.BeginTransaction().SetCustomAnimations(transition.Enter, transition.Exit, transition.Popenter, transition.Popout).Replace(Resource.Id.view_push_card_share_frameLayout, sharing).AddToBackStack(sharing.Class.SimpleName).Commit();

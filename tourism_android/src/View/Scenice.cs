@@ -317,9 +317,9 @@ namespace tourism_android.View
                 // The bold regular face is replaced straight after by the medium face, so the
                 // medium face is the one the title shows.
                 colorTransitionPagerTitleView.SetTypeface(typeface, TypefaceStyle.Bold);
-                using (var typeface1 = ResourcesCompat.GetFont(this.Context, Resource.Font.fontmedium))
+                using (var mediumTypeface = ResourcesCompat.GetFont(this.Context, Resource.Font.fontmedium))
                 {
-                    colorTransitionPagerTitleView.SetTypeface(typeface1, TypefaceStyle.Normal);
+                    colorTransitionPagerTitleView.SetTypeface(mediumTypeface, TypefaceStyle.Normal);
 
                     colorTransitionPagerTitleView.Text = item.TypeName;
                     colorTransitionPagerTitleView.Click -= ColorTransitionPagerTitleView_Click;

@@ -165,8 +165,8 @@ namespace tourism_android.View
 
                 searchPlate.SetBackgroundColor(Color.Transparent);
             }
-            ImageView magImage1 = searchView.FindViewById<ImageView>(Resource.Id.search_mag_icon);
-            magImage1.SetImageResource(Resource.Drawable.sousuo4x);
+            ImageView searchIcon = searchView.FindViewById<ImageView>(Resource.Id.search_mag_icon);
+            searchIcon.SetImageResource(Resource.Drawable.sousuo4x);
             //搜索框展开时输入框的点击事件
             searchView.SetOnSearchClickListener(this);
 
@@ -185,11 +185,11 @@ namespace tourism_android.View
                 search.SetTextSize(Android.Util.ComplexUnitType.Sp, 12);
             }
 
-            var imageView1 = searchView.FindViewById<ImageView>(Resource.Id.search_close_btn);
+            var closeButton = searchView.FindViewById<ImageView>(Resource.Id.search_close_btn);
 
             // Makes the clear button 12 dp square, converted to pixels for this screen's density.
-            imageView1.LayoutParameters.Width = QMUIDisplayHelper.Dp2px(Context, 12);
-            imageView1.LayoutParameters.Height = QMUIDisplayHelper.Dp2px(Context, 12);
+            closeButton.LayoutParameters.Width = QMUIDisplayHelper.Dp2px(Context, 12);
+            closeButton.LayoutParameters.Height = QMUIDisplayHelper.Dp2px(Context, 12);
 
             //搜索结果的加载
             //搜索要加载的组控件

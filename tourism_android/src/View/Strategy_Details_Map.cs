@@ -402,14 +402,14 @@ namespace tourism_android.View
             }
             DrivePath path = list[0];
 
-            IList<DriveStep> list1 = path.Steps;
+            IList<DriveStep> steps = path.Steps;
             List<LatLng> pathPoints = new List<LatLng>();
-            foreach (DriveStep element1 in list1)
+            foreach (DriveStep step in steps)
             {
-                IList<LatLonPoint> list2 = element1.Polyline;
-                foreach (LatLonPoint element2 in list2)
+                IList<LatLonPoint> stepPoints = step.Polyline;
+                foreach (LatLonPoint point in stepPoints)
                 {
-                    pathPoints.Add(new LatLng(element2.Latitude, element2.Longitude));
+                    pathPoints.Add(new LatLng(point.Latitude, point.Longitude));
                 }
             }
             AMapManager.AMap?.AddPolyline(new PolylineOptions().SetDottedLine(false).AboveMaskLayer(true).Add(pathPoints.ToArray()).InvokeWidth(10f).Geodesic(true).InvokeColor(Color.ParseColor("#FF9393")));

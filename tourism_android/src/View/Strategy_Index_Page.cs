@@ -442,9 +442,9 @@ namespace tourism_android.View
             frag.CloseClick += ShowSelect_CloseClick;
             // The dimmed background marks the panel as open. Closing resets it to none.
             buttomFrame.SetBackgroundResource(Resource.Color.TransparentBlack30);
-            var transition2 = MultiplePlatform.AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_DOWN;
+            var slideDown = MultiplePlatform.AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_DOWN;
             ChildFragmentManager.BeginTransaction()
-                .SetCustomAnimations(transition2.Enter, transition2.Exit, transition2.Popenter, transition2.Popout)
+                .SetCustomAnimations(slideDown.Enter, slideDown.Exit, slideDown.Popenter, slideDown.Popout)
                 .Replace(Resource.Id.buttomFrame, frag)
                 .AddToBackStack(frag.Class.SimpleName).Commit();
         }
@@ -515,9 +515,9 @@ namespace tourism_android.View
 
             buttomFrame.SetBackgroundResource(Resource.Color.TransparentBlack30);
             
-            var transition2 = AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_DOWN;
+            var slideDown = AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_DOWN;
             ChildFragmentManager.BeginTransaction()
-                .SetCustomAnimations(transition2.Enter, transition2.Exit, transition2.Popenter, transition2.Popout)
+                .SetCustomAnimations(slideDown.Enter, slideDown.Exit, slideDown.Popenter, slideDown.Popout)
                 .Replace(Resource.Id.buttomFrame, frag)
                 .AddToBackStack(frag.Class.SimpleName).Commit();
         }

@@ -300,9 +300,9 @@ namespace tourism_android.View
             // theme button and leaves "all" as the sole selection.
             if (item.Item.TipsSpendingId.IsNullOrEmpty())
             {
-                foreach (var item1 in selectModel.ThemeButtonView)
+                foreach (var themeButton in selectModel.ThemeButtonView)
                 {
-                    SetBorderColor(item1.Button, "#F7F9FA");
+                    SetBorderColor(themeButton.Button, "#F7F9FA");
                 }
 
                 ClearBothThemeButton(sender as Android.Widget.Button, item.Item.TipsSpendingId);
@@ -311,13 +311,13 @@ namespace tourism_android.View
             {
                 // Choosing a specific theme drops the "all" entry (id "") from both the highlight
                 // and the stored ids before the tapped theme is handled.
-                var button1 = selectModel.ThemeButtonView.Where(T => T.Id == "").FirstOrDefault();
+                var allButton = selectModel.ThemeButtonView.Where(T => T.Id == "").FirstOrDefault();
                 var arrayData = this.GetGlobalData().GlobalInfo.TravelThemeId;
 
-                if (!button1.IsNull())
+                if (!allButton.IsNull())
                 {
-                    SetBorderColor(button1.Button, "#F7F9FA");
-                    arrayData.Remove(button1.Id);
+                    SetBorderColor(allButton.Button, "#F7F9FA");
+                    arrayData.Remove(allButton.Id);
                 }
                 this.GetGlobalData().GlobalInfo.TravelThemeId = arrayData;
             }

@@ -354,10 +354,10 @@ namespace tourism_android.View
             GradientDrawable gradientDrawable = (GradientDrawable)roundButton.Background;
             gradientDrawable.SetStroke(2, AColor.ParseColor(strokecolor));
             //设置颜色主题
-            using var roundButton1 = view.FindViewById<QMUIRoundButton>(Resource.Id.statues);
-            roundButton1.Text = text;
-            roundButton1.SetTextColor(AColor.ParseColor(color));
-            roundButton1.SetBackgroundColor(AColor.ParseColor(strokecolor));
+            using var statusButton = view.FindViewById<QMUIRoundButton>(Resource.Id.statues);
+            statusButton.Text = text;
+            statusButton.SetTextColor(AColor.ParseColor(color));
+            statusButton.SetBackgroundColor(AColor.ParseColor(strokecolor));
             //设置图标
             var image = view.FindViewById<ImageView>(Resource.Id.scenic_state_icon);
             image.SetImageResource(resid);
