@@ -227,8 +227,7 @@ namespace tourism_android.View
 			{
 				return null;
 			}
-			var adImage = view.ItemView.FindViewById<ImageView>(Resource.Id.image);
-			return adImage;
+			return view.ItemView.FindViewById<ImageView>(Resource.Id.image);
 		}
 
 		async void ImageViewer_OnLoad(object sender, ImageViewerLoadEventArgs<UploadImageBitmap> e)

@@ -108,8 +108,7 @@ namespace tourism_android.View
         private void SelectScopeof()
         {
             var item = new List<string>();
-            var value1 = ViewModel.ScopeofData;
-            foreach (TypeConstant value in value1)
+            foreach (TypeConstant value in ViewModel.ScopeofData)
                 item.Add(value.Value);
             var dialogBuilder = new QMUIDialog.CheckableDialogBuilder(Context);
             dialogBuilder.AddItems(item.ToArray(), this);
@@ -297,8 +296,7 @@ namespace tourism_android.View
             // Zoom 18 with no tilt and no bearing.
             using var cameraPosition = new CameraPosition(latLng, 18, 0, 0);
             using var cameraUpdate = CameraUpdateFactory.NewCameraPosition(cameraPosition);
-            AMap aMap = AMapManager.AMap;
-            aMap?.AnimateCamera(cameraUpdate);
+            AMapManager.AMap?.AnimateCamera(cameraUpdate);
         }
 
         /// <summary>

@@ -203,8 +203,7 @@ namespace tourism_android.View
             if (!ViewModel.IsFirst)
             {
 
-                var p = new PointF((float)e.Latitude, (float)e.Longitude);
-                ViewModel.LocationPoint = p;
+                ViewModel.LocationPoint = new PointF((float)e.Latitude, (float)e.Longitude);
                 MoveMap();
                 ViewModel.IsFirst = true;
             }

@@ -260,7 +260,7 @@ namespace tourism_android.View
 
             public MvxCommand PermissionsChange
             {
-                get => (MvxCommand)_PermissionsChange;
+                get => _PermissionsChange;
                 set => SetProperty(ref _PermissionsChange, value);
             }
 

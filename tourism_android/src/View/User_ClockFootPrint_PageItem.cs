@@ -188,7 +188,7 @@ namespace tourism_android.View
             view.Click += Image_Click;
             // The tag carries the bound ImageDetails so the shared click handler can find the
             // photo's Id.
-            view.CreateViewTag((ImageDetails)obj.DataContext);
+            view.CreateViewTag(obj.DataContext);
         }
 
         /// <summary>

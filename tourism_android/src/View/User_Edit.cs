@@ -69,8 +69,7 @@ namespace tourism_android.View
             RadioButton button = group.FindViewById<RadioButton>(checkedId);
             // The radio button Tag holds the gender code; a tag that does not parse falls back to
             // 0.
-            var genderTag = button.Tag;
-            ViewModel.Data.UserGender = ConvertEx.ToInt32(((object)genderTag).ToString(), 0);
+            ViewModel.Data.UserGender = ConvertEx.ToInt32(button.Tag.ToString(), 0);
             ViewModel.RaiseAllPropertiesChanged();
         }
         /// <summary>

@@ -302,8 +302,7 @@ namespace tourism_android.View
         }
         private void Tips_Click(object sender, EventArgs e)
         {
-            MyStrategy_Index myStrategy_Index = new MyStrategy_Index();
-            StartFragment(myStrategy_Index);
+            StartFragment(new MyStrategy_Index());
         }
 
         /// <summary>

@@ -279,8 +279,7 @@ namespace tourism_android.View
 
         private void PassportClick()
         {
-            BindingPhone bindingPhone = new BindingPhone();
-            this.StartFragment(bindingPhone);
+            this.StartFragment(new BindingPhone());
         }
 
         public override void OnStart()
