@@ -323,8 +323,8 @@ namespace tourism_android.View
 		public override void OnActivityResult(int requestCode, int resultCode, Intent data)
 		{
 			base.OnActivityResult(requestCode, resultCode, data);
-			// -1 is the Android RESULT_OK value; cancelled picks are ignored.
-			if (resultCode == -1)
+			// Cancelled picks are ignored.
+			if (resultCode == (int)Result.Ok)
 			{
 				var filePath = "";
 				switch (requestCode)

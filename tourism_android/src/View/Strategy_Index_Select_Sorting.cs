@@ -71,7 +71,7 @@ namespace tourism_android.View
             recyclerView.SetItemAnimator(new DefaultItemAnimator());
             // Three columns, vertical orientation (1), so the four options fill one row of three
             // and one of one.
-            recyclerView.SetLayoutManager(new StaggeredGridLayoutManager(3, 1));
+            recyclerView.SetLayoutManager(new StaggeredGridLayoutManager(3, StaggeredGridLayoutManager.Vertical));
             recyclerView.SetAdapter(new MvxRecyclerAdapter<Data>(BindingContext.ConvertToAndroid())
             {
                 ItemTemplateId = Resource.Layout.Strategy_Select_Sorting_item

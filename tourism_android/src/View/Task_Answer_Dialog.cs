@@ -50,7 +50,7 @@ namespace tourism_android.View
         public override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            SetStyle(2, Resource.Style.QMUI_BottomSheet);
+            SetStyle(StyleNoFrame, Resource.Style.QMUI_BottomSheet);
         }
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {

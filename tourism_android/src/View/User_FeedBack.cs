@@ -473,8 +473,8 @@ namespace tourism_android.View
         public override void OnActivityResult(int requestCode, int resultCode, Android.Content.Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
-            // -1 is Activity.RESULT_OK; cancelled or failed picks are ignored.
-            if (resultCode == -1)
+            // Cancelled or failed picks are ignored.
+            if (resultCode == (int)Android.App.Result.Ok)
             {
                 string imagepath = "";
                 //重拍

@@ -138,7 +138,7 @@ namespace tourism_android.View
             }
 
             // Two columns, orientation 1 (vertical), giving a staggered waterfall of pictures.
-            var gridLayoutManager = new StaggeredGridLayoutManager(2, 1);
+            var gridLayoutManager = new StaggeredGridLayoutManager(2, StaggeredGridLayoutManager.Vertical);
             showGatherKeepsake.SetLayoutManager(gridLayoutManager);
             var show_image = new MvxRecyclerAdapterForWaterfalls<ImageDetails>(BindingContext.ConvertToAndroid())
             {
