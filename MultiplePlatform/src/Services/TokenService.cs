@@ -283,9 +283,9 @@ namespace MultiplePlatform.Services
         {
             // Disposing the returned handle cancels the delivery task only if it has not started
             // yet.
-            var diss =new CancellationDisposable();
-            Task.Run(action, diss.Token);
-            return diss;
+            var cancellation =new CancellationDisposable();
+            Task.Run(action, cancellation.Token);
+            return cancellation;
         }
 
         /// <summary>

@@ -71,15 +71,15 @@ namespace tourism_android.Controls
                     mPosition = pointToPosition(x, y);
                     if (mPosition != INVALID_POSITION )
                     {
-                        ViewGroup tmp = mFlingView;
+                        ViewGroup previousFlingView = mFlingView;
                         // Converts an adapter position to a child index, assuming a
                         // LinearLayoutManager. Example: position 7 with first visible 5 gives
                         // child 2.
                         mFlingView = (ViewGroup)GetChildAt(mPosition - ((LinearLayoutManager)GetLayoutManager()).FindFirstVisibleItemPosition());
                         // Closes the row that was open before, when a different row is touched.
-                        if (tmp != null && tmp != mFlingView && tmp.ScaleX != 0)
+                        if (previousFlingView != null && previousFlingView != mFlingView && previousFlingView.ScaleX != 0)
                         {
-                                tmp.ScrollTo(0, 0);
+                                previousFlingView.ScrollTo(0, 0);
                         }
 
                         // A row can slide only when it has exactly two children, the second being

@@ -64,35 +64,35 @@ namespace tourism_android.Tool
         void StepsForSharedPreferences_SensorChanged(int count)
         {
             Data.ThisCount = count;//（记步活动/进入游览器进入的时间为0，到现在是多少步）
-            TheyCount theyCount = GetContent();//获取步数信息
-            var theyContent = "";
+            TheyCount stored = GetContent();//获取步数信息
+            var newContent = "";
 
-            if (!theyCount.IsNull())
+            if (!stored.IsNull())
             {
                 // Only a stored date equal to today keeps the old baselines.
-                if (theyCount.DateTime == DateTime.Now.ToString("yyyy-MM-dd"))//相同一天
+                if (stored.DateTime == DateTime.Now.ToString("yyyy-MM-dd"))//相同一天
                 {
                     // In scenic mode the file gets the current count as its new third field. Data
                     // still uses the old baseline for this instance.
                     if (ThisScenic)
                     {
-                        Data.SubsequentCount = theyCount.SubsequentCount;
-                        theyContent = $"{DateTime.Now.ToString("yyyy-MM-dd")}|{theyCount.InitialCount}|{count}";//保存开始进入游览器的开始计数
+                        Data.SubsequentCount = stored.SubsequentCount;
+                        newContent = $"{DateTime.Now.ToString("yyyy-MM-dd")}|{stored.InitialCount}|{count}";//保存开始进入游览器的开始计数
                     }
                     else
                     {
-                        Data.SubsequentCount = theyCount.SubsequentCount;
+                        Data.SubsequentCount = stored.SubsequentCount;
                         // Outside scenic mode the stored line is written back unchanged.
-                        theyContent = $"{DateTime.Now.ToString("yyyy-MM-dd")}|{theyCount.InitialCount}|{theyCount.SubsequentCount}";//记步活动保存之前的数据
+                        newContent = $"{DateTime.Now.ToString("yyyy-MM-dd")}|{stored.InitialCount}|{stored.SubsequentCount}";//记步活动保存之前的数据
                     }
-                    Data.InitialCount = theyCount.InitialCount;
+                    Data.InitialCount = stored.InitialCount;
                     Data.DateTime = DateTime.Now.ToString("yyyy-MM-dd");
                 }
                 else//不同一天
                 {
                     // A new day makes the current count both baselines, so both differences start
                     // at 0.
-                    theyContent = $"{DateTime.Now.ToString("yyyy-MM-dd")}|{count}|{count}";
+                    newContent = $"{DateTime.Now.ToString("yyyy-MM-dd")}|{count}|{count}";
                     Data.InitialCount = count;
                     Data.DateTime = DateTime.Now.ToString("yyyy-MM-dd");
                     Data.SubsequentCount = count;
@@ -101,7 +101,7 @@ namespace tourism_android.Tool
             else
             {
                 // A missing or unreadable file is treated like a new day.
-                theyContent = $"{DateTime.Now.ToString("yyyy-MM-dd")}|{count}|{count}";//进入游客的保存，记步活动
+                newContent = $"{DateTime.Now.ToString("yyyy-MM-dd")}|{count}|{count}";//进入游客的保存，记步活动
                 Data.InitialCount = count;
                 Data.DateTime = DateTime.Now.ToString("yyyy-MM-dd"); ;
                 Data.SubsequentCount = count;
@@ -112,7 +112,7 @@ namespace tourism_android.Tool
 			{
 				Java.IO.FileOutputStream outputStream = new Java.IO.FileOutputStream(file);
 				// Write errors are swallowed, so Data keeps its values even if nothing was saved.
-				byte[] bytes = System.Text.Encoding.Default.GetBytes(theyContent);
+				byte[] bytes = System.Text.Encoding.Default.GetBytes(newContent);
 				outputStream.Write(bytes);
 				outputStream.Flush();
 				outputStream.Close();

@@ -37,13 +37,13 @@ namespace tourism_android.Tool
             {
                 // This app-specific folder needs no storage permission to use.
                 using (var file = context.GetExternalFilesDir(""))//返回绝对路径
-                using (Java.IO.File file1 = new(file.AbsoluteFile, FileName))
+                using (Java.IO.File mapDir = new(file.AbsoluteFile, FileName))
                 {
-                    if (!file1.Exists())
+                    if (!mapDir.Exists())
                     {
-                        file1.Mkdir();
+                        mapDir.Mkdir();
                     }
-                    using (Java.IO.File mapFile = new(file1.AbsoluteFile, name))
+                    using (Java.IO.File mapFile = new(mapDir.AbsoluteFile, name))
                     {
                         // An existing file is reused without checking its contents, so a changed
                         // asset is not copied again.

@@ -37,9 +37,9 @@ namespace tourism_android.Controls.Zoom
                 return null;
             }
 
-            if (view is IZoomViewWithRoot ff)
+            if (view is IZoomViewWithRoot root)
             {
-                return ff;
+                return root;
             }
             return FindRoot(view.Parent);
         }
