@@ -34,8 +34,8 @@ namespace MultiplePlatform.Entity
             get
             {
                 // 早60 秒过期  gettime+ 过期时间 比 现在时间 小 返回true
-                var nowTime = CreateTime.AddSeconds(ExpiresIn - 60);
-                if (DateTime.Now > nowTime)
+                var cutoff = CreateTime.AddSeconds(ExpiresIn - 60);
+                if (DateTime.Now > cutoff)
                 {
                     return true;
                 }

@@ -15,7 +15,7 @@ namespace tourism_android.Mvvm
 {
     public abstract class DialogFragmentBase<TViewModel> : MvxDialogFragment<TViewModel> , IQMUIDialog ,IMemoryDispose where TViewModel : class, IMvxViewModel
     {
-        private QMUITipDialog builder;
+        private QMUITipDialog tipDialog;
         public abstract void Free();
 
         #region Life
@@ -59,20 +59,20 @@ namespace tourism_android.Mvvm
             // is built.
             HideDialog();
 
-            builder = new QMUITipDialog.Builder(Context)
+            tipDialog = new QMUITipDialog.Builder(Context)
                 .SetIconType(icontype)
                 .SetTipWord(msg)
                 .Create();
-            builder.Show();
+            tipDialog.Show();
         }
 
         public void HideDialog()
         {
-            builder.DisposeEx(T =>
+            tipDialog.DisposeEx(T =>
             {
                 T.Dismiss();
             });
-            builder = null;
+            tipDialog = null;
         }
         #endregion
 

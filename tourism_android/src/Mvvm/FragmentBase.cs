@@ -19,7 +19,7 @@ namespace tourism_android.Mvvm
     /// </summary>
     public abstract class FragmentBase<TViewModel> : MvxQMUIFragment<TViewModel>, IMemoryDispose, IQMUIFragment, IQMUIDialog where TViewModel : class, IMvxViewModel
     {
-        private QMUITipDialog builder;
+        private QMUITipDialog tipDialog;
 
         /// <summary>
         /// 避免经常刷新首页子界面
@@ -55,10 +55,10 @@ namespace tourism_android.Mvvm
                 return;
             var transitionConfig = AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_CONFIG;
 
-            var fragmentChangeHandler = ChildFragmentManager.BeginTransaction();
+            var transaction = ChildFragmentManager.BeginTransaction();
             // Replace plus AddToBackStack lets PopBackStackForChild bring back the previous child.
             // Entries are named by Java class simple name, so children of one class share a name.
-            fragmentChangeHandler.SetCustomAnimations(transitionConfig.Enter, transitionConfig.Exit, transitionConfig.Popenter, transitionConfig.Popout).Replace(containerViewId, fragment)
+            transaction.SetCustomAnimations(transitionConfig.Enter, transitionConfig.Exit, transitionConfig.Popenter, transitionConfig.Popout).Replace(containerViewId, fragment)
                 .AddToBackStack(fragment.Class.SimpleName).Commit();
         }
 
@@ -78,8 +78,8 @@ namespace tourism_android.Mvvm
                 return;
             var transitionConfig = AppBase.GetService<TransitionConfigManager>().WELLETEC_MAP_SLIDE_TRANSITION_DOWN;
 
-            var fragmentChangeHandler = ChildFragmentManager.BeginTransaction();
-            fragmentChangeHandler.SetCustomAnimations(transitionConfig.Enter, transitionConfig.Exit, transitionConfig.Popenter, transitionConfig.Popout).Replace(containerViewId, fragment)
+            var transaction = ChildFragmentManager.BeginTransaction();
+            transaction.SetCustomAnimations(transitionConfig.Enter, transitionConfig.Exit, transitionConfig.Popenter, transitionConfig.Popout).Replace(containerViewId, fragment)
                 .AddToBackStack(fragment.Class.SimpleName).Commit();
         }
 
@@ -150,11 +150,11 @@ namespace tourism_android.Mvvm
             HideDialog();
             if (View.IsNull())
                 return;
-            builder = new QMUITipDialog.Builder(Context)
+            tipDialog = new QMUITipDialog.Builder(Context)
                 .SetIconType(icontype)
                 .SetTipWord(msg)
                 .Create();
-            builder.Show();
+            tipDialog.Show();
         }
 
         public void ShowErrToast(string msg)
@@ -166,11 +166,11 @@ namespace tourism_android.Mvvm
 
         public void HideDialog()
         {
-            builder.DisposeEx(T =>
+            tipDialog.DisposeEx(T =>
             {
                 T.Dismiss();
             });
-            builder = null;
+            tipDialog = null;
         }
         #endregion
 

@@ -941,13 +941,13 @@ namespace tourism_android.Tool
             // InSampleSize = 2 has already halved each dimension, so a 4000px-wide file arrives
             // here at 2000px. That halved width is what gets compared with maxWidth. When the
             // ratio is 1 or more, the decoded bitmap is returned without any EXIF rotation.
-            var not = maxWidth / bitmap.Width;
-            if (not >= 1)
+            var scale = maxWidth / bitmap.Width;
+            if (scale >= 1)
                 return bitmap;
             using var matrix = new Matrix();
             // The matrix in this branch scales by the ratio and rotates, using the file's EXIF
             // angle. The source bitmap is released once the copy exists.
-            matrix.PostScale(not, not);
+            matrix.PostScale(scale, scale);
             matrix.PostRotate(GetBitmapDegree(filePath));
             var bitmapEnd = Bitmap.CreateBitmap(bitmap, 0, 0, bitmap.Width, bitmap.Height, matrix, true);
             bitmap.DisposeEx();
@@ -974,15 +974,15 @@ namespace tourism_android.Tool
             }
             // The ratio is the scale applied to both axes. For example, maxWidth 1080 on a 2160px
             // bitmap gives 0.5, so a 2160×1440 bitmap becomes 1080×720.
-            var not = maxWidth / bitmap.Width;
-            if (not >= 1)
+            var scale = maxWidth / bitmap.Width;
+            if (scale >= 1)
             {
                 await bitmap.CompressAsync(Bitmap.CompressFormat.Jpeg, 100, memory);
                 memory.Position = 0;
                 return memory;
             }
             using var matrix = new Matrix();
-            matrix.PostScale(not, not);
+            matrix.PostScale(scale, scale);
             using var bitmapEnd = Bitmap.CreateBitmap(bitmap, 0, 0, bitmap.Width, bitmap.Height, matrix, true);
             await bitmapEnd.CompressAsync(Bitmap.CompressFormat.Jpeg, 100, memory);
             memory.Position = 0;
