@@ -223,8 +223,7 @@ namespace MultiplePlatform.Services
                     db.CreateTable<MyTokenResponseInfo>();
 
                     // 查找CreateTime 最后一条数据条数据
-                    var info = db.FindWithQuery<MyTokenResponseInfo>("SELECT * FROM MyTokenResponseInfo ORDER BY CreateTime DESC limit 0,1");
-                    return info;
+                    return db.FindWithQuery<MyTokenResponseInfo>("SELECT * FROM MyTokenResponseInfo ORDER BY CreateTime DESC limit 0,1");
                 });
             }
             // Without a stored or in-memory token the user must log in again; this raises the

@@ -21,8 +21,7 @@ namespace tourism_android.Logs
         {
            return loggers.GetOrAdd(categoryName, (name) =>
             {
-                var logger = new Logger(this, name);
-                return logger;
+                return new Logger(this, name);
             });
         }
 

@@ -81,8 +81,7 @@ namespace tourism_android.Mvvm
             // Raised before the base inflates, so subscribers get the parameters but not the
             // resulting view.
             CreateViewCalled.Raise(this, new MvxCreateViewParameters(inflater, container, savedInstanceState));
-            var inflatedView = base.OnCreateView(inflater, container, savedInstanceState);
-            return inflatedView;
+            return base.OnCreateView(inflater, container, savedInstanceState);
         }
 
         public override void OnStart()

@@ -28,8 +28,7 @@ namespace tourism_android.Services
             // view model instance.
             using var viewModelProvider = new ViewModelProvider(fragment.Activity,
                 ViewModelProvider.AndroidViewModelFactory.GetInstance(Application));
-            var o = viewModelProvider.Get(Java.Lang.Class.FromType(typeof(ImageViewerActionViewModel)));
-            return o as ImageViewerActionViewModel;
+            return viewModelProvider.Get(Java.Lang.Class.FromType(typeof(ImageViewerActionViewModel))) as ImageViewerActionViewModel;
         }
     }
 }

@@ -87,8 +87,7 @@ namespace tourism_android.Tool
             if (adapter.IsNull())
                 return default(T);
             // Returns null when the adapter is not a T.
-            var buildAdapter = adapter as T;
-            return buildAdapter;
+            return adapter as T;
         }
 
         /// <summary>
@@ -153,8 +152,7 @@ namespace tourism_android.Tool
         /// <returns></returns>
         public static MvvmCross.Platforms.Android.Binding.BindingContext.IMvxAndroidBindingContext ConvertToAndroid(this MvvmCross.Binding.BindingContext.IMvxBindingContext context)
         {
-            var info = context as MvvmCross.Platforms.Android.Binding.BindingContext.IMvxAndroidBindingContext;
-            return info;
+            return context as MvvmCross.Platforms.Android.Binding.BindingContext.IMvxAndroidBindingContext;
         }
 
         /// <summary>
@@ -168,8 +166,7 @@ namespace tourism_android.Tool
                 return "";
             // Every src=" gets the host prepended, so rich text passed in is expected to use
             // host-relative image paths.
-            var newContent = content.Replace("src=\"", "src=\"https://api.travel.example");
-            return newContent;
+            return content.Replace("src=\"", "src=\"https://api.travel.example");
         }
 
         /// <summary>
@@ -1576,8 +1573,7 @@ namespace tourism_android.Tool
             try
             {
                 // Text that is not a number, or that overflows int, yields 0.
-                var re = int.Parse(v);
-                return re;
+                return int.Parse(v);
             }
             catch
             {

@@ -150,8 +150,7 @@ namespace tourism_android.Tool
                 // into the exception.
                 if (response_.StatusCode != System.Net.HttpStatusCode.OK)
                 {
-                    var responseData_ = await response_.Content.ReadAsStringAsync();
-                    var responseText_ = responseData_;
+                    var responseText_ = await response_.Content.ReadAsStringAsync();
 
                     throw new ApiException("异常", (int)response_.StatusCode, responseText_, headers_, null);
                 }

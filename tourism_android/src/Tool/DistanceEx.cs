@@ -20,8 +20,7 @@ namespace tourism_android.Tool
             var b = radLng1 - radLng2;
 
             // Inputs are in degrees; identical points give 0.
-            var result = 2 * Math.Asin(Math.Sqrt(Math.Pow(Math.Sin(a / 2), 2) + Math.Cos(radLat1) * Math.Cos(radLat2) * Math.Pow(Math.Sin(b / 2), 2))) * EARTH_radIUS;
-            return result;
+            return 2 * Math.Asin(Math.Sqrt(Math.Pow(Math.Sin(a / 2), 2) + Math.Cos(radLat1) * Math.Cos(radLat2) * Math.Pow(Math.Sin(b / 2), 2))) * EARTH_radIUS;
         }
         private static double Rad(double d)
         {
