@@ -32,7 +32,7 @@ namespace tourism_android.Controls
             int dashWidth = typedArray.GetDimensionPixelSize(0, 5);
             int dashGap = typedArray.GetDimensionPixelSize(1, 5);
             int dashThickness = typedArray.GetDimensionPixelSize(2, 3);
-            int lineColor = (int)typedArray.GetColor(3, (int)Color.White);
+            int lineColor = typedArray.GetColor(3, (int)Color.White);
             orientation = typedArray.GetInt(4, 1);
 
             mPaint = new Paint

@@ -1132,7 +1132,7 @@ namespace tourism_android.Tool
                         .WithAspectRatio(aspectX, aspectY)
                         .WithMaxResultSize(1000, 1000)
                         .WithOptions(options)
-                        .Start((Context)context, fragment, 1006);
+                        .Start(context, fragment, 1006);
                         // The path is returned right away, while the cropped image is written
                         // later, when the crop screen returns under request code 1006. Until then
                         // the file exists but is empty.
