@@ -24,7 +24,7 @@ namespace tourism_android.Tool
                 path = uri.Path;
                 return path;
             }
-            else if ("content".Equals(uri.Scheme) && (int)Android.OS.Build.VERSION.SdkInt >= 19)
+            else if ("content".Equals(uri.Scheme) && Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.Kitkat)
             {
                 // 如果是document类型的 uri, 则通过document id来进行处理
                 if (DocumentsContract.IsDocumentUri(context, uri))
