@@ -25,8 +25,8 @@ namespace tourism_android.Mvvm
     public static class ViewTagEx
     {
         /// <summary>
-        /// A null view is returned unchanged. An existing IViewTag is reused by overwriting Item,
-        /// so a recycled view allocates its tag only once.
+        /// A null view is returned unchanged. An existing tag of the same item type is reused by
+        /// overwriting Item, so a recycled view allocates its tag only once.
         /// </summary>
         public static V CreateViewTag<T,V>(this V view, T item) where V : View
         {
@@ -34,8 +34,9 @@ namespace tourism_android.Mvvm
                 return view;
 
             var tag = view.GetTag(Resource.Id.viewtag);
-            // Matches any IViewTag whatever its item type, so one view keeps a single tag slot.
-            if (tag is IViewTag viewTags)
+            // Reused only when made for the same item type; a tag of another type is replaced, so
+            // GetViewTag<T> finds the new item.
+            if (tag is IViewTag<T> viewTags)
                 viewTags.Item = item;
             else 
                 view.SetTag(Resource.Id.viewtag, new ViewTag<T>(item));
