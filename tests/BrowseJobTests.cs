@@ -51,6 +51,8 @@ namespace Tourism.Tests
             Assert.Empty(phone.Store.SentSms);
 
             phone.Do("type edit_phone 13812345678");
+            var tips = Xamarin.Essentials.Platform.CurrentActivity.Window.DecorView.FindViewById<ImageView>(tourism_android.Resource.Id.tips);
+            Assert.Equal(tourism_android.Resource.Drawable.successTwo, tips.Drawable.ResourceId);
             phone.Do($"type {Near(phone.Screen, "#edit_phone", 2)} {phone.Store.PictureCodes.Values.Single()}");
             phone.Do("tap againText");
             var sms = Assert.Single(phone.Store.SentSms);

@@ -376,12 +376,12 @@ namespace tourism_android.View
             if (ViewModel.IsPhoneNum)
             {
                 //手机号正确
-                tipsImage?.SetImageResource(Resource.Drawable.errorTwo);
+                tipsImage?.SetImageResource(Resource.Drawable.successTwo);
             }
             else
             {
                 //手机号不正确
-                tipsImage?.SetImageResource(Resource.Drawable.successTwo);
+                tipsImage?.SetImageResource(Resource.Drawable.errorTwo);
             }
             ViewModel.RefreshOfOnlyRead();
         }
