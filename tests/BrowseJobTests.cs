@@ -107,6 +107,17 @@ namespace Tourism.Tests
             phone.Do("tap \"甲秀楼\"");
             Assert.Contains("fragments: Scenice_Page_Detailscs", phone.Screen);
             Assert.Contains("\"南明河上的楼阁\"", phone.Screen);
+
+            // Another city chosen on 景区 reloads the home: its banners take the old ones' place.
+            phone.Do("back");
+            phone.Do("tap \"景区\"");
+            phone.Do("tap \"贵阳市\"");
+            phone.Do("tap \"广东省\"");
+            phone.Do("tap \"广州市\"");
+            phone.Do("tap \"确定\"");
+            phone.Do("tap \"发现\"");
+            var banners = Xamarin.Essentials.Platform.CurrentActivity.Window.DecorView.FindViewById<AndroidX.ViewPager.Widget.ViewPager>(tourism_android.Resource.Id.ultraView);
+            Assert.Equal(Math.Min(banners.Adapter.Count, 2), banners.ChildCount);
         }
 
         [Fact]

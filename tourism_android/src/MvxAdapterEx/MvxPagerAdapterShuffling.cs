@@ -152,6 +152,11 @@ namespace tourism_android.MvxAdapterEx
             {
                 return;
             }
+            // A page kept from Destroy comes back to the container it left.
+            if (view.Parent.IsNull())
+            {
+                p0.AddView(view);
+            }
             IMvxListItemView mvxListItemView = view.Tag as IMvxListItemView;
             if (mvxListItemView != null)
             {
@@ -182,7 +187,7 @@ namespace tourism_android.MvxAdapterEx
         /// <param name="p2"></param>
         protected override void Destroy(ViewGroup p0, int p1, Java.Lang.Object p2)
         {
-
+            p0.RemoveView(p2 as View);
         }
         /// <summary>
         /// 当绑定时触发的方法
