@@ -52,7 +52,7 @@ namespace tourism_android
             transConfig = new Dictionary<string, TransitionConfig>
             {
                 { "SLIDE_TRANSITION_CONFIG", new TransitionConfig(Resource.Animation.push_right_in,Resource.Animation.push_left_out,Resource.Animation.push_left_in,Resource.Animation.push_right_out) },
-                { "SCALE_TRANSITION_CONFIG",new TransitionConfig(2130772026,2130772038,2130772038,2130772027)},
+                { "SCALE_TRANSITION_CONFIG",new TransitionConfig(Resource.Animation.scale_enter,Resource.Animation.scale_still,Resource.Animation.scale_still,Resource.Animation.scale_exit)},
                 {"WELLETEC_MAP_SLIDE_TRANSITION_CONFIG",new TransitionConfig(Resource.Animation.welletec_map_slide_activity_in,Resource.Animation.welletec_map_slide_activity_out,Resource.Animation.welletec_map_slide_activity_up_in,Resource.Animation.welletec_map_slide_activity_out_down)},
                 {"WELLETEC_MAP_SLIDE_TRANSITION_DOWN",new TransitionConfig(Resource.Animation.welletec_map_slide_activity_up_in,Resource.Animation.welletec_map_slide_activity_out_down,Resource.Animation.welletec_map_slide_activity_in,Resource.Animation.welletec_map_slide_activity_out)}
             };

@@ -287,7 +287,7 @@ namespace tourism_android.Controls
         public void OnPageSelected(int position, RecyclerView.ViewHolder viewHolder)
         {
             ClearLastVideoView();
-            lastVideoView = viewHolder.ItemView?.FindViewById<ExoVideoView>(2131297581);
+            lastVideoView = viewHolder.ItemView?.FindViewById<ExoVideoView>(Resource.Id.video_view);
         }
 
         public void OnRelease(RecyclerView.ViewHolder viewHolder, View view)

@@ -26,8 +26,7 @@ namespace tourism_android.Model
     public static class ClockIcon
     {
         /// <summary>
-        /// Returns TrafficModel items rather than ClockIconInfo; Image holds a compiled drawable
-        /// resource id, so it changes whenever resources are regenerated.
+        /// Returns TrafficModel items rather than ClockIconInfo; Image holds a drawable resource id.
         /// </summary>
         public static List<TrafficModel> GetList()
         {
@@ -37,19 +36,19 @@ namespace tourism_android.Model
                 {
                     // Ids run 0 to 2 in list order, so here an item's Id equals its index.
                     Id=0,
-                    Image=2131165542,
+                    Image=Resource.Drawable.clock_very_happy,
                     Name="很开心"
                 },
                 new TrafficModel()
                 {
                     Id=1,
-                    Image=2131165541,
+                    Image=Resource.Drawable.clock_happy,
                     Name="开心"
                 },
                 new TrafficModel()
                 {
                     Id=2,
-                    Image=2131165540,
+                    Image=Resource.Drawable.clock_general,
                     Name="一般"
                 },
             };

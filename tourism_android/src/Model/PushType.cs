@@ -13,7 +13,7 @@ namespace tourism_android.Model
     {
         /// <summary>
         /// Builds a new list on each call, so callers may modify it freely; Image values are
-        /// compiled drawable resource ids tied to the current build.
+        /// drawable resource ids.
         /// </summary>
         public static List<PushTypeModel> GetList()
         {
@@ -24,19 +24,19 @@ namespace tourism_android.Model
                     // Id equals list index here (0 to 2); code that selects a filter by position
                     // relies on this order.
                     Id=0,
-                    Image=2131165579,
+                    Image=Resource.Drawable.push_type_newest,
                     Name="最新"
                 },
                 new PushTypeModel()
                 {
                     Id=1,
-                    Image=2131165576,
+                    Image=Resource.Drawable.push_type_hot,
                     Name="热门"
                 },
                 new PushTypeModel()
                 {
                     Id=2,
-                    Image=2131165578,
+                    Image=Resource.Drawable.push_type_nearby,
                     Name="附近"
                 },
             };

@@ -34,33 +34,33 @@ namespace tourism_android.Model
                 new TrafficModel()
                 {
                     // Ids are not in list order (4, 2, 1, 3, 0); for example index 0 has Id 4.
-                    // Image values are compiled drawable resource ids.
+                    // Image values are drawable resource ids.
                     Id=4,
-                    Image=2131165772,
+                    Image=Resource.Drawable.traffic_bus,
                     Name="大巴"
                 },
                 new TrafficModel()
                 {
                     Id=2,
-                    Image=2131165775,
+                    Image=Resource.Drawable.traffic_rail,
                     Name="高铁"
                 },
                 new TrafficModel()
                 {
                     Id=1,
-                    Image=2131165774,
+                    Image=Resource.Drawable.traffic_plane,
                     Name="飞机"
                 },
                 new TrafficModel()
                 {
                     Id=3,
-                    Image=2131165776,
+                    Image=Resource.Drawable.traffic_ship,
                     Name="轮船"
                 },
                 new TrafficModel()
                 {
                     Id=0,
-                    Image=2131165778,
+                    Image=Resource.Drawable.traffic_car,
                     Name="汽车"
                 },
 

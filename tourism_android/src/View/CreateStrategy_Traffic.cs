@@ -186,7 +186,7 @@ namespace tourism_android.View
                     trafficImage.SetImageResource(model[obj.DataContext.Typeid].YesImage);
                     trafficText.SetTextColor(Color.ParseColor("#4D7DF9"));
                 }
-                using (var layoutTraffic = obj.Holder.ItemView.FindViewById<QMUIRoundLinearLayout>(2131296585))
+                using (var layoutTraffic = obj.Holder.ItemView.FindViewById<QMUIRoundLinearLayout>(Resource.Id.layoutTraffic))
                 {
                     layoutTraffic.CreateViewTag(obj.DataContext);
                     layoutTraffic.Click -= InfoLayout_Click;
@@ -207,7 +207,7 @@ namespace tourism_android.View
             {
                 if (Item.Typeid != i)
                 {
-                    using (var layoutTraffic = trafficRecycler.GetChildAt(i).FindViewById<QMUIRoundLinearLayout>(2131296585))
+                    using (var layoutTraffic = trafficRecycler.GetChildAt(i).FindViewById<QMUIRoundLinearLayout>(Resource.Id.layoutTraffic))
                     {
                         var trafficImage = layoutTraffic.FindViewById<ImageView>(Resource.Id.trafficImage);
                         trafficImage.SetImageResource(model[i].NoImage);
@@ -218,7 +218,7 @@ namespace tourism_android.View
                     }
                     continue;
                 }
-                using (var layoutTraffic = trafficRecycler.GetChildAt(i).FindViewById<QMUIRoundLinearLayout>(2131296585))
+                using (var layoutTraffic = trafficRecycler.GetChildAt(i).FindViewById<QMUIRoundLinearLayout>(Resource.Id.layoutTraffic))
                 {
                     var trafficImage = layoutTraffic.FindViewById<ImageView>(Resource.Id.trafficImage);
                     trafficImage.SetImageResource(model[i].YesImage);
@@ -252,9 +252,9 @@ namespace tourism_android.View
                 {
                     new DiffModel(){Name="飞机",Typeid=0,YesImage=Resource.Mipmap.ic_plane_s,NoImage=Resource.Mipmap.ic_plane_n},
                     new DiffModel(){Name="高铁",Typeid=1,YesImage=Resource.Mipmap.ic_train_s,NoImage=Resource.Mipmap.ic_train_n},
-                    new DiffModel(){Name="自驾",Typeid=2,YesImage=2131165348,NoImage=Resource.Mipmap.icon_rentcar_n},
-                    new DiffModel(){Name="大巴",Typeid=3,YesImage=2131165319,NoImage=Resource.Mipmap.icon_bus_n},
-                    new DiffModel(){Name="租车",Typeid=4,YesImage=2131165348,NoImage=Resource.Mipmap.icon_rentcar_n},
+                    new DiffModel(){Name="自驾",Typeid=2,YesImage=Resource.Drawable.icon_rentcar_s,NoImage=Resource.Mipmap.icon_rentcar_n},
+                    new DiffModel(){Name="大巴",Typeid=3,YesImage=Resource.Drawable.icon_bus_s,NoImage=Resource.Mipmap.icon_bus_n},
+                    new DiffModel(){Name="租车",Typeid=4,YesImage=Resource.Drawable.icon_rentcar_s,NoImage=Resource.Mipmap.icon_rentcar_n},
                     new DiffModel(){Name="轮船",Typeid=5,YesImage=Resource.Mipmap.ic_ship_s,NoImage=Resource.Mipmap.ic_ship_n},
                 };
         }

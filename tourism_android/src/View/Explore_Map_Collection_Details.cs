@@ -100,8 +100,7 @@ namespace tourism_android.View
         public override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            // The style is given as a raw resource id, not a named resource.
-            SetStyle(DialogFragment.StyleNormal, 2131820837);
+            SetStyle(DialogFragment.StyleNormal, Resource.Style.Explore_Map_Collection_Details_Dialog);
         }
 
         public override Android.Views.View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)

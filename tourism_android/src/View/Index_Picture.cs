@@ -130,10 +130,10 @@ namespace tourism_android.View
             this.CallCityService<Index_Picture>().Notify += Index_Picture_Notify;
             // These numeric ids must match the ids in the Index_Picture layout; FindViewById
             // returns null if they do not, and the next line then throws.
-            back = view.FindViewById<ImageView>(2131296764);
+            back = view.FindViewById<ImageView>(Resource.Id.index_picture_back);
             back.Click += backClick;
-            tabbar = view.FindViewById<QMUITabSegment>(2131296765);
-            viewPager = view.FindViewById<ViewPager>(2131296766);
+            tabbar = view.FindViewById<QMUITabSegment>(Resource.Id.index_picture_tabbar);
+            viewPager = view.FindViewById<ViewPager>(Resource.Id.index_picture_viewpager);
             tabbar.SetHasIndicator(true);
             tabbar.SetDefaultSelectedColor(Resource.Color.them);
             tabbar.Mode = QMUITabSegment.ModeScrollable;

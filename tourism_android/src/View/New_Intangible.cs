@@ -103,7 +103,7 @@ namespace tourism_android.View
             customPagerTitleView.TextSize = 16f;
             // The bold style set here is replaced by the typeface set two lines below.
             customPagerTitleView.SetTypeface(null,TypefaceStyle.Bold);
-            using Typeface typeface = ResourcesCompat.GetFont(Context,2131230722);
+            using Typeface typeface = ResourcesCompat.GetFont(Context,Resource.Font.fontregular);
             customPagerTitleView.SetTypeface(typeface,TypefaceStyle.Normal);
             customPagerTitleView.Text = item.Name;
             // Remove-then-add keeps one handler per title view.

@@ -633,7 +633,7 @@ namespace tourism_android.View
 			}
 			this.Dialog = new CheckableDialogBuilder(this.Context)
 				.AddItems(names.ToArray(), this)
-				.Create(2131820871);
+				.Create(Resource.Style.Checkable_Dialog);
 			this.Dialog.Show();
 		}
 

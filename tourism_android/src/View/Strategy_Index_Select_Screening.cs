@@ -65,11 +65,11 @@ namespace tourism_android.View
 
         protected override Android.Views.View OnCreateView(Android.Views.ViewGroup p0, Android.OS.Bundle savedInstanceState)
         {
-            var v = this.BindingInflate(2131493134, null);
-            fragrment = v.FindViewById<Android.Widget.RelativeLayout>(2131297136);
+            var v = this.BindingInflate(Resource.Layout.Strategy_Select_Screening_Fragment, null);
+            fragrment = v.FindViewById<Android.Widget.RelativeLayout>(Resource.Id.relative_strategy_screening);
             fragrment.Click += Close_Click;
 
-            var mRes = 2131493136;
+            var mRes = Resource.Layout.Strategy_Select_Screening_Item;
             // The arguments bundle is read under this class's simple name as the key.
             var serializable = Arguments.GetSerializable(Class.SimpleName);
             // The serialized wrapper (Strategy_Index_Page's SerializableModel) is read as its base, which
@@ -83,7 +83,7 @@ namespace tourism_android.View
             {
                 return v;
             }
-            themeRecyclerView = v.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(2131297135);
+            themeRecyclerView = v.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(Resource.Id.strategy_screening_theme);
             themeRecyclerView.SetItemAnimator(new AndroidX.RecyclerView.Widget.DefaultItemAnimator());
             themeRecyclerView.NestedScrollingEnabled = true;
             // Each grid uses three columns. Only the theme grid auto-measures and scrolls nested.
@@ -92,13 +92,13 @@ namespace tourism_android.View
             themeRecyclerView.GetAdapter().ConvertAdapter<MvxRecyclerAdapter<Tourism.STD.Models.Phone.Tips.TipsThemeInfo>>().MvxViewHolderBound += SortingTheme_OnAdapterBind;
 
 
-            budgetRecyclerView = v.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(2131297133);
+            budgetRecyclerView = v.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(Resource.Id.strategy_screening_budget);
             budgetRecyclerView.SetItemAnimator(new AndroidX.RecyclerView.Widget.DefaultItemAnimator());
             budgetRecyclerView.SetLayoutManager(new AndroidX.RecyclerView.Widget.GridLayoutManager(Context, 3));
             budgetRecyclerView.SetAdapter(new MvxRecyclerAdapter<Tourism.STD.Models.Phone.Tips.TipsSpendingInfo>(BindingContext.ConvertToAndroid()) { ItemTemplateId = mRes, ItemsSource = inputTipsDetailsModel.TipsSpendingList });
             budgetRecyclerView.GetAdapter().ConvertAdapter<MvxRecyclerAdapter<Tourism.STD.Models.Phone.Tips.TipsSpendingInfo>>().MvxViewHolderBound += SortingBudget_OnAdapterBind;
 
-            dayRecyclerView = v.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(2131297134);
+            dayRecyclerView = v.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(Resource.Id.strategy_screening_day);
             dayRecyclerView.SetItemAnimator(new AndroidX.RecyclerView.Widget.DefaultItemAnimator());
             dayRecyclerView.SetLayoutManager(new AndroidX.RecyclerView.Widget.GridLayoutManager(Context, 3));
             dayRecyclerView.SetAdapter(new MvxRecyclerAdapter<Tourism.STD.Models.Phone.Tips.TipsDayInfo>(BindingContext.ConvertToAndroid()) { ItemTemplateId = mRes, ItemsSource = inputTipsDetailsModel.TipsDayList });
@@ -149,7 +149,7 @@ namespace tourism_android.View
         /// </summary>
         private void SortingBudget_OnAdapterBind(MvxViewHolderBoundEventArgs<Tourism.STD.Models.Phone.Tips.TipsSpendingInfo> e)
         {
-            var bt = e.Holder.ItemView.FindViewById<Android.Widget.Button>(2131297140);
+            var bt = e.Holder.ItemView.FindViewById<Android.Widget.Button>(Resource.Id.btn_Strategy_Screening);
 
             bt.Text = e.DataContext.TipsDayTitle;
             // Width 230 is given in pixels. SetWidth takes pixels, so the width does not scale
@@ -215,7 +215,7 @@ namespace tourism_android.View
         /// </summary>
         private void SortingTheme_OnAdapterBind(MvxViewHolderBoundEventArgs<Tourism.STD.Models.Phone.Tips.TipsThemeInfo> e)
         {
-            var bt = e.Holder.ItemView.FindViewById<Android.Widget.Button>(2131297140);
+            var bt = e.Holder.ItemView.FindViewById<Android.Widget.Button>(Resource.Id.btn_Strategy_Screening);
 
             bt.Text = e.DataContext.TipsSpendingTitle;
             bt.SetWidth(230);
@@ -396,7 +396,7 @@ namespace tourism_android.View
         /// </summary>
         private void SortingDay_OnAdapterBind(MvxViewHolderBoundEventArgs<Tourism.STD.Models.Phone.Tips.TipsDayInfo> e)
         {
-            var bt = e.Holder.ItemView.FindViewById<Android.Widget.Button>(2131297140);
+            var bt = e.Holder.ItemView.FindViewById<Android.Widget.Button>(Resource.Id.btn_Strategy_Screening);
 
             bt.Text = e.DataContext.TipsThemeTitle;
             bt.SetWidth(230);
