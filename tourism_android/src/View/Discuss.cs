@@ -268,6 +268,8 @@ namespace tourism_android.View
            {
                var client = Token.CreateClient<ClientForPhoneApiPublic>();
                var result = await client.GetCreateCommentAsync(ViewModel.InputModel);
+               // The comment went with this request; later pages only read the list.
+               ViewModel.InputModel.IsBool = false;
 
                // The callback runs off the UI thread, so adapter and view changes are posted to
                // the list. The null checks cover a panel freed before the response arrives.
