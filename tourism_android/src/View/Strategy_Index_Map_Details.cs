@@ -293,7 +293,7 @@ namespace tourism_android.View
             AMapManager.AMap?.Clear(true);
             // Every call replaces the markers with one for each stop, and the marker title carries
             // the stop's TTid. OnMarkerClick relies on that title to find the matching pager page.
-            var result = ViewModel.TipsInteriorDetailsInfo.ConvertAll(T =>
+            var result = ViewModel.TipsInteriorDetailsInfo?.ConvertAll(T =>
                {
                    boundsBuilder.Include(new LatLng((double)T.Lat, (double)T.Lng));
                    cityPoints.Add(new LatLonPoint((double)T.Lat, (double)T.Lng));
