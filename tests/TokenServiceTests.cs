@@ -82,6 +82,24 @@ namespace Tourism.Tests
         }
 
         [Fact]
+        public void ATokenTheDatabaseCannotHoldStillServesThisRun()
+        {
+            using var app = _web.StartApp();
+            var refused = AppBase.GetService<SqliteService>().CreateConnection(db =>
+            {
+                db.CreateTable<MyTokenResponseInfo>();
+                return db.Execute("CREATE TRIGGER refuse BEFORE INSERT ON MyTokenResponseInfo BEGIN SELECT RAISE(ABORT, 'disk full'); END");
+            });
+            RunUntil(() => refused.IsCompleted);
+
+            var (signedIn, error) = SignIn("code-1");
+
+            Assert.Null(error);
+            Assert.Null(Stored("union-1"));
+            Assert.Equal(signedIn.AccessToken, AskToken().token.AccessToken);
+        }
+
+        [Fact]
         public async Task ExpiredTokenIsRefreshedForWaitingCaller()
         {
             using var app = _web.StartApp();

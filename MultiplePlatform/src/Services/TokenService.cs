@@ -252,7 +252,7 @@ namespace MultiplePlatform.Services
                     TokenType = result.Data.TokenType
                 };
                 // InsertOrReplace keyed on UnionId overwrites the old row; if nothing was written,
-                // the cached token becomes null and the next pass demands a login.
+                // the new token is still kept in memory for this run.
                 if (_writeLocal)
                 {
                     _myTokenResponseInfo = await this.CallSqliteService().CreateConnection(db =>
@@ -267,7 +267,7 @@ namespace MultiplePlatform.Services
                         else
                             return null;
 
-                    });
+                    }) ?? info;
                 }
                 else
                     _myTokenResponseInfo = info;
@@ -368,7 +368,7 @@ namespace MultiplePlatform.Services
                     else
                         return null;
 
-                });
+                }) ?? info;
             }
             else
                 _myTokenResponseInfo = info;

@@ -234,7 +234,7 @@ namespace tourism_android.Services
                              }
 
                              return null;
-                         })!;
+                         }) ?? info;
                 }
                 _myTokenResponseInfo = info;
             }
@@ -295,7 +295,7 @@ namespace tourism_android.Services
                         }
 
                         return null;
-                    })!;
+                    }) ?? info;
                 }
                 _myTokenResponseInfo = info;
             }).ContinueWith(T =>
