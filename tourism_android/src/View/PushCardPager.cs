@@ -109,6 +109,17 @@ namespace tourism_android.View
             // again on the same fragment.
             recyclerAdapterForWaterfalls.MvxViewHolderBound -= Adapter_OnAdapterBind;
             recyclerAdapterForWaterfalls.MvxViewHolderBound += Adapter_OnAdapterBind;
+
+            // 类型列表: filled by the first request, each label a button that filters by it.
+            typeView = result.FindViewById<RecyclerView>(Resource.Id.typeView);
+            typeView.SetLayoutManager(new LinearLayoutManager(Context) { Orientation = LinearLayoutManager.Horizontal });
+            var typeAdapter = new MvxAdapterEx.MvxRecyclerAdapter<ClockTypeInfo>(BindingContext.ConvertToAndroid())
+                              {
+                                  ItemsSource = new List<ClockTypeInfo>(),
+                                  ItemTemplateId = Resource.Layout.Push_Card_Pager_Type
+                              };
+            typeAdapter.MvxViewHolderBound += TypeAdapter_OnAdapterBind;
+            typeView.SetAdapter(typeAdapter);
             #endregion
 
             ServicesEx.CallAMapLocationForGlobalService(this).OnLocation -= PushCardPager_OnLocation;
@@ -344,6 +355,13 @@ namespace tourism_android.View
             this.recyclerView.SetImageViewSize(pointImageView, e.DataContext.PointImage, 2, 10);
 
             pointImageView.LoadImage(e.DataContext.PointImage.RemoteFilePath);
+        }
+
+        private void TypeAdapter_OnAdapterBind(MvxAdapterEx.MvxViewHolderBoundEventArgs<ClockTypeInfo> e)
+        {
+            e.Holder.ItemView.CreateViewTag(e.DataContext);
+            e.Holder.ItemView.Click -= But_Click;
+            e.Holder.ItemView.Click += But_Click;
         }
 
         private void UserView_Click(object sender, EventArgs e)
