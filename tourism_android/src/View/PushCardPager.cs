@@ -111,12 +111,12 @@ namespace tourism_android.View
             recyclerAdapterForWaterfalls.MvxViewHolderBound += Adapter_OnAdapterBind;
 
             // 类型列表: filled by the first request, each label a button that filters by it.
-            typeView = result.FindViewById<RecyclerView>(Resource.Id.typeView);
+            typeView = result.FindViewById<RecyclerView>(Resource_View.typeView);
             typeView.SetLayoutManager(new LinearLayoutManager(Context) { Orientation = LinearLayoutManager.Horizontal });
             var typeAdapter = new MvxAdapterEx.MvxRecyclerAdapter<ClockTypeInfo>(BindingContext.ConvertToAndroid())
                               {
                                   ItemsSource = new List<ClockTypeInfo>(),
-                                  ItemTemplateId = Resource.Layout.Push_Card_Pager_Type
+                                  ItemTemplateId = Resource_View.Push_Card_Pager_Type
                               };
             typeAdapter.MvxViewHolderBound += TypeAdapter_OnAdapterBind;
             typeView.SetAdapter(typeAdapter);

@@ -7,6 +7,8 @@ namespace tourism_android.View
     {
         public static int Push_Card_Pager => Resource.Layout.Push_Card_Pager;
         public static int Push_Card_Pager_Adapter => Resource.Layout.Push_Card_Pager_Adapter;
+        public static int Push_Card_Pager_Type => Resource.Layout.Push_Card_Pager_Type;
+        public static int typeView => Resource.Id.typeView;
         public static int SmartRefreshLayout => Resource.Id.SmartRefreshLayout;
         public static int RecyclerView => Resource.Id.RecyclerView;
         public static int Push_Card_Adapter_User => Resource.Id.Push_Card_Adapter_User;
